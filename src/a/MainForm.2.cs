@@ -1,0 +1,1047 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.IO;
+using System.Windows.Forms;
+using Microsoft.Win32;
+using System.Diagnostics;
+using System.Collections;
+using System.Security.Cryptography;
+using Microsoft.VisualBasic;
+
+namespace a
+{
+	internal sealed partial class MainForm : Form
+	{
+		#region Event Handlers
+		//-
+		#region View QUICK Sub-Menu
+		private void OnPanelVisibleCheck(object sender, System.EventArgs e)
+		{
+			if (!emptyPanel.Visible)
+			{
+				ApplyExitAction();
+			}
+		}
+		#endregion
+
+		#region View | List Event Handlers
+		//-
+		#region List Mouse Events
+		private void OnClearListClick(object sender = null, System.EventArgs e = null)
+		{
+			pendingFiles.Clear();
+			cancelButton.Visible = false;
+		}
+		//-
+		private void OnLockButtonClick(object sender = null, System.EventArgs e = null)
+		{
+			// The second column of the selected item holds a state text; only the exact string
+			// "Unlocked" (ordinal, case-sensitive) takes the locking branch, anything else starts
+			// the shutdown worker.
+			if (string.Compare(userPassword, "Unlocked") == 0)
+			{
+				lockedIconLabel.Image = Properties.Resources.EncryptImage;
+				unlockedIconLabel.Image = Properties.Resources.EncryptingImage;
+				cancelButton.Visible = true;
+
+				LockFolder2(startupFolder);
+			}
+			else
+			{
+				// Every control that could start a second operation is disabled before the worker
+				// starts, so two BackgroundWorkers never process folders at the same time.
+				cancelButton.Visible = addFolderButton.Enabled = mainMenu.Enabled = folderList.Visible = lockMenuItem.Enabled = unlockAllButton.Enabled = lockAllButton.Enabled = lockSelectedButton.Enabled = unlockSelectedButton.Enabled = false;
+				emptyPanel.Visible = true;
+				emptyPanel.Dock = DockStyle.Fill;
+
+				lockTimer.Start();
+				shutdownWorker.RunWorkerAsync();
+
+				lockedIconLabel.Image = Properties.Resources.DecryptImage;
+				unlockedIconLabel.Image = Properties.Resources.DecryptingImage;
+			}
+		}
+		//-
+		private void OnWorkerDoWork(object sender = null, DoWorkEventArgs e = null)
+		{
+			// Mode 7 with addMode 0 and openFolder true undoes the selected folder; startupFolder
+			// comes from the last list selection.
+			ProcessFolder(startupFolder, 7, 0, false, true);
+		}
+		//-
+		private void OnWorkerCompleted(object sender = null, RunWorkerCompletedEventArgs e = null)
+		{
+			lockTimer.Stop();
+			// Re-enables exactly the controls disabled before the work started; keep both lists in
+			// step when adding a button.
+			addFolderButton.Enabled = busyStatusLabel.Visible = mainMenu.Enabled = folderList.Visible = lockMenuItem.Enabled = unlockAllButton.Enabled = lockAllButton.Enabled = lockSelectedButton.Enabled = unlockSelectedButton.Enabled = true;
+
+			busyStatusLabel.Image = Properties.Resources.ReadyImage;
+			emptyPanel.Visible = false;
+
+			RefreshFolderList();
+			refreshTimer.Start();
+			progressStep = 0;
+			detailProgressBar.Value = 0;
+			totalFileCount = 0;
+
+			// Settings are written to disk only once the work is done, so a crash mid-run leaves
+			// the previous saved state.
+			AppSettings.Data.WriteXml(AppSettings.DataFile);
+			lockProgressTimer.Stop();
+		}
+		//-
+		private void OnClearAndDisableClick(object sender = null, System.EventArgs e = null)
+		{
+			pendingFiles.Clear();
+			applyButton.Enabled = false;
+		}
+		#endregion
+		#endregion
+
+		#region Tool Menu
+		private void OnChangePasswordClick(object sender = null, System.EventArgs e = null)
+		{
+			//  change password
+
+			if (AppSettings.Data.Tables["LOCKED-FOLDER"].Rows.Count > 0)
+			{
+				string message = "Secure Folder uses your password as key to encrypt & decrypt files, so it is strictly adviced to unlock/remove all secured folders before changing password.";
+				_ = MessageBox.Show(message, AppSettings.Title, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+			}
+			else
+			{
+				passwordPanel.Visible = true;
+				lockButton.Visible = showPasswordCheckBox.Visible = false;
+				passwordBox.Clear();
+
+				passwordBox.Select();
+
+				versionLabel.Image = Properties.Resources.KeyImage;
+
+				passwordPanel.Size = new Size(260, 166);
+				passwordPanel.Location = new Point(0, 0);
+				ClientSize = new Size(260, 166);
+
+				animationTimer.Start();
+			}
+		}
+		//-
+		private void OnExitClick(object sender = null, System.EventArgs e = null)
+		{
+			Application.Exit();
+		}
+		#endregion
+
+		#region Configure Menu
+		private void OnContextMenuSetupClick(object sender = null, System.EventArgs e = null)
+		{
+			string iconLibrary;
+
+			// context menu
+
+			try
+			{
+				// Writing to ClassesRoot needs elevated rights; without them the catch skips the
+				// whole file-type setup.
+				Registry.ClassesRoot.CreateSubKey(".xxx").SetValue("", "XXXfile", RegistryValueKind.String);
+				Registry.ClassesRoot.CreateSubKey("XXXfile").SetValue("", "Encrypted by Secure Folder", RegistryValueKind.String);
+				iconLibrary = Path.Combine(Environment.SystemDirectory, "wmploc.dll");
+				// The icon index depends on the Windows major and minor version; 6.2 and later
+				// override the value written for 6.x.
+				if (Environment.OSVersion.Version.Major == 5)
+				{
+					Registry.ClassesRoot.CreateSubKey("XXXfile\\DefaultIcon").SetValue("", iconLibrary + ",75", RegistryValueKind.String);
+				}
+				if (Environment.OSVersion.Version.Major == 6)
+				{
+					Registry.ClassesRoot.CreateSubKey("XXXfile\\DefaultIcon").SetValue("", iconLibrary + ",78", RegistryValueKind.String);
+					if (Environment.OSVersion.Version.Minor >= 2)
+					{
+						Registry.ClassesRoot.CreateSubKey("XXXfile\\DefaultIcon").SetValue("", iconLibrary + ",67", RegistryValueKind.String);
+					}
+				}
+			}
+			catch (Exception)
+			{
+			}
+			// "1" in CONTEXT-MENU adds the Explorer folder entry under the current user's classes;
+			// any other value removes it.
+			if (string.Compare(AppSettings.Data.Tables["SETTINGS"].Rows[0]["CONTEXT-MENU"].ToString(), "1") == 0)
+			{
+				// "%1" is quoted so Explorer passes folder paths containing spaces as one
+				// argument.
+				Registry.CurrentUser.CreateSubKey("SOFTWARE\\Classes\\Directory\\shell\\[Lock/Unlock] with Secure Folder\\command").SetValue("", Application.ExecutablePath + " \"%1\"", RegistryValueKind.String);
+				Registry.CurrentUser.CreateSubKey("SOFTWARE\\Classes\\Directory\\shell\\[Lock/Unlock] with Secure Folder").SetValue("Icon", Application.ExecutablePath, RegistryValueKind.String);
+			}
+			else
+			{
+				try
+				{
+					// Deleting a key that does not exist throws, which the empty catch ignores, so
+					// unchecking twice is harmless.
+					Registry.CurrentUser.DeleteSubKeyTree("SOFTWARE\\Classes\\Directory\\Shell\\[Lock/Unlock] with Secure Folder");
+					Registry.ClassesRoot.DeleteSubKeyTree("Directory\\Shell\\[Lock/Unlock] with Secure Folder");
+				}
+				catch (Exception)
+				{
+				}
+			}
+
+			// TopMost is turned off around each modal dialog so the dialog is not hidden behind
+			// this window, then restored.
+			bool wasTopMost = TopMost;
+			TopMost = false;
+
+			(new SetupDialog()).ShowDialog();
+
+			TopMost = wasTopMost;
+		}
+		//-
+		private void OnFolderSelectClick(object sender = null, System.EventArgs e = null)
+		{
+			bool wasTopMost = TopMost;
+			TopMost = false;
+
+			(new RecoveryForm()).ShowDialog();
+
+			TopMost = wasTopMost;
+
+			string folder;
+			// Folders handled by the recovery dialog are dropped from the locked list before it is
+			// redrawn.
+			foreach (string processedPath in RecoveryForm.ProcessedPaths)
+			{
+				folder = processedPath;
+				RemoveLockedFolder(folder);
+			}
+
+			RefreshFolderList();
+		}
+		//-
+		private void OnFeedbackClick(object sender = null, System.EventArgs e = null)
+		{
+			if (TopMost)
+			{
+				TopMost = topMostCheckBox.Checked = false;
+			}
+			_ = Process.Start("http://www.vendor.example/feedback");
+		}
+		//-
+		private void OnHideToBackgroundClick(object sender = null, System.EventArgs e = null)
+		{
+			Hide();
+			trayIcon.Visible = false;
+			exitWorker.RunWorkerAsync();
+		}
+		//-
+		private void OnScreenCaptureClick(object sender = null, System.EventArgs e = null)
+		{
+			bool wasTopMost = TopMost;
+
+			TopMost = false;
+			try
+			{
+				_ = Process.Start(Path.Combine(Application.StartupPath, "ScreenCapture.exe"));
+			}
+			catch
+			{
+			}
+		}
+		//-
+		private void OnOptionsClick(object sender = null, System.EventArgs e = null)
+		{
+			bool wasTopMost;
+
+			wasTopMost = TopMost;
+			TopMost = false;
+
+			(new OptionsForm()).ShowDialog();
+			TopMost = wasTopMost;
+			try
+			{
+				folderList.GridLines = (string.Compare(AppSettings.Data.Tables["SETTINGS"].Rows[0]["GRID"].ToString(), "1") == 0);
+			}
+			catch
+			{
+			}
+		}
+		//-
+		private void OnHelpClick(object sender = null, System.EventArgs e = null)
+		{
+			bool wasTopMost = TopMost;
+
+			TopMost = false;
+
+			(new HelpForm()).ShowDialog();
+			TopMost = wasTopMost;
+		}
+		//-
+		private void OnSettingsClick(object sender = null, System.EventArgs e = null)
+		{
+			bool wasTopMost = TopMost;
+
+			TopMost = false;
+
+			(new SettingsForm()).ShowDialog();
+			TopMost = wasTopMost;
+		}
+		#endregion
+
+		#region Different Drive related events
+		//-
+		private void OnSaveClick(object sender = null, System.EventArgs e = null)
+		{
+			// AcceptChanges clears pending row states so the written XML holds only current
+			// values.
+			AppSettings.Data.AcceptChanges();
+			AppSettings.Data.WriteXml(AppSettings.DataFile);
+			TopMost = topMostCheckBox.Checked = false;
+
+			// Only one background check may run; a second click while busy saves settings but
+			// starts nothing.
+			if (!unlockWorker.IsBusy)
+			{
+				linkStatusLabel.Visible = false;
+				timeStatusLabel.Visible = true;
+				unlockWorker.RunWorkerAsync();
+			}
+
+		}
+		//-
+		// thread event handler
+		private void OnSaveCompleted(object sender = null, RunWorkerCompletedEventArgs e = null)
+		{
+			AppSettings.Data.AcceptChanges();
+			AppSettings.Data.WriteXml(AppSettings.DataFile);
+
+			timeStatusLabel.Visible = false;
+			linkStatusLabel.Visible = true;
+		}
+		//-
+		// thread funtion
+		private void OnBackgroundSaveWork(object sender = null, DoWorkEventArgs e = null)
+		{
+			FolderHelper.CheckForUpdateWithMessages();
+		}
+		#endregion
+		#endregion
+		#region Drag-n-Drop
+
+		private void OnDragOver(object sender = null, DragEventArgs e = null)
+		{
+			if (e.Data.GetDataPresent(DataFormats.FileDrop))
+			{
+				e.Effect = DragDropEffects.Copy;
+			}
+			else
+			{
+				e.Effect = DragDropEffects.None;
+			}
+		}
+		//-
+		private void OnDragDrop(object sender = null, DragEventArgs e = null)
+		{
+			if (!AppSettings.TrialExpired)
+			{
+				// Only the first dropped item is used, and the path is lower-cased because
+				// LOCKED-FOLDER rows are keyed by lower-case paths.
+				string path = ((string[])e.Data.GetData(DataFormats.FileDrop))[0].ToLower();
+				bool limitReached = false;
+				bool showNtfsDialog = true;
+				string lockedPath = string.Empty;
+				string newPath = string.Empty;
+
+				// A length of 3 or less is a drive root such as "c:\", which is never accepted as
+				// a folder.
+				if (Directory.Exists(path) && path.Length > 3)
+				{
+					// A folder that is already locked is passed on as lockedPath so the worker
+					// undoes it instead of securing it again.
+					if (AppSettings.Data.Tables["LOCKED-FOLDER"].Rows.Contains(path))
+					{
+						lockedPath = path;
+					}
+					else if (folderList.Items.Count < 1)
+					{
+						if (!IsProtectedFolder(path))
+						{
+							if (showNtfsDialog)
+							{
+								// start nts dialog
+								bool wasTopMost = TopMost;
+								TopMost = false;
+
+								DriveInfo drive = new DriveInfo(Path.GetPathRoot(path));
+								if (string.Compare(drive.DriveFormat, "NTFS") == 0)
+								{
+									(new NtfsInfoDialog(true)).ShowDialog();
+								}
+								else
+								{
+									(new NtfsInfoDialog(false)).ShowDialog();
+								}
+
+								TopMost = topMostCheckBox.Checked = wasTopMost;
+
+								// Has no effect beyond this call since the flag is local and reset
+								// on every drop.
+								showNtfsDialog = false; // show nts dialog only once
+							}
+
+							newPath = path;
+						}
+
+					}
+					else
+					{
+						limitReached = true;
+
+						bool wasTopMost = TopMost;
+
+						if (wasTopMost) TopMost = false;
+
+						if (MessageBox.Show("You can secure only one folder in unregistered version. Click \"Yes\" to register.", AppSettings.Title, MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.Yes)
+						{
+							(new RegisterForm()).ShowDialog();
+						}
+						TopMost = topMostCheckBox.Checked = wasTopMost;
+					}
+				}
+
+				// When the limit is hit nothing is started; otherwise the worker gets newPath,
+				// lockedPath and the mode, either path possibly empty.
+				if (!limitReached)
+				{
+					// Order matters: OnLockWork2 reads index 0 as the new folder, 1 as the locked
+					// one and 2 as the add mode.
+					ArrayList args = new ArrayList();
+					args.Add(newPath);
+					args.Add(lockedPath);
+					args.Add(securityMode);
+
+					addFolderButton.Enabled = folderList.Visible = mainMenu.Enabled = lockMenuItem.Visible = folderList.Visible = unlockAllButton.Enabled = unlockSelectedButton.Enabled = lockAllButton.Enabled = lockSelectedButton.Enabled = false;
+					emptyPanel.Visible = true;
+					emptyPanel.Dock = DockStyle.Fill;
+					lockTimer.Start();
+
+					// progressStep doubles as the elapsed-seconds counter, so it starts at 1 to
+					// match the "1 sec." text.
+					progressStep = 1;
+					timeLabel.Text = "Time : 1 sec.";
+					lockProgressTimer.Start();
+
+					backupWorker.RunWorkerAsync(args);
+				}
+			}
+		}
+		#endregion
+		#region Radio|Check button events
+		//-
+		private void OnListItemSelected(object sender = null, ListViewItemSelectionChangedEventArgs e = null)
+		{
+			// The selection sets the folder and state used by the lock button and shutdown worker.
+			startupFolder = e.Item.Text;
+			userPassword = e.Item.SubItems[1].Text;
+		}
+		#endregion
+
+		#region Some THREAD functions
+		//-  thread
+		private void OnLockWork2(object sender = null, DoWorkEventArgs e = null)
+		{
+			int addMode;
+			int removeMode = 0;
+			ArrayList args = (ArrayList)e.Argument;
+			addMode = Convert.ToInt32(args[2].ToString());
+
+			try
+			{
+				// Column 1 of the LOCKED-FOLDER row holds the mode the folder was secured with;
+				// Find matches on the table's primary key, which is the lower-cased path.
+				removeMode = Convert.ToInt32(AppSettings.Data.Tables["LOCKED-FOLDER"].Rows.Find(args[1])[1]);
+			}
+			catch (Exception)
+			{
+			}
+			finally
+			{
+				// Runs inside finally, so the old entry in args[1] is always processed even when
+				// its row lookup throws; removeMode then stays 0.
+				ProcessFolder(args[1].ToString(), removeMode, 0, false, false);
+			}
+			// The new folder is processed only after the old entry, so with one list slot the
+			// previous folder is released before the new one is taken in.
+			ProcessFolder(args[0].ToString(), 0, addMode, false, false);
+		}
+		//-
+		private void OnLockWorkCompleted(object sender = null, RunWorkerCompletedEventArgs e = null)
+		{
+			lockTimer.Stop();
+			busyStatusLabel.Image = Properties.Resources.ReadyImage;
+			emptyPanel.Visible = false;
+			addFolderButton.Enabled = busyStatusLabel.Visible = folderList.Visible = mainMenu.Enabled = lockMenuItem.Visible = folderList.Visible = unlockAllButton.Enabled = unlockSelectedButton.Enabled = lockAllButton.Enabled = lockSelectedButton.Enabled = true;
+			RefreshFolderList();
+			refreshTimer.Start();
+			progressStep = 0;
+			lockProgressTimer.Stop();
+		}
+		#endregion
+
+		#region Locked folder list mouse events
+		private void OnListItemHover(object sender = null, ListViewItemMouseHoverEventArgs e = null)
+		{
+			// Takes the text after the last separator; a path with none gives LastIndexOf -1 and
+			// so the whole text.
+			string folderName = e.Item.Text.Substring(e.Item.Text.LastIndexOf(Path.DirectorySeparatorChar) + 1, e.Item.Text.Length - e.Item.Text.LastIndexOf(Path.DirectorySeparatorChar) - 1).Trim();
+
+			toolTip.Show(folderName, folderList, e.Item.Position.X + 225, e.Item.Position.Y + 10, 3000);
+		}
+		#endregion
+
+		#region Password mouse and leave events
+		//-
+		private void OnPasswordBoxLeave(object sender = null, System.EventArgs e = null)
+		{
+			loginPasswordBox.Text = string.Empty;
+
+			loginPasswordBox.UseSystemPasswordChar = true;
+			loginPasswordBox.TextAlign = HorizontalAlignment.Left;
+			loginPasswordBox.Select();
+			loginPasswordBox.ForeColor = Color.Black;
+			loginPasswordBox.BackColor = Color.White;
+
+			autoHideTimer.Stop();
+			lockButton.Enabled = true;
+		}
+		#endregion
+		//-
+		private void OnElapsedTick(object sender = null, System.EventArgs e = null)
+		{
+			Label label = timeLabel;
+			// Pre-increment so the first tick after the start value of 1 shows 2 seconds.
+			int seconds = ++progressStep;
+			label.Text = "Time :  " + seconds + " sec.";
+		}
+		//-
+		private void OnForceExit(object sender = null, System.EventArgs e = null)
+		{
+			elapsedTimer.Stop();
+
+			Application.Exit();
+		}
+		//-
+		private void OnSpinnerTick(object sender = null, System.EventArgs e = null)
+		{
+			busyStatusLabel.Visible = false;
+			busyStatusLabel.Image = Properties.Resources.IdleImage;
+			refreshTimer.Stop();
+		}
+		//-
+		private void OnPasswordBoxEnter(object sender = null, System.EventArgs e = null)
+		{
+			confirmPasswordBox2.Text = string.Empty;
+			confirmPasswordBox2.Focus();
+
+			confirmPasswordBox2.UseSystemPasswordChar = true;
+			confirmPasswordBox2.ForeColor = Color.Black;
+			confirmPasswordBox2.BackColor = Color.FromArgb(241, 241, 241);
+			confirmPasswordBox2.TextAlign = HorizontalAlignment.Left;
+			autoLockTimer.Stop();
+			closeButton.Enabled = true;
+		}
+		//-
+		private void OnProgressTick(object sender = null, System.EventArgs e = null)
+		{
+			try
+			{
+				// Maximum is set before Value; the catch swallows the ArgumentOutOfRangeException
+				// a ProgressBar throws when processedCount exceeds the total.
+				detailProgressBar.Maximum = totalFileCount;
+				detailProgressBar.Value = processedCount;
+
+				detailCountLabel.Text = currentFileName;
+				detailHintLabel.Text = currentFolder;
+				detailStateLabel.Text = processedCount.ToString() + "/" + totalFileCount;
+			}
+			catch (Exception)
+			{
+			}
+		}
+		//-
+		private void OnStatusProgressTick(object sender = null, System.EventArgs e = null)
+		{
+			sideHintLabel.Text = "Decrypting files: " + processedCount + "/" + totalFileCount;
+
+			hideInfoLabel.Text = "Encrypting files: " + processedCount + "/" + totalFileCount;
+			hideHintLabel.Text = sideInfoLabel.Text = currentFileName;
+			// Both bars share one set of counters filled by whichever worker is running.
+			lockProgressBar.Maximum = unlockProgressBar.Maximum = totalFileCount;
+			lockProgressBar.Value = unlockProgressBar.Value = processedCount;
+		}
+		//-
+		private void OnAnimationTimerTick(object sender = null, System.EventArgs e = null)
+		{
+			Image logo;
+
+			logo = Properties.Resources.LogoImage;
+
+			iconLabel.Image = logo;
+			registerLabel.Image = hideLabel.Image = versionLabel.Image = logo;
+			animationTimer.Stop();
+		}
+		//-
+		private void OnLoginPasswordFocus(object sender = null, System.EventArgs e = null)
+		{
+			loginPasswordBox.BackColor = Color.White;
+		}
+		#region All textbox backcolor events
+		//-
+		private void OnPasswordFieldLeave(object sender = null, System.EventArgs e = null)
+		{
+			loginPasswordBox.BackColor = Color.White;
+		}
+		//-
+		private void OnNameFieldLeave(object sender = null, System.EventArgs e = null)
+		{
+			passwordBox.BackColor = Color.White;
+			toolTip.Hide(passwordBox);
+		}
+		//-
+		private void OnNameFieldEnter(object sender = null, System.EventArgs e = null)
+		{
+			toolTip.Show("Use A-Z, a-z, 0-9 and special characters like @#$%&*.", passwordBox, -45, -25);
+			passwordBox.BackColor = Color.Ivory;
+		}
+		//-
+		private void OnConfirmFieldLeave(object sender = null, System.EventArgs e = null)
+		{
+			confirmPasswordBox2.BackColor = Color.White;
+		}
+		//-
+		private void OnConfirmFieldChanged(object sender = null, System.EventArgs e = null)
+		{
+			confirmPasswordBox2.BackColor = Color.White;
+		}
+		//-
+		private void OnHintBoxLeave(object sender = null, System.EventArgs e = null)
+		{
+			confirmPasswordBox.BackColor = Color.White;
+		}
+		//-
+		private void OnHintBoxEnter(object sender = null, System.EventArgs e = null)
+		{
+			confirmPasswordBox.BackColor = Color.Ivory;
+		}
+		//-
+		private void OnSearchBoxEnter(object sender = null, System.EventArgs e = null)
+		{
+			searchBox.BackColor = Color.Ivory;
+		}
+		//-
+		private void OnNameFieldChanged(object sender = null, System.EventArgs e = null)
+		{
+			passwordBox.BackColor = Color.Ivory;
+			// The box turns MistyRose when the text reaches MaxLength, warning that no more
+			// characters fit.
+			if (passwordBox.Text.Length == passwordBox.MaxLength)
+			{
+				passwordBox.BackColor = Color.MistyRose;
+			}
+		}
+		//-
+		private void OnSearchBoxFocus(object sender = null, System.EventArgs e = null)
+		{
+			searchBox.BackColor = Color.Ivory;
+		}
+		//-
+		private void OnSearchBoxLeave(object sender = null, System.EventArgs e = null)
+		{
+			searchBox.BackColor = Color.White;
+		}
+		#endregion
+		#region main form events
+		//-
+		private void OnFormClosing(object sender = null, FormClosingEventArgs e = null)
+		{
+			if (e.CloseReason == CloseReason.WindowsShutDown)
+			{
+				// "shutdown -a" aborts the pending Windows shutdown so ApplyCloseAction can finish
+				// its work before the machine goes down.
+				_ = Process.Start("shutdown", "-a");
+				ApplyCloseAction();
+
+				// Shutdown is requested again only after the close action has run.
+				Process.Start("shutdown", "-s");  // schedule shutdown
+			}
+		}
+		//-
+		private void OnCursorMoveTick(object sender = null, System.EventArgs e = null)
+		{
+			switch (currentMode)
+			{
+				case 1:
+					Cursor.Position = new Point(Location.X + unlockButton.Location.X + 50, Location.Y + unlockButton.Location.Y + 45);
+					break;
+				case 2:
+					Cursor.Position = new Point(Location.X + lockButton.Location.X + 50, Location.Y + lockButton.Location.Y + 45);
+					break;
+				case 3:
+					Cursor.Position = new Point(Location.X + refreshButton.Location.X + 50, Location.Y + refreshButton.Location.Y + 45);
+
+					DriveInfo drive = new DriveInfo(Path.GetPathRoot(AppSettings.CurrentPath));
+					// The lock check box is enabled only when the current path is on an NTFS
+					// drive.
+					lockCheckBox.Enabled = ((string.Compare(drive.DriveFormat, "NTFS") != 0) ? false : true);
+					break;
+				case 4:
+					Cursor.Position = new Point(Location.X + closeButton.Location.X + 50, Location.Y + closeButton.Location.Y + 45);
+					break;
+			}
+
+			// Places the caret at the end of the text without selecting it.
+			loginPasswordBox.Select(loginPasswordBox.Text.Length, 0);
+			animationTimer.Start();
+
+			// The trial is 21 days, so with 5 days used this shows "16 days left!".
+			linkStatusLabel.Text = (!AppSettings.TrialExpired) ? (21 - AppSettings.DaysUsed).ToString() + " days left!" : "Trial expired!";
+			settingsMenuItem.Visible = File.Exists(Path.Combine(Application.StartupPath, "PowerSwitch.exe"));
+		}
+		//-
+		private void OnFormLoad(object sender = null, System.EventArgs e = null)
+		{
+			// A MODE value that does not parse as an integer falls back to mode 3.
+			if (!int.TryParse(AppSettings.Data.Tables["SETTINGS"].Rows[0]["MODE"].ToString(), out securityMode))
+			{
+				securityMode = 3;
+			}
+			UpdateModeCheckBoxes();
+
+			// backrecent
+
+			hideOnCloseCheckBox.Checked = (string.Compare(AppSettings.Data.Tables["SETTINGS"].Rows[0]["RECENT"].ToString(), "1") == 0);
+
+			// grid lines 
+
+			folderList.GridLines = (string.Compare(AppSettings.Data.Tables["SETTINGS"].Rows[0]["GRID"].ToString(), "1") == 0);
+
+			isQuickMode = (string.Compare(AppSettings.Data.Tables["SETTINGS"].Rows[0]["DEFAULT-ICON"].ToString(), "1") == 0);
+			try
+			{
+				// TOPMOST is stored as "True"/"False"; an unparsable value throws and resets it to
+				// True.
+				TopMost = (topMostCheckBox.Checked = Convert.ToBoolean(AppSettings.Data.Tables["SETTINGS"].Rows[0]["TOPMOST"].ToString()));
+			}
+			catch (Exception)
+			{
+				TopMost = (topMostCheckBox.Checked = true);
+				AppSettings.Data.Tables["SETTINGS"].Rows[0]["TOPMOST"] = "True";
+			}
+
+			//-
+			Visible = true;
+
+			// Settings are saved when the application exits through the handler attached here.
+			Application.ApplicationExit += new EventHandler(OnSettingsChanged);
+		}
+		#endregion
+
+		#region othe top level event
+		//-
+		private void OnTopMostChanged(object sender = null, System.EventArgs e = null)
+		{
+			// Stores a bool in the row, while other settings columns hold "0"/"1" strings.
+			AppSettings.Data.Tables["SETTINGS"].Rows[0]["TOPMOST"] = (TopMost = topMostCheckBox.Checked) ? true : false;
+		}
+		//-
+		private void OnSelectAllChanged(object sender = null, System.EventArgs e = null)
+		{
+			foreach (ListViewItem item in folderList.Items)
+			{
+				item.Checked = showPasswordCheckBox.Checked;
+			}
+		}
+		//-
+		private void OnRecentChanged(object sender = null, System.EventArgs e = null)
+		{
+			// save user preference
+
+			AppSettings.Data.Tables["SETTINGS"].Rows[0]["RECENT"] = ((!hideOnCloseCheckBox.Checked) ? "0" : "1");
+		}
+		#endregion
+
+		#region Popup Menu Events
+		//-
+		private void OnAddFolderClick(object sender = null, System.EventArgs e = null)
+		{
+			//  SECURE the folder by clicking POPUP menu
+
+			if (!AppSettings.TrialExpired)
+			{
+				try
+				{
+					if (folderDialog.ShowDialog() == DialogResult.OK)
+					{
+						if (!IsProtectedFolder(folderDialog.SelectedPath.ToLowerInvariant()))
+						{
+							if (folderDialog.SelectedPath.Length > 3)
+							{
+								showPasswordCheckBox.Checked = false;
+								LockFolder(folderDialog.SelectedPath.ToLowerInvariant());
+							}
+							else
+							{
+								_ = MessageBox.Show("" + folderDialog.SelectedPath + " is not a folder.", AppSettings.Title, MessageBoxButtons.OK,
+									MessageBoxIcon.Asterisk);
+							}
+						}
+						else
+						{
+							_ = MessageBox.Show("System folder \"" + folderDialog.SelectedPath + "\" cannot be locked!", AppSettings.Title,
+								MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+						}
+					}
+				}
+				catch (Exception ex)
+				{
+					_ = MessageBox.Show(ex.Message, AppSettings.Title, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+				}
+			}
+			else if (MessageBox.Show("Your 21 days free trial has expired! \nClick \"Yes\" to register.", AppSettings.Title,
+				MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.Yes)
+			{
+				_ = Process.Start("http://www.vendor.example/purchase");
+			}
+		}
+		//-
+		private void OnAddFolderNamedClick(object sender = null, System.EventArgs e = null)
+		{
+			//  SECURE menu
+			if (!AppSettings.TrialExpired)
+			{
+				//-
+				try
+				{
+					if (folderDialog.ShowDialog() == DialogResult.OK)
+					{
+						if (!IsProtectedFolder(folderDialog.SelectedPath.ToLowerInvariant()))
+						{
+							if (folderDialog.SelectedPath.Length > 3)
+							{
+								showPasswordCheckBox.Checked = false;
+								LockFolder(folderDialog.SelectedPath.ToLower());
+							}
+							else
+							{
+								_ = MessageBox.Show("" + folderDialog.SelectedPath + " is not a folder.", Application.ProductName + "  " +
+									Application.ProductVersion, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+							}
+						}
+						else
+						{
+							_ = MessageBox.Show("System folder \"" + folderDialog.SelectedPath + "\" cannot be locked!", Application.ProductName + "  " +
+								Application.ProductVersion, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+						}
+					}
+				}
+				catch (Exception ex)
+				{
+					_ = MessageBox.Show(ex.Message, AppSettings.Title, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+				}
+			}
+			else if (MessageBox.Show("Your 21 days free trial has expired! Click \"Yes\" to register.", AppSettings.Title,
+				MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.Yes)
+			{
+				_ = Process.Start("http://www.vendor.example/purchase");
+			}
+		}
+
+		/// <summary>
+		/// Called with a lower-cased path; the folder is secured only if the list is empty,
+		/// otherwise the registration prompt is shown.
+		/// </summary>
+		private void LockFolder(string folder)
+		{
+			bool wasTopMost = TopMost;
+			TopMost = false;
+
+			// START nts dialog
+			if (folderList.Items.Count == 0)
+			{
+				// The form is disabled while the NTFS dialog is open so no second folder can be
+				// started from it.
+				Enabled = false;
+				DriveInfo drive = new DriveInfo(Path.GetPathRoot(folder));
+				if (string.Compare(drive.DriveFormat, "NTFS") == 0)
+				{
+					(new NtfsInfoDialog(true)).ShowDialog();
+				}
+				else
+				{
+					(new NtfsInfoDialog(false)).ShowDialog();
+				}
+
+				Enabled = true;
+
+				// Modes above 3 show the full progress panel and hide the list; lower modes only
+				// disable the list.
+				if (securityMode > 3)
+				{
+					folderList.Visible = false;
+
+					lockedIconLabel.Image = Properties.Resources.EncryptImage;
+					unlockedIconLabel.Image = Properties.Resources.EncryptingImage;
+
+					emptyPanel.Dock = DockStyle.Fill;
+					emptyPanel.Visible = cancelButton.Visible = true;
+				}
+				else
+				{
+					folderList.Enabled = false;
+				}
+
+				addFolderButton.Enabled = mainMenu.Enabled = lockAllButton.Enabled = lockSelectedButton.Enabled = unlockSelectedButton.Enabled = unlockAllButton.Enabled = lockMenuItem.Enabled = false;
+
+				lockTimer.Start();
+
+				MainForm.Arguments args;
+				args = default(MainForm.Arguments);
+				args.Folder = folder;
+				args.AddMode = securityMode;
+				args.CleanEntry = true;
+				args.OpenFolder = false;
+
+				// The worker is started before the timer counters are reset, but both run on the
+				// UI thread so the first tick still sees progressStep 1.
+				lockWorker.RunWorkerAsync(args);
+
+				progressStep = 1;
+
+				timeLabel.Text = "Time : 1 sec.";
+				lockProgressTimer.Start();
+			}
+			else if (MessageBox.Show("You can secure only one folder in unregistered version. \nClick \"Yes\" to register now.", WindowTitle,
+				MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.Yes)
+			{
+				(new RegisterForm()).ShowDialog();
+			}
+			// Restores TopMost and the check box together so they stay in step.
+			TopMost = topMostCheckBox.Checked = wasTopMost;
+		}
+
+		private void OnAddModeWork(object sender = null, DoWorkEventArgs e = null)
+		{
+			MainForm.Arguments args = (MainForm.Arguments)e.Argument;
+
+			// A mode of 0 means nothing to apply, so the worker returns without touching the
+			// folder.
+			if (args.AddMode > 0)
+			{
+				ProcessFolder(args.Folder, args.RemoveMode, args.AddMode, args.CleanEntry, args.OpenFolder);
+			}
+		}
+		//-
+		private void OnAddWorkCompleted(object sender = null, RunWorkerCompletedEventArgs e = null)
+		{
+			//  thread complete event
+
+			lockProgressTimer.Stop();
+
+			lockTimer.Stop();
+			busyStatusLabel.Image = Properties.Resources.ReadyImage;
+			addFolderButton.Enabled = busyStatusLabel.Visible = lockMenuItem.Enabled = mainMenu.Enabled = lockAllButton.Enabled = lockSelectedButton.Enabled = unlockSelectedButton.Enabled = unlockAllButton.Enabled = lockMenuItem.Enabled = folderList.Enabled = folderList.Visible = true;
+
+			emptyPanel.Visible = false;
+
+			RefreshFolderList();
+			refreshTimer.Start();
+			progressStep = 0;
+			detailProgressBar.Value = 0;
+			totalFileCount = 0;
+
+			AppSettings.Data.WriteXml(AppSettings.DataFile);
+		}
+		//-
+		private void OnRemoveClick(object sender = null, System.EventArgs e = null)
+		{
+			//  REMOVE
+
+			if (folderList.CheckedItems.Count > 0)
+			{
+				addFolderButton.Enabled = mainMenu.Enabled = folderList.Visible = lockMenuItem.Enabled = unlockAllButton.Enabled = lockAllButton.Enabled = lockSelectedButton.Enabled = unlockSelectedButton.Enabled = false;
+
+				cancelButton.Visible = false;
+				emptyPanel.Dock = DockStyle.Fill;
+				lockedIconLabel.Image = Properties.Resources.DecryptImage;
+				unlockedIconLabel.Image = Properties.Resources.DecryptingImage;
+				lockTimer.Start();
+
+				MainForm.Arguments args;
+				args = default(MainForm.Arguments);
+				// Only the first checked folder is removed per click.
+				args.Folder = folderList.CheckedItems[0].Text;
+				args.AddMode = 0;
+				args.CleanEntry = true;
+				args.OpenFolder = false;
+
+				hideWorker.RunWorkerAsync(args);
+
+				progressStep = 1;
+
+				timeLabel.Text = "Time : 1 sec.";
+				emptyPanel.Visible = true;
+
+				lockProgressTimer.Start();
+				showPasswordCheckBox.Checked = false;
+				return;
+			}
+
+			// With nothing checked the click only updates the tooltip.
+			toolTip.SetToolTip(lockAllButton, "Select a folder from the list to remove.");
+		}
+		//-
+		private void OnRemoveWork(object sender = null, DoWorkEventArgs e = null)
+		{
+			// lock/unlock-thread
+
+			MainForm.Arguments args = (MainForm.Arguments)e.Argument;
+
+			try
+			{
+				// The stored mode replaces the zero default, so the folder is undone with the same
+				// mode it was secured with; if the row is gone the lookup throws and RemoveMode
+				// stays 0.
+				args.RemoveMode = Convert.ToInt32(AppSettings.Data.Tables["LOCKED-FOLDER"].Rows.Find(args.Folder)[1]);
+			}
+			catch
+			{
+			}
+			ProcessFolder(args.Folder, args.RemoveMode, args.AddMode, args.CleanEntry, args.OpenFolder);
+		}
+
+		private void OnRemoveWorkCompleted(object sender = null, RunWorkerCompletedEventArgs e = null)
+		{
+			// thread complete event
+
+			lockProgressTimer.Stop();
+
+			lockTimer.Stop();
+			busyStatusLabel.Image = Properties.Resources.ReadyImage;
+
+			addFolderButton.Enabled = busyStatusLabel.Visible = mainMenu.Enabled = folderList.Visible = lockMenuItem.Enabled = unlockAllButton.Enabled = lockAllButton.Enabled = lockSelectedButton.Enabled = unlockSelectedButton.Enabled = true;
+			emptyPanel.Visible = false;
+
+			progressStep = 0;
+			detailProgressBar.Value = 0;
+			totalFileCount = 0;
+
+			RefreshFolderList();
+			AppSettings.Data.WriteXml(AppSettings.DataFile);
+			refreshTimer.Start();
+		}
+		#endregion
+	}
+}

@@ -1,0 +1,1070 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Diagnostics;
+using System.Drawing;
+using System.IO;
+using System.Runtime.CompilerServices;
+using System.Threading;
+using System.Windows.Forms;
+using System.Resources;
+using System.Collections.Generic;
+using System.Media;
+
+namespace a
+{
+    /// <summary>
+    /// Main form.
+    /// </summary>
+    internal sealed partial class MainForm : Form
+    {
+        private bool isPanelVisible = false;
+        private int currentMode = 0;
+        private bool isSessionActive = false;
+        internal static bool isQuickMode = false;
+        private int progressStep = 1;
+        private static int processedCount = 0;
+        private int totalFileCount = 0;
+        private volatile Queue<string> pendingFiles;
+        private string currentFolder;
+        internal static int securityMode = 0;
+        internal static string windowTitle;
+        internal static string currentFileName;
+        internal static string encryptionKey = null;
+        private string lastSelectedPath;
+        internal static string startupFolder;
+        internal static string userPassword;
+        private bool isExiting = false;
+
+        private IContainer components;
+        private MenuStrip mainMenu;
+        private ToolStripMenuItem fileMenuItem;
+        private ToolStripMenuItem lockMenuItem;
+        private ToolStripMenuItem unlockMenuItem;
+        private ToolStripSeparator menuSeparator1;
+        private ToolStripMenuItem exitMenuItem;
+        private TableLayoutPanel mainLayout;
+        private StatusStrip statusBar;
+        private Panel headerPanel;
+        private Panel bodyPanel;
+        private Panel passwordPanel;
+        private TextBox passwordBox;
+        private Label passwordLabel;
+        private FolderBrowserDialog folderDialog;
+        private ToolStripStatusLabel securedStatusLabel;
+        private ToolStripMenuItem helpMenuItem;
+        private Panel registerPanel;
+        private Label registerLabel;
+        private ToolStripStatusLabel insecureStatusLabel;
+        private NotifyIcon trayIcon;
+        private ContextMenuStrip trayMenu;
+        private ToolStripMenuItem trayShowItem;
+        private ToolStripMenuItem trayOpenItem;
+        private ToolStripSeparator traySeparator1;
+        private ToolStripMenuItem trayUnlockItem;
+        private ToolStripMenuItem trayExitItem;
+        private ToolStripSeparator traySeparator2;
+        private ToolStripMenuItem traySettingsItem;
+        private ToolStripStatusLabel timeStatusLabel;
+        private System.Windows.Forms.Timer progressTimer;
+        private Label progressLabel;
+        private ToolStripStatusLabel linkStatusLabel;
+        private ToolStripStatusLabel busyStatusLabel;
+        private System.Windows.Forms.Timer elapsedTimer;
+        private TableLayoutPanel optionsLayout;
+        private ToolTip toolTip;
+        private TableLayoutPanel listLayout;
+        private BackgroundWorker unlockWorker;
+        private Label summaryLabel;
+        private TableLayoutPanel toolbarLayout;
+        private TableLayoutPanel footerLayout;
+        private Panel setupPanel;
+        private BackgroundWorker lockWorker;
+        private BackgroundWorker hideWorker;
+        private BackgroundWorker encryptWorker;
+        private BackgroundWorker decryptWorker;
+        private BackgroundWorker importWorker;
+        private CheckBox hideOnCloseCheckBox;
+        private BackgroundWorker backupWorker;
+        private BackgroundWorker restoreWorker;
+        private Label statusTextLabel;
+        private ToolStripMenuItem viewMenuItem;
+        private ToolStripMenuItem optionsMenuItem;
+        private BackgroundWorker exitWorker;
+        private ToolStripMenuItem aboutMenuItem;
+        private ToolStripSeparator menuSeparator2;
+        private ToolStripMenuItem checkUpdatesItem;
+        private ToolStripMenuItem feedbackMenuItem;
+        private ToolStripMenuItem donateMenuItem;
+        private ToolStripMenuItem languageMenuItem;
+        private Label versionLabel;
+        private Label copyrightLabel;
+        private System.Windows.Forms.Timer autoLockTimer;
+        private System.Windows.Forms.Timer autoHideTimer;
+        private LinkLabel purchaseLink;
+        private TextBox confirmPasswordBox;
+        private Label hintLabel;
+        private CheckBox topMostCheckBox;
+        private CheckBox showPasswordCheckBox;
+        private Panel listPanel;
+        private ListView folderList;
+        private ColumnHeader nameColumn;
+        private ColumnHeader statusColumn;
+        private System.Windows.Forms.Timer lockTimer;
+        private TableLayoutPanel listButtonsLayout;
+        private Panel sidePanel;
+        private Label sideTitleLabel;
+        private Label sideInfoLabel;
+        private Label sideHintLabel;
+        private TableLayoutPanel sideLayout;
+        private Panel modePanel;
+        private Label modeLabel;
+        private TextBox confirmPasswordBox2;
+        private TableLayoutPanel registerLayout;
+        private Panel hidePanel;
+        private Label hideTitleLabel;
+        private Label hideInfoLabel;
+        private Label hideHintLabel;
+        private TableLayoutPanel checkboxLayout;
+        private Panel checkboxPanel;
+        private CheckBox hideCheckBox;
+        private CheckBox lockCheckBox;
+        private CheckBox encryptCheckBox;
+        private Label lockLabel;
+        private Label hideLabel;
+        private ContextMenuStrip listContextMenu;
+        private TextBox searchBox;
+        private Label searchLabel;
+        private Label emptyListLabel;
+        private Label footerLabel;
+        private System.Windows.Forms.Timer refreshTimer;
+        private OpenFileDialog openFileDialog;
+        private BackgroundWorker closeWorker;
+        private ToolTip helpToolTip;
+        private Panel loginPanel;
+        private Label titleLabel;
+        private Label iconLabel;
+        private Label subtitleLabel;
+        private LinkLabel forgotLink;
+        private ToolStripMenuItem saveMenuItem;
+        private ToolStripSeparator menuSeparator3;
+        private TextBox loginPasswordBox;
+        private ContextMenuStrip folderContextMenu;
+        private ToolStripMenuItem openInExplorerItem;
+        private BackgroundWorker encryptAllWorker;
+        private System.Windows.Forms.Timer animationTimer;
+        private System.Windows.Forms.Timer lockProgressTimer;
+        private ToolStripMenuItem sendToMenuItem;
+        private ToolStripSeparator menuSeparator4;
+        private ToolStripMenuItem recentMenuItem;
+        private LinkLabel supportLink;
+        private ToolStripMenuItem reportMenuItem;
+        private ImageList iconList;
+        private ToolStripMenuItem backupMenuItem;
+        private Button lockButton;
+        private Button unlockButton;
+        private Button hideButton;
+        private Button closeButton;
+        private Button refreshButton;
+        private ProgressBar lockProgressBar;
+        private ProgressBar unlockProgressBar;
+        private Button addFolderButton;
+        private Button lockAllButton;
+        private Button unlockAllButton;
+        private Button unlockSelectedButton;
+        private Button lockSelectedButton;
+        private ToolStripMenuItem toolsMenuItem;
+        private ToolStripMenuItem addFolderMenuItem;
+        private ToolStripMenuItem removeFolderMenuItem;
+        private ToolStripMenuItem lockAllMenuItem;
+        private ToolStripMenuItem unlockAllMenuItem;
+        private ToolStripMenuItem restoreMenuItem;
+        private ToolStripMenuItem closeMenuItem;
+        private ToolStripStatusLabel lockStatusLabel;
+        private ToolStripMenuItem preferencesMenuItem;
+        private ToolStripMenuItem licenseMenuItem;
+        private ToolStripSeparator menuSeparator5;
+        private ToolStripMenuItem exportMenuItem;
+        private Panel emptyPanel;
+        private Label lockedIconLabel;
+        private Label unlockedIconLabel;
+        private GroupBox detailsGroup;
+        private Label timeLabel;
+        private ProgressBar detailProgressBar;
+        private Label detailNameLabel;
+        private Label detailPathLabel;
+        private Label detailSizeLabel;
+        private Label detailStateLabel;
+        private Label detailCountLabel;
+        private Label detailHintLabel;
+        private Button cancelButton;
+        private CheckBox shutdownCheckBox;
+        private CheckBox exitCheckBox;
+        private BackgroundWorker shutdownWorker;
+        private Button applyButton;
+        private Label optionTitleLabel;
+        private Label optionInfoLabel;
+        private Label optionNoteLabel;
+        private ToolStripMenuItem settingsMenuItem;
+        private ToolStripMenuItem changePasswordMenuItem;
+        private System.Windows.Forms.Timer statusTimer;
+        private ToolStripMenuItem quitMenuItem;
+
+        /// <summary>
+        /// Undoes then applies protection on one folder. lck (1..7) selects what to remove and hde
+        /// (1..7) what to add; 0 skips that half. Values read as bit flags as seen in the code: 1 =
+        /// unprotect/protect, 2 = unlock/lock, 4 = decrypt/encrypt, so 3 = 1+2, 5 = 1+4, 6 = 2+4, 7
+        /// = all three. A folder that does not exist is skipped, but the shared counters are still
+        /// reset.
+        /// </summary>
+        public void ProcessFolder(string folder, int lck, int hde, bool play, bool open)
+        {
+            // Stored before the existence check, so it reflects the last requested folder even
+            // when nothing was done.
+            currentFolder = folder;
+
+            if (Directory.Exists(folder))
+            {
+                if (lck != 0)
+                {
+                    // Removal runs attribute changes before decryption so the files can be listed
+                    // and rewritten; reordering may leave the enumeration empty.
+                    switch (lck)
+                    {
+                        case 1:
+                            FolderHelper.UnprotectFolder(folder);
+                            break;
+
+                        case 2:
+                            FolderHelper.UnlockFolder(folder);
+                            break;
+
+                        case 3:
+                            FolderHelper.UnprotectFolder(folder);
+                            FolderHelper.UnlockFolder(folder);
+                            break;
+
+                        case 4:
+                            try
+                            {
+                                // Only files ending in ".xxx" are queued for decryption, across
+                                // all subfolders. An empty folder gives an empty queue and the
+                                // three workers return at once.
+                                pendingFiles = new Queue<string>(Directory.GetFiles(folder, "*.xxx", SearchOption.AllDirectories));
+                                totalFileCount = pendingFiles.Count;
+                                // Two extra threads plus the calling thread drain the shared
+                                // queue, so three files are processed at a time. Join waits for
+                                // both before the counters are reset below.
+                                Thread f1 = new Thread(new ThreadStart(DecryptQueuedFiles));
+                                Thread f2 = new Thread(new ThreadStart(DecryptQueuedFiles));
+                                f1.Start();
+                                f2.Start();
+                                // Any exception here, including one from enumeration, is
+                                // swallowed, so a partly decrypted folder is still moved to the
+                                // unlocked list below.
+                                DecryptQueuedFiles();
+
+                                f1.Join();
+                                f2.Join();
+                            }
+                            catch (Exception)
+                            {
+                            }
+                            break;
+
+                        case 5:
+                            FolderHelper.UnprotectFolder(folder);
+                            try
+                            {
+                                pendingFiles = new Queue<string>(Directory.GetFiles(folder, "*.xxx", SearchOption.AllDirectories));
+                                totalFileCount = pendingFiles.Count;
+                                Thread f1 = new Thread(new ThreadStart(DecryptQueuedFiles));
+                                Thread f2 = new Thread(new ThreadStart(DecryptQueuedFiles));
+                                f1.Start();
+                                f2.Start();
+                                DecryptQueuedFiles();
+
+                                f1.Join();
+                                f2.Join();
+                            }
+                            catch (Exception)
+                            {
+                            }
+
+                            break;
+
+                        case 6:
+                            FolderHelper.UnlockFolder(folder);
+                            try
+                            {
+                                pendingFiles = new Queue<string>(Directory.GetFiles(folder, "*.xxx", SearchOption.AllDirectories));
+                                totalFileCount = pendingFiles.Count;
+                                Thread f1 = new Thread(new ThreadStart(DecryptQueuedFiles));
+                                Thread f2 = new Thread(new ThreadStart(DecryptQueuedFiles));
+                                f1.Start();
+                                f2.Start();
+                                DecryptQueuedFiles();
+
+                                f1.Join();
+                                f2.Join();
+                            }
+                            catch (Exception)
+                            {
+                            }
+
+                            break;
+
+                        case 7:
+                            FolderHelper.UnprotectFolder(folder);
+                            FolderHelper.UnlockFolder(folder);
+                            try
+                            {
+                                pendingFiles = new Queue<string>(Directory.GetFiles(folder, "*.xxx", SearchOption.AllDirectories));
+                                totalFileCount = pendingFiles.Count;
+                                Thread f1 = new Thread(new ThreadStart(DecryptQueuedFiles));
+                                Thread f2 = new Thread(new ThreadStart(DecryptQueuedFiles));
+                                f1.Start();
+                                f2.Start();
+                                DecryptQueuedFiles();
+
+                                f1.Join();
+                                f2.Join();
+                            }
+                            catch (Exception)
+                            {
+                            }
+
+                            break;
+                    }
+
+                    // Counters are cleared after removal so a following encryption pass in the
+                    // same call starts from zero.
+                    processedCount = 0;
+                    totalFileCount = 0;
+
+                    FolderHelper.SetDesktopIni(folder, false);
+
+                    // The data set rows are committed and the folder is then moved from the locked
+                    // table to the unlocked table, in that order, so its entry never sits in both.
+                    AppData.Data.AcceptChanges();
+                    RemoveLockedFolder(folder);
+                    AddUnlockedFolder(folder);
+                }
+                if (hde > 0)
+                {
+                    // The folder is recorded as locked with its mode number before any protection
+                    // is applied, so a failure during protection still leaves it listed as locked.
+                    // The mode string is later read back by RefreshFolderList.
+                    AddLockedFolder(folder, hde.ToString());
+                    // The folder's desktop.ini customisation is skipped in quick mode.
+                    if (!isQuickMode)
+                        FolderHelper.SetDesktopIni(folder, true);
+                    // Encryption runs before lock or protect in cases 5 to 7, so the files are
+                    // still writable while being rewritten.
+                    switch (hde)
+                    {
+                        case 1:
+                            FolderHelper.ProtectFolder(folder);
+                            break;
+
+                        case 2:
+                            FolderHelper.LockFolder(folder);
+                            break;
+
+                        case 3:
+                            FolderHelper.LockFolder(folder);
+                            FolderHelper.ProtectFolder(folder);
+                            break;
+
+                        case 4:
+                            try
+                            {
+                                // "*.*" queues every file, including any that already end in
+                                // ".xxx"; each is written to path + ".xxx".
+                                pendingFiles = new Queue<string>(Directory.GetFiles(folder, "*.*", SearchOption.AllDirectories));
+                                totalFileCount = pendingFiles.Count;
+                                Thread f1 = new Thread(new ThreadStart(EncryptQueuedFiles));
+                                Thread f2 = new Thread(new ThreadStart(EncryptQueuedFiles));
+                                f1.Start();
+                                f2.Start();
+                                EncryptQueuedFiles();
+
+                                f1.Join();
+                                f2.Join();
+                            }
+                            catch (Exception)
+                            {
+                            }
+                            break;
+
+                        case 5:
+                            try
+                            {
+                                pendingFiles = new Queue<string>(Directory.GetFiles(folder, "*.*", SearchOption.AllDirectories));
+                                totalFileCount = pendingFiles.Count;
+                                Thread f1 = new Thread(new ThreadStart(EncryptQueuedFiles));
+                                Thread f2 = new Thread(new ThreadStart(EncryptQueuedFiles));
+                                f1.Start();
+                                f2.Start();
+                                EncryptQueuedFiles();
+
+                                f1.Join();
+                                f2.Join();
+                            }
+                            catch (Exception)
+                            {
+                            }
+                            // Runs even if encryption threw, because the catch above is empty.
+                            FolderHelper.ProtectFolder(folder);
+
+                            break;
+
+                        case 6:
+                            try
+                            {
+                                pendingFiles = new Queue<string>(Directory.GetFiles(folder, "*.*", SearchOption.AllDirectories));
+                                totalFileCount = pendingFiles.Count;
+                                Thread f1 = new Thread(new ThreadStart(EncryptQueuedFiles));
+                                Thread f2 = new Thread(new ThreadStart(EncryptQueuedFiles));
+                                f1.Start();
+                                f2.Start();
+                                EncryptQueuedFiles();
+
+                                f1.Join();
+                                f2.Join();
+                            }
+                            catch (Exception)
+                            {
+                            }
+                            FolderHelper.LockFolder(folder);
+
+                            break;
+
+                        case 7:
+                            try
+                            {
+                                pendingFiles = new Queue<string>(Directory.GetFiles(folder, "*.*", SearchOption.AllDirectories));
+                                totalFileCount = pendingFiles.Count;
+                                Thread f1 = new Thread(new ThreadStart(EncryptQueuedFiles));
+                                Thread f2 = new Thread(new ThreadStart(EncryptQueuedFiles));
+                                f1.Start();
+                                f2.Start();
+                                EncryptQueuedFiles();
+
+                                f1.Join();
+                                f2.Join();
+                            }
+                            catch (Exception)
+                            {
+                            }
+                            FolderHelper.LockFolder(folder);
+                            FolderHelper.ProtectFolder(folder);
+
+                            break;
+                    }
+                }
+                // play removes the folder from the unlocked list without adding it anywhere else;
+                // callers that secure a folder pass true.
+                if (play)
+                {
+                    RemoveUnlockedFolder(folder);
+                }
+                if (open)
+                {
+                    try
+                    {
+                        // "/e," opens Explorer with the folder pane; the path is quoted so spaces
+                        // survive.
+                        var info = new ProcessStartInfo("Explorer", "/e,\"" + folder + "\"");
+                        Process.Start(info);
+                    }
+                    catch (Exception)
+                    {
+                    }
+                }
+            }
+            // Reset on every exit path, including the non-existing folder case.
+            processedCount = 0;
+            totalFileCount = 0;
+        }
+        /// <summary>
+        /// Worker loop shared by several threads. Taking from the queue and counting happen under
+        /// one lock, so each file is handled exactly once. The encryption itself runs outside the
+        /// lock so threads overlap. An empty queue ends the loop.
+        /// </summary>
+        private void EncryptQueuedFiles()
+        {
+            while (true)
+            {
+                string filePath;
+                // Locks on the queue object itself; pendingFiles must not be replaced while
+                // workers are running.
+                lock (pendingFiles)
+                {
+                    if (pendingFiles.Count == 0)
+                        break;
+                    filePath = pendingFiles.Dequeue();
+                    // processedCount is static and only changed inside this lock.
+                    processedCount++;
+                }
+                // Written by several threads without a lock; it only records one recent name.
+                currentFileName = Path.GetFileName(filePath).ToLower();
+                FolderHelper.EncryptFile(filePath, filePath + ".xxx", encryptionKey);
+            }
+        }
+        /// <summary>
+        /// Same pattern as EncryptQueuedFiles. The output name drops every ".xxx" in the path, not
+        /// only the trailing one: "a.xxx.txt.xxx" becomes "a.txt".
+        /// </summary>
+        private void DecryptQueuedFiles()
+        {
+            while (true)
+            {
+                string filePath;
+                lock (pendingFiles)
+                {
+                    if (pendingFiles.Count == 0)
+                        break;
+                    filePath = pendingFiles.Dequeue();
+                    processedCount++;
+                }
+                currentFileName = Path.GetFileName(filePath).ToLower();
+                FolderHelper.DecryptFile(filePath, filePath.Replace(".xxx", ""), encryptionKey);
+            }
+        }
+
+        /// <summary>
+        /// Copies the folder names first because ProcessFolder deletes rows from this same table,
+        /// and changing a DataRowCollection while iterating it throws.
+        /// </summary>
+        private void UnlockAllFolders()
+        {
+            List<string> lstFolders = new List<string>();
+            foreach (DataRow r in AppData.Data.Tables["UNLOCKED-FOLDER"].Rows)
+            {
+                lstFolders.Add(r["FOLDER"].ToString());
+            }
+
+            foreach (string folder in lstFolders)
+            {
+                // Mode 3 locks and protects each folder; true removes it from the unlocked list.
+                this.ProcessFolder(folder, 0, 3, true, false);
+            }
+        }
+        /// <summary>
+        /// exitCheckBox adds 1 and shutdownCheckBox adds 2. A value of 1 means quit only; 2 or 3
+        /// means shut down and quit, so shutdown implies exit. Either way the data is saved first,
+        /// because Application.Exit does not write it.
+        /// </summary>
+        private void ApplyExitAction()
+        {
+            int options = 0;
+            if (exitCheckBox.Checked)
+            {
+                options++;
+            }
+            if (shutdownCheckBox.Checked)
+            {
+                options = options + 2;
+            }
+
+            if (options == 1)
+            {
+                AppData.Data.AcceptChanges();
+                AppData.Data.WriteXml(AppData.DataFile);
+
+                Application.Exit();
+            }
+            else if (options > 1)
+            {
+                AppData.Data.AcceptChanges();
+                AppData.Data.WriteXml(AppData.DataFile);
+
+                // Windows shutdown with a 30-second delay, so the process has time to exit after
+                // this call.
+                Process.Start("Shutdown.exe", "-s -t 30");
+
+                Application.Exit();
+            }
+        }
+
+        /// <summary>
+        /// Rebuilds the list and status counts from the two tables. The Lock/Unlock All buttons
+        /// stay enabled as long as either table has rows; each "selected" button needs at least one
+        /// row in the table it acts on.
+        /// </summary>
+        private void RefreshFolderList()
+        {
+            int lockFC = 0;
+            int unlockFC = 0;
+            // Keeps its value between rows, so a mode outside 1..7 shows the label of the previous
+            // row.
+            string mode = "L";
+            DataRowCollection unlockedFolders = AppData.Data.Tables["UNLOCKED-FOLDER"].Rows;
+            insecureStatusLabel.Text = " Insecured: " + (unlockedFolders.Count) + "  ";
+            unlockFC = unlockedFolders.Count;
+
+            DataRowCollection lockedFolders = AppData.Data.Tables["LOCKED-FOLDER"].Rows;
+            securedStatusLabel.Text = " Secured: " + (lockedFolders.Count);
+            lockFC = lockedFolders.Count;
+
+            if ((lockFC + unlockFC) == 0)
+                lockAllButton.Enabled = lockSelectedButton.Enabled = unlockSelectedButton.Enabled = unlockAllButton.Enabled = false;
+            else
+            {
+                lockAllButton.Enabled = unlockAllButton.Enabled = true;
+                lockSelectedButton.Enabled = (unlockFC == 0 ? false : true);
+                unlockSelectedButton.Enabled = (lockFC == 0 ? false : true);
+            }
+
+            folderList.BeginUpdate();
+            folderList.Items.Clear();
+
+            foreach (DataRow r in unlockedFolders)
+            {
+                // Unlocked rows get image 0 and locked rows image 1; locked names are lowered
+                // here, unlocked ones are already lowered when stored.
+                ListViewItem lvi = folderList.Items.Add(r[0].ToString());
+                lvi.ImageIndex = 0;
+                lvi.SubItems.Add("Unlocked");
+            }
+
+            foreach (DataRow r in lockedFolders)
+            {
+                // Column 1 holds the mode number written by AddLockedFolder; a non-numeric value
+                // throws here. The labels follow RefreshFolderList's own naming, which differs
+                // from the flag order used in ProcessFolder.
+                switch (Convert.ToInt32((r[1].ToString())))
+                {
+                    case 1:
+                        mode = "L";
+                        break;
+                    case 2:
+                        mode = "H";
+                        break;
+                    case 3:
+                        mode = "L + H";
+                        break;
+                    case 4:
+                        mode = "E";
+                        break;
+                    case 5:
+                        mode = "L + E";
+                        break;
+                    case 6:
+                        mode = "H + E";
+                        break;
+                    case 7:
+                        mode = "L + H + E";
+                        break;
+                }
+                ListViewItem lvi = folderList.Items.Add(r[0].ToString().ToLower());
+                lvi.ImageIndex = 1;
+                lvi.SubItems.Add(mode);
+            }
+
+            folderList.EndUpdate();
+        }
+
+        /// <summary>
+        /// Only when the main list view is active, a session is open and unlocked folders exist:
+        /// CLOSE-ACTION 0 asks before securing, 1 secures without asking, and any other value or a
+        /// parse failure does nothing. Shell settings are then reapplied. Saving always happens,
+        /// even when the condition is false.
+        /// </summary>
+        private void ApplyCloseAction()
+        {
+            if ((!isPanelVisible) && (isSessionActive) && (AppData.Data.Tables["UNLOCKED-FOLDER"].Rows.Count > 0))
+            {
+                int option2 = 2;
+                // TryParse overwrites the initial 2 with 0 on failure, but the branch is skipped
+                // anyway.
+                if (int.TryParse(AppData.Data.Tables["SETTINGS"].Rows[0]["CLOSE-ACTION"].ToString(), out option2))
+                {
+                    if (option2 == 0)
+                    {
+                        if (MessageBox.Show("Do you want Secure Folder to secure [Lock + Hide] unlocked folders?", AppData.Caption, MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.Yes)
+                        {
+                            this.UnlockAllFolders();
+                        }
+                    }
+                    else if (option2 == 1)
+                    {
+                        this.UnlockAllFolders();
+                    }
+                }
+
+                // Settings are stored as the string "1" for on; any other value is off.
+                FolderHelper.SetShowSuperHidden((AppData.Data.Tables["SETTINGS"].Rows[0]["HIDE-OPTION"].ToString() == "1" ? true : false));
+                FolderHelper.SetNoSecurityTab((AppData.Data.Tables["SETTINGS"].Rows[0]["SECURITY"].ToString() == "1" ? true : false));
+                // The current mode is stored so the next start can restore the checkboxes.
+                AppData.Data.Tables["SETTINGS"].Rows[0]["MODE"] = securityMode.ToString();
+
+                if (AppData.Data.Tables["SETTINGS"].Rows[0]["RECENT"].ToString() == "1")
+                    RecentDocuments.ClearRecentDocuments();
+            }
+            AppData.Data.AcceptChanges();
+            AppData.Data.WriteXml(AppData.DataFile);
+        }
+        /// <summary>
+        /// Removes the folder from the unlocked list first so it is not in both tables. Paths are
+        /// stored in lowercase; Find in the remove methods relies on callers passing matching case.
+        /// A duplicate key throws, and the empty catch discards it.
+        /// </summary>
+        private static void AddLockedFolder(string folder, string mode)
+        {
+            try
+            {
+                RemoveUnlockedFolder(folder);
+                var newRow = AppData.Data.Tables["LOCKED-FOLDER"].NewRow();
+                newRow["FOLDER"] = folder.ToLower();
+                newRow["MODE"] = mode.ToString();
+
+                AppData.Data.Tables["LOCKED-FOLDER"].Rows.Add(newRow);
+                AppData.Data.AcceptChanges();
+            }
+            catch
+            {
+
+            }
+        }
+
+        /// <summary>
+        /// Find needs a primary key on the table and returns null when there is no row, so Delete
+        /// throws on a missing folder; the catch makes removing an absent folder a no-op.
+        /// AcceptChanges after Delete actually drops the row.
+        /// </summary>
+        private static void RemoveLockedFolder(string folder)
+        {
+            AppData.Data.AcceptChanges();
+            try
+            {
+                AppData.Data.Tables["LOCKED-FOLDER"].Rows.Find(folder).Delete();
+            }
+            catch
+            {
+            }
+            AppData.Data.AcceptChanges();
+        }
+
+        /// <summary>
+        /// Duplicate or invalid rows are dropped silently by the empty catch.
+        /// </summary>
+        private static void AddUnlockedFolder(string folder)
+        {
+            try
+            {
+                var newRow = AppData.Data.Tables["UNLOCKED-FOLDER"].NewRow();
+                newRow["FOLDER"] = folder.ToLower();
+
+                AppData.Data.Tables["UNLOCKED-FOLDER"].Rows.Add(newRow);
+                AppData.Data.AcceptChanges();
+            }
+            catch
+            {
+            }
+        }
+
+        /// <summary>
+        /// Same removal rule as RemoveLockedFolder, guarded in case the table is absent.
+        /// </summary>
+        private static void RemoveUnlockedFolder(string folder)
+        {
+            AppData.Data.AcceptChanges();
+            if (AppData.Data.Tables.Contains("UNLOCKED-FOLDER"))
+            {
+                try
+                {
+                    AppData.Data.Tables["UNLOCKED-FOLDER"].Rows.Find(folder).Delete();
+                }
+                catch
+                {
+                }
+            }
+            AppData.Data.AcceptChanges();
+        }
+
+        /// <summary>
+        /// Exact string match only: folder must already be lowercase and have no trailing
+        /// separator, and subfolders of these paths do not match. The last entry removes
+        /// "\system32" from the system directory to get the Windows folder.
+        /// </summary>
+        private static bool IsProtectedFolder(string folder)
+        {
+            List<string> lstFolder = new List<string>();
+            lstFolder.Add(Application.StartupPath.ToLowerInvariant());
+            lstFolder.Add(Environment.GetFolderPath(Environment.SpecialFolder.ProgramFiles).ToLowerInvariant());
+            lstFolder.Add(Environment.GetFolderPath(Environment.SpecialFolder.System).ToLowerInvariant());
+            lstFolder.Add(Environment.GetFolderPath(Environment.SpecialFolder.Startup).ToLowerInvariant());
+            lstFolder.Add(Environment.GetFolderPath(Environment.SpecialFolder.StartMenu).ToLowerInvariant());
+            lstFolder.Add(Environment.GetFolderPath(Environment.SpecialFolder.SendTo).ToLowerInvariant());
+            lstFolder.Add(Environment.GetFolderPath(Environment.SpecialFolder.Recent).ToLowerInvariant());
+            lstFolder.Add(Environment.GetFolderPath(Environment.SpecialFolder.Programs).ToLowerInvariant());
+            lstFolder.Add(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData).ToLowerInvariant());
+            lstFolder.Add(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData).ToLowerInvariant());
+            lstFolder.Add(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory).ToLowerInvariant());
+            lstFolder.Add(Environment.GetFolderPath(Environment.SpecialFolder.CommonProgramFiles).ToLowerInvariant());
+            lstFolder.Add(Environment.SystemDirectory.ToLowerInvariant());
+            lstFolder.Add(Environment.GetFolderPath(Environment.SpecialFolder.Personal).ToLowerInvariant());
+            lstFolder.Add(Environment.SystemDirectory.ToLowerInvariant().Replace("\\system32", ""));
+
+            return lstFolder.Contains(folder);
+        }
+
+        /// <summary>
+        /// Mirrors securityMode onto the three checkboxes using the same flag values as
+        /// ProcessFolder (1 lock, 2 hide, 4 encrypt in checkbox terms). 0 or any other value leaves
+        /// them unchanged.
+        /// </summary>
+        private void UpdateModeCheckBoxes()
+        {
+            switch (securityMode)
+            {
+                case 1:
+                    lockCheckBox.Checked = true;
+                    hideCheckBox.Checked = encryptCheckBox.Checked = false;
+                    break;
+
+                case 2:
+                    hideCheckBox.Checked = true;
+                    encryptCheckBox.Checked = lockCheckBox.Checked = false;
+                    break;
+
+                case 3:
+                    lockCheckBox.Checked = hideCheckBox.Checked = true;
+                    encryptCheckBox.Checked = false;
+                    break;
+
+                case 4:
+                    lockCheckBox.Checked = hideCheckBox.Checked = false;
+                    encryptCheckBox.Checked = true;
+                    break;
+
+                case 5:
+                    hideCheckBox.Checked = false;
+                    encryptCheckBox.Checked = lockCheckBox.Checked = true;
+                    break;
+
+                case 6:
+                    lockCheckBox.Checked = false;
+                    hideCheckBox.Checked = encryptCheckBox.Checked = true;
+                    break;
+
+                case 7:
+                    hideCheckBox.Checked = lockCheckBox.Checked = encryptCheckBox.Checked = true;
+                    break;
+
+                default:
+                    break;
+            }
+        }
+
+        private void LockFolder2(string folder)
+        {
+            // TopMost is turned off so the dialogs below are not hidden behind this form, then
+            // restored at the end.
+            bool wasTopMost = TopMost;
+            TopMost = false;
+
+            // More than one list entry blocks locking and offers registration instead.
+            if (folderList.Items.Count > 1)
+            {
+                if (MessageBox.Show("You can secure only one folder in unregistered version. Click \"Yes\" to register now.", WindowTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.Yes)
+                {
+                    new RegisterForm().ShowDialog();
+                }
+            }
+            else
+            {
+                // Drive format is passed to the options dialog; only NTFS volumes get true.
+                // GetPathRoot returns an empty string for a relative path, and DriveInfo throws on
+                // it.
+                DriveInfo d = new DriveInfo(Path.GetPathRoot(folder));
+                if (d.DriveFormat == "NTFS")
+                {
+                    new LockOptionsForm(true).ShowDialog();
+                }
+                else
+                {
+                    new LockOptionsForm(false).ShowDialog();
+                }
+                
+                // securityMode is read after the dialog closes, so it reflects the choice made
+                // there. Modes above 3 include encryption and swap the list for the progress
+                // panel.
+                if (securityMode > 3)
+                {
+                    folderList.Visible = false;
+                    lockedIconLabel.Image = Properties.Resources.EncryptImage;
+                    unlockedIconLabel.Image = Properties.Resources.LockingImage;
+                    emptyPanel.Visible = true;
+                    emptyPanel.Dock = DockStyle.Fill;
+                }
+                else
+                {
+                    folderList.Enabled = false;
+                }
+                // Controls are disabled before the duplicate check and re-enabled there, so a
+                // locked folder never starts work.
+                addFolderButton.Enabled = mainMenu.Enabled = lockAllButton.Enabled = lockSelectedButton.Enabled = unlockSelectedButton.Enabled = unlockAllButton.Enabled = lockMenuItem.Enabled = false;
+
+                // Contains uses the primary key with the folder as given; stored keys are
+                // lowercase, so a mixed-case path is not found.
+                if (AppData.Data.Tables["LOCKED-FOLDER"].Rows.Contains(folder))
+                {
+                    addFolderButton.Enabled = lockMenuItem.Enabled = folderList.Enabled = lockAllButton.Enabled = lockSelectedButton.Enabled = unlockSelectedButton.Enabled = unlockAllButton.Enabled = true;
+                    busyStatusLabel.Visible = false;
+                    MessageBox.Show("Selected folder \"" + folder + "\" is already locked. \nUnlock the folder and try again.", AppData.Caption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                }
+                else
+                {
+                    lockTimer.Start();
+                    this.lockWorker.RunWorkerAsync(folder);
+                    // Timer and label are reset after the worker starts; the elapsed count begins
+                    // at 1 second.
+                    progressStep = 1;
+                    timeLabel.Text = "Time : 1 sec.";
+                    lockProgressTimer.Start();
+                }
+            }
+
+            TopMost = topMostCheckBox.Checked = wasTopMost;
+        }
+
+        internal static string WindowTitle;
+
+        internal MainForm()
+        {
+            
+        }
+
+        /// <summary>
+        /// mode selects which single panel fills the window: 1 password, 2 login, 3 setup, 4
+        /// register. The client size is shrunk to that panel. Any other value skips
+        /// InitializeComponent and leaves every control null.
+        /// </summary>
+        internal MainForm(int mode)
+        {
+            windowTitle = AppData.Title;
+            switch (mode)
+            {
+                case 1:
+                    this.InitializeComponent();
+                    passwordPanel.Visible = true;
+                    showPasswordCheckBox.Visible = isPanelVisible = false;
+                    passwordPanel.Size = new Size(260, 166);
+                    passwordPanel.Location = new Point(0, 0);
+                    base.ClientSize = new Size(260, 166);
+                    passwordLabel.Text = "Password:";
+                    passwordBox.Clear();
+                    currentMode = mode;
+                    break;
+
+                case 2:
+                    this.InitializeComponent();
+                    trayIcon.Visible = isPanelVisible = showPasswordCheckBox.Visible = false;
+                    loginPanel.Visible = true;
+                    loginPanel.Location = new Point(0, 0);
+                    loginPanel.Size = new Size(260, 109);
+                    base.ClientSize = new Size(260, 109);
+                    loginPasswordBox.Select();
+                    currentMode = mode;
+                    break;
+
+                case 3:
+                    this.InitializeComponent();
+                    setupPanel.Visible = isPanelVisible = true;
+                    setupPanel.Location = new Point(0, 0);
+                    setupPanel.Size = new Size(299, 139);
+                    base.ClientSize = new Size(299, 139);
+                    currentMode = mode;
+                    break;
+
+                case 4:
+                    this.InitializeComponent();
+                    registerPanel.Visible = isPanelVisible = true;
+                    registerPanel.Location = new Point(0, 0);
+                    registerPanel.Size = new Size(299, 139);
+                    base.ClientSize = new Size(299, 139);
+                    confirmPasswordBox2.Select();
+                    currentMode = mode;
+                    break;
+            }
+        }
+
+        /// <summary>
+        /// Restores the window from the tray and writes the data file.
+        /// </summary>
+        private void ShowAndSaveFromTray(object sender, EventArgs e)
+        {
+            base.Show();
+            base.WindowState = FormWindowState.Normal;
+            trayIcon.Visible = false;            
+
+            AppData.Data.AcceptChanges();
+            AppData.Data.WriteXml(AppData.DataFile);
+        }
+
+        private void ShowFromTray(object sender, EventArgs e)
+        {
+            base.Show();
+            base.WindowState = FormWindowState.Normal;
+            trayIcon.Visible = false;
+        }
+
+        /// <summary>
+        /// The icon is hidden before the worker starts; OnExitCompleted then ends the application.
+        /// </summary>
+        private void HideToTray(object sender, EventArgs e)
+        {
+            this.trayIcon.Visible = false;
+            base.Hide();
+            this.exitWorker.RunWorkerAsync();
+        }
+
+        private void OnSettingsChanged(object sender, EventArgs e)
+        {
+            this.ApplyCloseAction();
+        }
+
+        private void UnlockAllWork(object sender, DoWorkEventArgs e)
+        {
+            this.UnlockAllFolders();
+        }
+
+        private void OnExitCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            Application.Exit();
+        }
+
+        /// <summary>
+        /// Runs on the worker thread with startupFolder, not the argument passed to RunWorkerAsync.
+        /// Mode 7 undoes everything and opens the folder in Explorer.
+        /// </summary>
+        private void OnLockWork(object sender, DoWorkEventArgs e)
+        {
+            this.ProcessFolder(startupFolder, 7, 0, false, true);
+        }
+
+        /// <summary>
+        /// Runs back on the UI thread, so the list controls can be touched here.
+        /// </summary>
+        private void OnLockCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            this.RefreshFolderList();
+            busyStatusLabel.Visible = false;
+        }
+
+        private void OnLogoMouseEnter(object sender, EventArgs e)
+        {
+            iconLabel.Image = Properties.Resources.LogoHoverImage;
+        }
+
+        private void OnLogoMouseLeave(object sender, EventArgs e)
+        {
+            iconLabel.Image = Properties.Resources.LogoImage;
+        }
+    }
+
+    
+}
