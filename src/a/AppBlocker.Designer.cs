@@ -105,7 +105,7 @@ namespace a
             // 
             // pnlHeader
             // 
-            this.pnlHeader.BackgroundImage = ((System.Drawing.Image)(Properties.Resources.HeaderImage));
+            this.pnlHeader.BackgroundImage = ((System.Drawing.Image)(Properties.Resources.AppBlockerHeader));
             this.pnlHeader.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
             this.pnlHeader.Dock = System.Windows.Forms.DockStyle.Top;
             this.pnlHeader.Location = new System.Drawing.Point(0, 0);

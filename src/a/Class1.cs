@@ -7,7 +7,7 @@ namespace a
     using System.IO;
     using System.Windows.Forms;
 
-    internal sealed partial class ᵯ : Form
+    internal sealed partial class MainForm : Form
     {
         /// <summary>
         /// Runs on the UI thread when the recovery-mail worker finishes. The outcome is read from
@@ -17,14 +17,14 @@ namespace a
         {
             if (this.isExiting)
             {
-                MessageBox.Show("Password has been sent to: " + this.lastSelectedPath, Ự.ủ, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show("Password has been sent to: " + this.lastSelectedPath, Program.AppTitle, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 // After a successful send, the purchase and forgot links stay hidden so recovery
                 // cannot be requested again from this screen.
                 this.purchaseLink.Visible = this.forgotLink.Visible = false;
             }
             else
             {
-                MessageBox.Show("Connection Failed: Please make sure that you're connected to the Internet and try again. \n\nSecure Folder requires internet connection to send password recovery email. \nPlease make sure that your anti-virus/firewall is not blocking Secure Folder from accessing internet.", Ự.ủ, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show("Connection Failed: Please make sure that you're connected to the Internet and try again. \n\nSecure Folder requires internet connection to send password recovery email. \nPlease make sure that your anti-virus/firewall is not blocking Secure Folder from accessing internet.", Program.AppTitle, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             // Re-enables every control that was disabled while the mail was being sent, whatever
             // the outcome. It also puts password masking back on, since it may have been turned
@@ -43,7 +43,7 @@ namespace a
             // The balloon repeats the two status label lines, so the user still sees the secured
             // and insecure counts after the window is gone. The 8 is the timeout argument, and
             // Windows clamps it to its own minimum.
-            this.trayIcon.ShowBalloonTip(8, Ự.ủ, this.securedStatusLabel.Text + "\n" + this.insecureStatusLabel.Text, ToolTipIcon.None);
+            this.trayIcon.ShowBalloonTip(8, Program.AppTitle, this.securedStatusLabel.Text + "\n" + this.insecureStatusLabel.Text, ToolTipIcon.None);
             // Show runs after Hide while WindowState is still Minimized. The window therefore
             // comes back minimized to the taskbar rather than restored.
             base.Show();
@@ -77,17 +77,17 @@ namespace a
 
         private void RegisterLinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            // The main window is hidden while Ṛ is open and shown again when it closes, whatever
+            // The main window is hidden while Register is open and shown again when it closes, whatever
             // the dialog returns.
             this.Hide();
-            new Ṛ().ShowDialog();
+            new Register().ShowDialog();
             base.Show();
         }
 
         private void ShowRegister(object sender, EventArgs e)
         {
             this.Hide();
-            new Ṛ().ShowDialog();
+            new Register().ShowDialog();
             base.Show();
         }
 
@@ -115,7 +115,7 @@ namespace a
 
         private void OpenSettingsCentered(object sender, EventArgs e)
         {
-            ẹ settings = new ẹ
+            DriveManager settings = new DriveManager
             {
                 StartPosition = FormStartPosition.CenterScreen
             };
@@ -133,7 +133,7 @@ namespace a
 
         private void OpenHelpCentered(object sender, EventArgs e)
         {
-            Ợ help = new Ợ
+            PrivacySweep help = new PrivacySweep
             {
                 StartPosition = FormStartPosition.CenterScreen
             };
@@ -171,10 +171,10 @@ namespace a
             base.WindowState = FormWindowState.Minimized;
             this.Hide();
             this.trayIcon.Visible = true;
-            this.trayIcon.ShowBalloonTip(8, Ự.ủ, this.securedStatusLabel.Text + "\n" + this.insecureStatusLabel.Text, ToolTipIcon.None);
-            // The same as MinimizeToTray, except that Ự.Ừ is written to Ự.Ụ before the window is
+            this.trayIcon.ShowBalloonTip(8, Program.AppTitle, this.securedStatusLabel.Text + "\n" + this.insecureStatusLabel.Text, ToolTipIcon.None);
+            // The same as MinimizeToTray, except that Program.Data is written to Program.ConfigPath before the window is
             // shown again, so the data is saved each time this path is used.
-            Ự.Ừ.WriteXml(Ự.Ụ);
+            Program.Data.WriteXml(Program.ConfigPath);
             base.Show();
         }
 
@@ -192,13 +192,13 @@ namespace a
         {
             bool topMost = base.TopMost;
             base.TopMost = false;
-            new ḍ().ShowDialog();
+            new WebBlocker().ShowDialog();
             base.TopMost = topMost;
         }
 
         private void OpenQuickTipsCentered(object sender, EventArgs e)
         {
-            ḍ quickTips = new ḍ
+            WebBlocker quickTips = new WebBlocker
             {
                 StartPosition = FormStartPosition.CenterScreen
             };

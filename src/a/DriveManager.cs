@@ -22,7 +22,7 @@ namespace a {
             // tool can make is undone: the logon entry, the batch file, both Explorer policy
             // values, the stored drive mappings and the custom icons. Passing false to DeleteValue
             // means a value that is already gone does not throw.
-            if (Ự.Ứ)
+            if (Program.TrialExpired)
             {
                 this.btnHideDrv.Enabled = this.btnCreateVirtualDrive.Enabled = this.btnDriveIcon.Enabled = false;
                 this.lnkTrialExpired.Visible = true;
@@ -35,12 +35,12 @@ namespace a {
                 // still emptied.
                 try
                 {
-                    Ự.Ừ.Tables["VIRTUAL-DRIVE"].Rows.Clear();
+                    Program.Data.Tables["VIRTUAL-DRIVE"].Rows.Clear();
                     Microsoft.Win32.Registry.LocalMachine.DeleteSubKeyTree(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Explorer\DriveIcons");
                 }
                 catch { }
                 // This commits the cleared rows, so the table no longer lists any mapping.
-                Ự.Ừ.AcceptChanges();
+                Program.Data.AcceptChanges();
             }
         }
 
@@ -145,7 +145,7 @@ namespace a {
                 // drives and also blocks browsing them.
                 Microsoft.Win32.Registry.CurrentUser.CreateSubKey(@"Software\Microsoft\Windows\CurrentVersion\Policies\explorer").SetValue(@"NoDrives", v.ToString(), Microsoft.Win32.RegistryValueKind.DWord);
                 Microsoft.Win32.Registry.CurrentUser.CreateSubKey(@"Software\Microsoft\Windows\CurrentVersion\Policies\explorer").SetValue(@"NoViewOnDrive", v.ToString(), Microsoft.Win32.RegistryValueKind.DWord);
-                MessageBox.Show(@"Selected drive(s) hidden! Restart computer for changes to take effect.", Ự.ủ, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show(@"Selected drive(s) hidden! Restart computer for changes to take effect.", Program.AppTitle, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             // Rebuilds the list, which also clears every check box.
             this.LoadDrives();
@@ -157,7 +157,7 @@ namespace a {
             // needed.
             Microsoft.Win32.Registry.CurrentUser.CreateSubKey(@"Software\Microsoft\Windows\CurrentVersion\Policies\explorer").DeleteValue(@"NoDrives", false);
             Microsoft.Win32.Registry.CurrentUser.CreateSubKey(@"Software\Microsoft\Windows\CurrentVersion\Policies\explorer").DeleteValue(@"NoViewOnDrive", false);
-            MessageBox.Show(@"All drive(s) displayed! Restart computer for changes to take effect.", Ự.ủ, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            MessageBox.Show(@"All drive(s) displayed! Restart computer for changes to take effect.", Program.AppTitle, MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
         private void tabRestrictDrive_Enter(object sender, EventArgs e)
@@ -182,7 +182,7 @@ namespace a {
                 // default icon. Any failure is swallowed, including a key that does not exist, so
                 // no message appears in that case.
                 Microsoft.Win32.Registry.LocalMachine.DeleteSubKeyTree(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Explorer\DriveIcons\" + this.cmbDriveIcon.SelectedItem.ToString());
-                MessageBox.Show(@"Drive " + this.cmbDriveIcon.Text + @" reset to default.", Ự.ủ);
+                MessageBox.Show(@"Drive " + this.cmbDriveIcon.Text + @" reset to default.", Program.AppTitle);
                 this.picIcon.Image = null;
                 this.iconFilePath = string.Empty;
             }
@@ -219,11 +219,11 @@ namespace a {
                 // Writing under HKLM needs administrator rights. The icon path is stored as the
                 // default value of the DefaultIcon subkey.
                 Microsoft.Win32.Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Explorer\DriveIcons\" + this.cmbDriveIcon.SelectedItem.ToString() +@"\DefaultIcon").SetValue(String.Empty, this.iconFilePath);
-                MessageBox.Show(@"Successfully customized " + this.cmbDriveIcon.Text + @" drive.", Ự.ủ, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show(@"Successfully customized " + this.cmbDriveIcon.Text + @" drive.", Program.AppTitle, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 // Clearing the path means the user has to browse again before the next Apply.
                 this.iconFilePath = string.Empty;
             }
-            else { MessageBox.Show(@"Select an icon(.ico) file.", Ự.ủ, MessageBoxButtons.OK, MessageBoxIcon.Information); }
+            else { MessageBox.Show(@"Select an icon(.ico) file.", Program.AppTitle, MessageBoxButtons.OK, MessageBoxIcon.Information); }
         }
 
         private void cmbDriveIcon_SelectedIndexChanged(object sender, EventArgs e)
@@ -263,7 +263,7 @@ namespace a {
             this.cmbFreeDriveLetters.Items.AddRange(bl.ToArray());
 
             // Column 0 of each stored row holds the mapped letter.
-            foreach (DataRow dr in Ự.Ừ.Tables["VIRTUAL-DRIVE"].Rows)
+            foreach (DataRow dr in Program.Data.Tables["VIRTUAL-DRIVE"].Rows)
             {
                 this.cmbUsedDriveLetters.Items.Add(dr[0]);
             }
@@ -300,22 +300,22 @@ namespace a {
                 substCommand.Start();
 
                 // Column 0 holds the letter and column 1 the folder.
-                DataRow drow = Ự.Ừ.Tables["VIRTUAL-DRIVE"].NewRow();
+                DataRow drow = Program.Data.Tables["VIRTUAL-DRIVE"].NewRow();
                 drow[0] = this.cmbFreeDriveLetters.SelectedItem.ToString();
                 drow[1] = this.txtFolderPath.Text;
-                Ự.Ừ.Tables["VIRTUAL-DRIVE"].Rows.Add(drow);
-                Ự.Ừ.AcceptChanges();
+                Program.Data.Tables["VIRTUAL-DRIVE"].Rows.Add(drow);
+                Program.Data.AcceptChanges();
                 
                 // The Run entry starts CreateDrive.bat at each logon of the current user.
                 Microsoft.Win32.Registry.CurrentUser.CreateSubKey(@"Software\Microsoft\Windows\CurrentVersion\Run").SetValue(@"Virtual Drive", Path.Combine(Application.StartupPath, @"CreateDrive.bat"), Microsoft.Win32.RegistryValueKind.String);
 
                 this.txtFolderPath.Clear();
-                MessageBox.Show(@"Virtual Drive " + this.cmbFreeDriveLetters.SelectedItem.ToString() + @" created!", Ự.ủ, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show(@"Virtual Drive " + this.cmbFreeDriveLetters.SelectedItem.ToString() + @" created!", Program.AppTitle, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             // The batch file is rewritten from every stored row on each click, even when no letter
             // is selected. The file is opened with FileMode.Create, which truncates it first.
             StreamWriter substCommands = new StreamWriter(new FileStream(@"CreateDrive.bat", FileMode.Create, FileAccess.Write));
-            foreach (DataRow drow in Ự.Ừ.Tables["VIRTUAL-DRIVE"].Rows)
+            foreach (DataRow drow in Program.Data.Tables["VIRTUAL-DRIVE"].Rows)
             {
                 // Each line has the form subst X: "folder".
                 substCommands.WriteLine(@"subst " + EscapeBatchArgument(drow[0].ToString()) + @" """ + EscapeBatchArgument(drow[1].ToString()) + @"""");
@@ -335,15 +335,15 @@ namespace a {
                 substCommand.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
                 substCommand.Start();
 
-                Ự.Ừ.AcceptChanges();
+                Program.Data.AcceptChanges();
                 // Rows.Find searches by primary key, so the letter column has to be the key. The
                 // AcceptChanges call after Delete removes the row from the table.
-                DataRow drow = Ự.Ừ.Tables["VIRTUAL-DRIVE"].Rows.Find(this.cmbUsedDriveLetters.SelectedItem.ToString());
+                DataRow drow = Program.Data.Tables["VIRTUAL-DRIVE"].Rows.Find(this.cmbUsedDriveLetters.SelectedItem.ToString());
                 drow.Delete();
-                Ự.Ừ.AcceptChanges();
+                Program.Data.AcceptChanges();
                 // If no mappings remain, both the logon entry and the batch file are removed.
                 // Otherwise the batch file is rewritten from the rows that are left.
-                if (Ự.Ừ.Tables["VIRTUAL-DRIVE"].Rows.Count == 0)
+                if (Program.Data.Tables["VIRTUAL-DRIVE"].Rows.Count == 0)
                 {
                     Microsoft.Win32.Registry.CurrentUser.CreateSubKey(@"Software\Microsoft\Windows\CurrentVersion\Run").DeleteValue(@"Virtual Drive", false);
                     File.Delete(@"CreateDrive.bat");
@@ -351,13 +351,13 @@ namespace a {
                 else
                 {
                     StreamWriter substCommands = new StreamWriter(new FileStream(@"CreateDrive.bat", FileMode.Create, FileAccess.Write));
-                    foreach (DataRow dr in Ự.Ừ.Tables["VIRTUAL-DRIVE"].Rows)
+                    foreach (DataRow dr in Program.Data.Tables["VIRTUAL-DRIVE"].Rows)
                     {
                         substCommands.WriteLine(@"subst " + EscapeBatchArgument(dr[0].ToString()) + @" """ + EscapeBatchArgument(dr[1].ToString()) + @"""");
                     }
                     substCommands.Close();
                 }
-                MessageBox.Show(@"Virtual Drive " + this.cmbUsedDriveLetters.SelectedItem.ToString() + " removed!", Ự.ủ, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show(@"Virtual Drive " + this.cmbUsedDriveLetters.SelectedItem.ToString() + " removed!", Program.AppTitle, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             this.LoadDriveLetters();
         }

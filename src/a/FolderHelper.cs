@@ -55,7 +55,7 @@ namespace a
         private void AppBlockerLoad(object sender, EventArgs e)
         {
             ComboValue();
-            if (GlobalValues.USBEnabled)
+            if (Program.TrialExpired)
             {
                 btnBlock.Enabled = false;
             }
@@ -221,13 +221,13 @@ namespace a
                 }
                 else
                 {
-                    MessageBox.Show("You are using " + GlobalValues.AppName + ", this is the latest version!", GlobalValues.AppName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    MessageBox.Show("You are using " + Program.AppTitle + ", this is the latest version!", Program.AppTitle, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
                 objXML.Close();
             }
             catch (Exception ex)
             {
-                MessageBox.Show("WebException: Please check your internet connection and firewall settings.", GlobalValues.AppName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show("WebException: Please check your internet connection and firewall settings.", Program.AppTitle, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }
 
@@ -447,7 +447,7 @@ namespace a
                     Sw.WriteLine(";Secure Folder - Peltatro Zendalin");
                     Sw.WriteLine("[.ShellClassInfo]");
                     String fpath = Application.ExecutablePath;
-                    switch (AppSettings.IComp)
+                    switch (Modes.IconStyle)
                     {
                         case 1:
                             fpath = Application.ExecutablePath;

@@ -10,6 +10,7 @@ using System.Diagnostics;
 using System.Collections;
 using System.Security.Cryptography;
 using Microsoft.VisualBasic;
+using System.Net.Mail;
 
 namespace a
 {
@@ -44,7 +45,7 @@ namespace a
 			if (string.Compare(userPassword, "Unlocked") == 0)
 			{
 				lockedIconLabel.Image = Properties.Resources.EncryptImage;
-				unlockedIconLabel.Image = Properties.Resources.EncryptingImage;
+				unlockedIconLabel.Image = Properties.Resources.EncryptionText;
 				cancelButton.Visible = true;
 
 				LockFolder2(startupFolder);
@@ -60,8 +61,8 @@ namespace a
 				lockTimer.Start();
 				shutdownWorker.RunWorkerAsync();
 
-				lockedIconLabel.Image = Properties.Resources.DecryptImage;
-				unlockedIconLabel.Image = Properties.Resources.DecryptingImage;
+				lockedIconLabel.Image = Properties.Resources.Decrypt;
+				unlockedIconLabel.Image = Properties.Resources.DecryptionText;
 			}
 		}
 		//-
@@ -90,7 +91,7 @@ namespace a
 
 			// Settings are written to disk only once the work is done, so a crash mid-run leaves
 			// the previous saved state.
-			AppSettings.Data.WriteXml(AppSettings.DataFile);
+			Program.Data.WriteXml(Program.ConfigPath);
 			lockProgressTimer.Stop();
 		}
 		//-
@@ -107,10 +108,10 @@ namespace a
 		{
 			//  change password
 
-			if (AppSettings.Data.Tables["LOCKED-FOLDER"].Rows.Count > 0)
+			if (Program.Data.Tables["LOCKED-FOLDER"].Rows.Count > 0)
 			{
 				string message = "Secure Folder uses your password as key to encrypt & decrypt files, so it is strictly adviced to unlock/remove all secured folders before changing password.";
-				_ = MessageBox.Show(message, AppSettings.Title, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+				_ = MessageBox.Show(message, Program.AppTitle, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 			}
 			else
 			{
@@ -170,7 +171,7 @@ namespace a
 			}
 			// "1" in CONTEXT-MENU adds the Explorer folder entry under the current user's classes;
 			// any other value removes it.
-			if (string.Compare(AppSettings.Data.Tables["SETTINGS"].Rows[0]["CONTEXT-MENU"].ToString(), "1") == 0)
+			if (string.Compare(Program.Data.Tables["SETTINGS"].Rows[0]["CONTEXT-MENU"].ToString(), "1") == 0)
 			{
 				// "%1" is quoted so Explorer passes folder paths containing spaces as one
 				// argument.
@@ -196,7 +197,7 @@ namespace a
 			bool wasTopMost = TopMost;
 			TopMost = false;
 
-			(new SetupDialog()).ShowDialog();
+			(new About()).ShowDialog();
 
 			TopMost = wasTopMost;
 		}
@@ -263,7 +264,7 @@ namespace a
 			TopMost = wasTopMost;
 			try
 			{
-				folderList.GridLines = (string.Compare(AppSettings.Data.Tables["SETTINGS"].Rows[0]["GRID"].ToString(), "1") == 0);
+				folderList.GridLines = (string.Compare(Program.Data.Tables["SETTINGS"].Rows[0]["GRID"].ToString(), "1") == 0);
 			}
 			catch
 			{
@@ -276,7 +277,7 @@ namespace a
 
 			TopMost = false;
 
-			(new HelpForm()).ShowDialog();
+			(new PrivacySweep()).ShowDialog();
 			TopMost = wasTopMost;
 		}
 		//-
@@ -286,7 +287,7 @@ namespace a
 
 			TopMost = false;
 
-			(new SettingsForm()).ShowDialog();
+			(new DriveManager()).ShowDialog();
 			TopMost = wasTopMost;
 		}
 		#endregion
@@ -297,8 +298,8 @@ namespace a
 		{
 			// AcceptChanges clears pending row states so the written XML holds only current
 			// values.
-			AppSettings.Data.AcceptChanges();
-			AppSettings.Data.WriteXml(AppSettings.DataFile);
+			Program.Data.AcceptChanges();
+			Program.Data.WriteXml(Program.ConfigPath);
 			TopMost = topMostCheckBox.Checked = false;
 
 			// Only one background check may run; a second click while busy saves settings but
@@ -315,8 +316,8 @@ namespace a
 		// thread event handler
 		private void OnSaveCompleted(object sender = null, RunWorkerCompletedEventArgs e = null)
 		{
-			AppSettings.Data.AcceptChanges();
-			AppSettings.Data.WriteXml(AppSettings.DataFile);
+			Program.Data.AcceptChanges();
+			Program.Data.WriteXml(Program.ConfigPath);
 
 			timeStatusLabel.Visible = false;
 			linkStatusLabel.Visible = true;
@@ -345,7 +346,7 @@ namespace a
 		//-
 		private void OnDragDrop(object sender = null, DragEventArgs e = null)
 		{
-			if (!AppSettings.TrialExpired)
+			if (!Program.TrialExpired)
 			{
 				// Only the first dropped item is used, and the path is lower-cased because
 				// LOCKED-FOLDER rows are keyed by lower-case paths.
@@ -361,7 +362,7 @@ namespace a
 				{
 					// A folder that is already locked is passed on as lockedPath so the worker
 					// undoes it instead of securing it again.
-					if (AppSettings.Data.Tables["LOCKED-FOLDER"].Rows.Contains(path))
+					if (Program.Data.Tables["LOCKED-FOLDER"].Rows.Contains(path))
 					{
 						lockedPath = path;
 					}
@@ -378,11 +379,11 @@ namespace a
 								DriveInfo drive = new DriveInfo(Path.GetPathRoot(path));
 								if (string.Compare(drive.DriveFormat, "NTFS") == 0)
 								{
-									(new NtfsInfoDialog(true)).ShowDialog();
+									(new Modes(true)).ShowDialog();
 								}
 								else
 								{
-									(new NtfsInfoDialog(false)).ShowDialog();
+									(new Modes(false)).ShowDialog();
 								}
 
 								TopMost = topMostCheckBox.Checked = wasTopMost;
@@ -404,9 +405,9 @@ namespace a
 
 						if (wasTopMost) TopMost = false;
 
-						if (MessageBox.Show("You can secure only one folder in unregistered version. Click \"Yes\" to register.", AppSettings.Title, MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.Yes)
+						if (MessageBox.Show("You can secure only one folder in unregistered version. Click \"Yes\" to register.", Program.AppTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.Yes)
 						{
-							(new RegisterForm()).ShowDialog();
+							(new Register()).ShowDialog();
 						}
 						TopMost = topMostCheckBox.Checked = wasTopMost;
 					}
@@ -462,7 +463,7 @@ namespace a
 			{
 				// Column 1 of the LOCKED-FOLDER row holds the mode the folder was secured with;
 				// Find matches on the table's primary key, which is the lower-cased path.
-				removeMode = Convert.ToInt32(AppSettings.Data.Tables["LOCKED-FOLDER"].Rows.Find(args[1])[1]);
+				removeMode = Convert.ToInt32(Program.Data.Tables["LOCKED-FOLDER"].Rows.Find(args[1])[1]);
 			}
 			catch (Exception)
 			{
@@ -587,7 +588,7 @@ namespace a
 		{
 			Image logo;
 
-			logo = Properties.Resources.LogoImage;
+			logo = Properties.Resources.Logo;
 
 			iconLabel.Image = logo;
 			registerLabel.Image = hideLabel.Image = versionLabel.Image = logo;
@@ -692,7 +693,7 @@ namespace a
 				case 3:
 					Cursor.Position = new Point(Location.X + refreshButton.Location.X + 50, Location.Y + refreshButton.Location.Y + 45);
 
-					DriveInfo drive = new DriveInfo(Path.GetPathRoot(AppSettings.CurrentPath));
+					DriveInfo drive = new DriveInfo(Path.GetPathRoot(Program.SelectedFolder));
 					// The lock check box is enabled only when the current path is on an NTFS
 					// drive.
 					lockCheckBox.Enabled = ((string.Compare(drive.DriveFormat, "NTFS") != 0) ? false : true);
@@ -707,14 +708,14 @@ namespace a
 			animationTimer.Start();
 
 			// The trial is 21 days, so with 5 days used this shows "16 days left!".
-			linkStatusLabel.Text = (!AppSettings.TrialExpired) ? (21 - AppSettings.DaysUsed).ToString() + " days left!" : "Trial expired!";
+			linkStatusLabel.Text = (!Program.TrialExpired) ? (21 - Program.TrialDays).ToString() + " days left!" : "Trial expired!";
 			settingsMenuItem.Visible = File.Exists(Path.Combine(Application.StartupPath, "PowerSwitch.exe"));
 		}
 		//-
 		private void OnFormLoad(object sender = null, System.EventArgs e = null)
 		{
 			// A MODE value that does not parse as an integer falls back to mode 3.
-			if (!int.TryParse(AppSettings.Data.Tables["SETTINGS"].Rows[0]["MODE"].ToString(), out securityMode))
+			if (!int.TryParse(Program.Data.Tables["SETTINGS"].Rows[0]["MODE"].ToString(), out securityMode))
 			{
 				securityMode = 3;
 			}
@@ -722,23 +723,23 @@ namespace a
 
 			// backrecent
 
-			hideOnCloseCheckBox.Checked = (string.Compare(AppSettings.Data.Tables["SETTINGS"].Rows[0]["RECENT"].ToString(), "1") == 0);
+			hideOnCloseCheckBox.Checked = (string.Compare(Program.Data.Tables["SETTINGS"].Rows[0]["RECENT"].ToString(), "1") == 0);
 
 			// grid lines 
 
-			folderList.GridLines = (string.Compare(AppSettings.Data.Tables["SETTINGS"].Rows[0]["GRID"].ToString(), "1") == 0);
+			folderList.GridLines = (string.Compare(Program.Data.Tables["SETTINGS"].Rows[0]["GRID"].ToString(), "1") == 0);
 
-			isQuickMode = (string.Compare(AppSettings.Data.Tables["SETTINGS"].Rows[0]["DEFAULT-ICON"].ToString(), "1") == 0);
+			isQuickMode = (string.Compare(Program.Data.Tables["SETTINGS"].Rows[0]["DEFAULT-ICON"].ToString(), "1") == 0);
 			try
 			{
 				// TOPMOST is stored as "True"/"False"; an unparsable value throws and resets it to
 				// True.
-				TopMost = (topMostCheckBox.Checked = Convert.ToBoolean(AppSettings.Data.Tables["SETTINGS"].Rows[0]["TOPMOST"].ToString()));
+				TopMost = (topMostCheckBox.Checked = Convert.ToBoolean(Program.Data.Tables["SETTINGS"].Rows[0]["TOPMOST"].ToString()));
 			}
 			catch (Exception)
 			{
 				TopMost = (topMostCheckBox.Checked = true);
-				AppSettings.Data.Tables["SETTINGS"].Rows[0]["TOPMOST"] = "True";
+				Program.Data.Tables["SETTINGS"].Rows[0]["TOPMOST"] = "True";
 			}
 
 			//-
@@ -754,7 +755,7 @@ namespace a
 		private void OnTopMostChanged(object sender = null, System.EventArgs e = null)
 		{
 			// Stores a bool in the row, while other settings columns hold "0"/"1" strings.
-			AppSettings.Data.Tables["SETTINGS"].Rows[0]["TOPMOST"] = (TopMost = topMostCheckBox.Checked) ? true : false;
+			Program.Data.Tables["SETTINGS"].Rows[0]["TOPMOST"] = (TopMost = topMostCheckBox.Checked) ? true : false;
 		}
 		//-
 		private void OnSelectAllChanged(object sender = null, System.EventArgs e = null)
@@ -769,7 +770,7 @@ namespace a
 		{
 			// save user preference
 
-			AppSettings.Data.Tables["SETTINGS"].Rows[0]["RECENT"] = ((!hideOnCloseCheckBox.Checked) ? "0" : "1");
+			Program.Data.Tables["SETTINGS"].Rows[0]["RECENT"] = ((!hideOnCloseCheckBox.Checked) ? "0" : "1");
 		}
 		#endregion
 
@@ -779,7 +780,7 @@ namespace a
 		{
 			//  SECURE the folder by clicking POPUP menu
 
-			if (!AppSettings.TrialExpired)
+			if (!Program.TrialExpired)
 			{
 				try
 				{
@@ -794,23 +795,23 @@ namespace a
 							}
 							else
 							{
-								_ = MessageBox.Show("" + folderDialog.SelectedPath + " is not a folder.", AppSettings.Title, MessageBoxButtons.OK,
+								_ = MessageBox.Show("" + folderDialog.SelectedPath + " is not a folder.", Program.AppTitle, MessageBoxButtons.OK,
 									MessageBoxIcon.Asterisk);
 							}
 						}
 						else
 						{
-							_ = MessageBox.Show("System folder \"" + folderDialog.SelectedPath + "\" cannot be locked!", AppSettings.Title,
+							_ = MessageBox.Show("System folder \"" + folderDialog.SelectedPath + "\" cannot be locked!", Program.AppTitle,
 								MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 						}
 					}
 				}
 				catch (Exception ex)
 				{
-					_ = MessageBox.Show(ex.Message, AppSettings.Title, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+					_ = MessageBox.Show(ex.Message, Program.AppTitle, MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				}
 			}
-			else if (MessageBox.Show("Your 21 days free trial has expired! \nClick \"Yes\" to register.", AppSettings.Title,
+			else if (MessageBox.Show("Your 21 days free trial has expired! \nClick \"Yes\" to register.", Program.AppTitle,
 				MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.Yes)
 			{
 				_ = Process.Start("http://www.vendor.example/purchase");
@@ -820,7 +821,7 @@ namespace a
 		private void OnAddFolderNamedClick(object sender = null, System.EventArgs e = null)
 		{
 			//  SECURE menu
-			if (!AppSettings.TrialExpired)
+			if (!Program.TrialExpired)
 			{
 				//-
 				try
@@ -849,10 +850,10 @@ namespace a
 				}
 				catch (Exception ex)
 				{
-					_ = MessageBox.Show(ex.Message, AppSettings.Title, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+					_ = MessageBox.Show(ex.Message, Program.AppTitle, MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				}
 			}
-			else if (MessageBox.Show("Your 21 days free trial has expired! Click \"Yes\" to register.", AppSettings.Title,
+			else if (MessageBox.Show("Your 21 days free trial has expired! Click \"Yes\" to register.", Program.AppTitle,
 				MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.Yes)
 			{
 				_ = Process.Start("http://www.vendor.example/purchase");
@@ -877,11 +878,11 @@ namespace a
 				DriveInfo drive = new DriveInfo(Path.GetPathRoot(folder));
 				if (string.Compare(drive.DriveFormat, "NTFS") == 0)
 				{
-					(new NtfsInfoDialog(true)).ShowDialog();
+					(new Modes(true)).ShowDialog();
 				}
 				else
 				{
-					(new NtfsInfoDialog(false)).ShowDialog();
+					(new Modes(false)).ShowDialog();
 				}
 
 				Enabled = true;
@@ -893,7 +894,7 @@ namespace a
 					folderList.Visible = false;
 
 					lockedIconLabel.Image = Properties.Resources.EncryptImage;
-					unlockedIconLabel.Image = Properties.Resources.EncryptingImage;
+					unlockedIconLabel.Image = Properties.Resources.EncryptionText;
 
 					emptyPanel.Dock = DockStyle.Fill;
 					emptyPanel.Visible = cancelButton.Visible = true;
@@ -926,7 +927,7 @@ namespace a
 			else if (MessageBox.Show("You can secure only one folder in unregistered version. \nClick \"Yes\" to register now.", WindowTitle,
 				MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.Yes)
 			{
-				(new RegisterForm()).ShowDialog();
+				(new Register()).ShowDialog();
 			}
 			// Restores TopMost and the check box together so they stay in step.
 			TopMost = topMostCheckBox.Checked = wasTopMost;
@@ -962,7 +963,7 @@ namespace a
 			detailProgressBar.Value = 0;
 			totalFileCount = 0;
 
-			AppSettings.Data.WriteXml(AppSettings.DataFile);
+			Program.Data.WriteXml(Program.ConfigPath);
 		}
 		//-
 		private void OnRemoveClick(object sender = null, System.EventArgs e = null)
@@ -975,8 +976,8 @@ namespace a
 
 				cancelButton.Visible = false;
 				emptyPanel.Dock = DockStyle.Fill;
-				lockedIconLabel.Image = Properties.Resources.DecryptImage;
-				unlockedIconLabel.Image = Properties.Resources.DecryptingImage;
+				lockedIconLabel.Image = Properties.Resources.Decrypt;
+				unlockedIconLabel.Image = Properties.Resources.DecryptionText;
 				lockTimer.Start();
 
 				MainForm.Arguments args;
@@ -1014,7 +1015,7 @@ namespace a
 				// The stored mode replaces the zero default, so the folder is undone with the same
 				// mode it was secured with; if the row is gone the lookup throws and RemoveMode
 				// stays 0.
-				args.RemoveMode = Convert.ToInt32(AppSettings.Data.Tables["LOCKED-FOLDER"].Rows.Find(args.Folder)[1]);
+				args.RemoveMode = Convert.ToInt32(Program.Data.Tables["LOCKED-FOLDER"].Rows.Find(args.Folder)[1]);
 			}
 			catch
 			{
@@ -1039,8 +1040,227 @@ namespace a
 			totalFileCount = 0;
 
 			RefreshFolderList();
-			AppSettings.Data.WriteXml(AppSettings.DataFile);
+			Program.Data.WriteXml(Program.ConfigPath);
 			refreshTimer.Start();
+		}
+		#endregion
+		#region Password, panel and toolbar events
+		/// <summary>
+		/// The separator that EncodeText puts between the codes of the stored password.
+		/// </summary>
+		private const string PasswordKey = "#";
+
+		/// <summary>
+		/// The password as stored in SETTINGS VALUE, decoded: the key that files are encrypted
+		/// with and what the recovery mail sends.
+		/// </summary>
+		internal static string StoredPassword()
+		{
+			return FolderHelper.DecodeText(Program.Data.Tables["SETTINGS"].Rows[0]["VALUE"].ToString(), PasswordKey);
+		}
+
+		/// <summary>
+		/// The registry value that marks a password as set holds its hash; the password is right
+		/// when its hash matches.
+		/// </summary>
+		internal static bool IsPasswordRight(string password)
+		{
+			return string.Compare(FolderHelper.HashString(password), Registry.CurrentUser.CreateSubKey(Program.RegistryKeyPath).GetValue("{871C5380-1069-42A0-A2EA-08002B30309E}", string.Empty).ToString()) == 0;
+		}
+
+		/// <summary>
+		/// Turns a password box into the "wrong password" notice; the timer's tick puts it back.
+		/// </summary>
+		private static void ShowWrongPassword(TextBox box, Button button, System.Windows.Forms.Timer resetTimer)
+		{
+			box.UseSystemPasswordChar = false;
+			box.TextAlign = HorizontalAlignment.Center;
+			box.ForeColor = Color.Red;
+			box.Text = "Wrong password!";
+			button.Enabled = false;
+			resetTimer.Start();
+		}
+
+		/// <summary>
+		/// Replaces the set-password or login panel by the main window, its size the designer's.
+		/// </summary>
+		private void ShowMainWindow()
+		{
+			passwordPanel.Visible = loginPanel.Visible = isPanelVisible = false;
+			ClientSize = new Size(697, 415);
+			mainMenu.Enabled = statusBar.Enabled = folderList.Enabled = addFolderButton.Enabled = lockMenuItem.Enabled = true;
+			topMostCheckBox.Visible = showPasswordCheckBox.Visible = lockButton.Visible = isSessionActive = true;
+			RefreshFolderList();
+		}
+		//-
+		private void OnSetPasswordClick(object sender = null, System.EventArgs e = null)
+		{
+			string password = passwordBox.Text.Trim();
+			if (password.Length == 0)
+			{
+				_ = MessageBox.Show("Enter new password.", Program.AppTitle, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+				passwordBox.Select();
+				return;
+			}
+			Program.Data.Tables["SETTINGS"].Rows[0]["VALUE"] = FolderHelper.EncodeText(password, PasswordKey);
+			Program.Data.Tables["SETTINGS"].Rows[0]["HINT"] = confirmPasswordBox.Text.Trim();
+			Program.Data.Tables["SETTINGS"].Rows[0]["EMAIL"] = searchBox.Text.Trim();
+			Program.Data.AcceptChanges();
+			Program.Data.WriteXml(Program.ConfigPath);
+			Registry.CurrentUser.CreateSubKey(Program.RegistryKeyPath).SetValue("{871C5380-1069-42A0-A2EA-08002B30309E}", FolderHelper.HashString(password), RegistryValueKind.String);
+			encryptionKey = password;
+			ShowMainWindow();
+		}
+		//-
+		private void OnCancelPasswordClick(object sender = null, System.EventArgs e = null)
+		{
+			// Without a password there is nothing to go back to: the first start ends here.
+			if (currentMode == 1)
+			{
+				Close();
+				return;
+			}
+			passwordPanel.Visible = false;
+			ClientSize = new Size(697, 415);
+			lockButton.Visible = showPasswordCheckBox.Visible = true;
+		}
+		//-
+		private void OnLoginClick(object sender = null, System.EventArgs e = null)
+		{
+			if (IsPasswordRight(loginPasswordBox.Text.Trim()))
+			{
+				encryptionKey = loginPasswordBox.Text.Trim();
+				ShowMainWindow();
+			}
+			else
+			{
+				ShowWrongPassword(loginPasswordBox, lockButton, autoHideTimer);
+			}
+		}
+		//-
+		private void OnLoginPasswordKeyDown(object sender = null, KeyEventArgs e = null)
+		{
+			if (e.KeyCode == Keys.Enter)
+			{
+				lockButton.PerformClick();
+			}
+		}
+		//-
+		private void OnUnlockPasswordKeyDown(object sender = null, KeyEventArgs e = null)
+		{
+			if (e.KeyCode == Keys.Enter)
+			{
+				closeButton.PerformClick();
+			}
+		}
+		//-
+		private void OnRefreshClick(object sender = null, System.EventArgs e = null)
+		{
+			RefreshFolderList();
+		}
+		//-
+		private void OnSecureClick(object sender = null, System.EventArgs e = null)
+		{
+			StartCheckedFolderWork(encryptWorker, securityMode, true, false, lockSelectedButton, "Select an unlocked folder from the list to secure.");
+		}
+		//-
+		private void OnInsecureClick(object sender = null, System.EventArgs e = null)
+		{
+			StartCheckedFolderWork(decryptWorker, 0, false, true, unlockSelectedButton, "Select a secured folder from the list to unlock.");
+		}
+
+		/// <summary>
+		/// Runs worker on the first checked folder with the progress panel, as OnRemoveClick does;
+		/// OnRemoveWorkCompleted puts the window back.
+		/// </summary>
+		private void StartCheckedFolderWork(BackgroundWorker worker, int addMode, bool cleanEntry, bool openFolder, Button button, string tip)
+		{
+			if (folderList.CheckedItems.Count == 0)
+			{
+				toolTip.SetToolTip(button, tip);
+				return;
+			}
+			addFolderButton.Enabled = mainMenu.Enabled = folderList.Visible = lockMenuItem.Enabled = unlockAllButton.Enabled = lockAllButton.Enabled = lockSelectedButton.Enabled = unlockSelectedButton.Enabled = false;
+			emptyPanel.Dock = DockStyle.Fill;
+			emptyPanel.Visible = cancelButton.Visible = true;
+			lockTimer.Start();
+			worker.RunWorkerAsync(new Arguments { Folder = folderList.CheckedItems[0].Text, AddMode = addMode, CleanEntry = cleanEntry, OpenFolder = openFolder });
+			progressStep = 1;
+			timeLabel.Text = "Time : 1 sec.";
+			lockProgressTimer.Start();
+			showPasswordCheckBox.Checked = false;
+		}
+		//-
+		private void OnPanelSecureClick(object sender = null, System.EventArgs e = null)
+		{
+			securityMode = (lockCheckBox.Checked ? 1 : 0) + (hideCheckBox.Checked ? 2 : 0) + (encryptCheckBox.Checked ? 4 : 0);
+			encryptionKey = StoredPassword();
+			footerLayout.Visible = refreshButton.Enabled = false;
+			toolbarLayout.Visible = lockProgressBar.Visible = summaryLabel.Visible = applyButton.Visible = true;
+			progressTimer.Start();
+			importWorker.RunWorkerAsync(new Arguments { Folder = Program.SelectedFolder, AddMode = securityMode, CleanEntry = true });
+		}
+		//-
+		private void OnPanelInsecureClick(object sender = null, System.EventArgs e = null)
+		{
+			if (IsPasswordRight(confirmPasswordBox2.Text.Trim()))
+			{
+				encryptionKey = confirmPasswordBox2.Text.Trim();
+				listLayout.Visible = closeButton.Enabled = purchaseLink.Enabled = false;
+				optionsLayout.Visible = unlockProgressBar.Visible = progressLabel.Visible = true;
+				progressTimer.Start();
+				restoreWorker.RunWorkerAsync(new Arguments { Folder = Program.SelectedFolder, OpenFolder = true });
+			}
+			else
+			{
+				ShowWrongPassword(confirmPasswordBox2, closeButton, autoLockTimer);
+			}
+		}
+		//-
+		private void OnPanelWorkCompleted(object sender = null, RunWorkerCompletedEventArgs e = null)
+		{
+			progressTimer.Stop();
+			OnStatusProgressTick();
+			Program.Data.AcceptChanges();
+			Program.Data.WriteXml(Program.ConfigPath);
+			elapsedTimer.Start();
+		}
+		//-
+		private void OnForgotPasswordClick(object sender = null, LinkLabelLinkClickedEventArgs e = null)
+		{
+			lastSelectedPath = Program.Data.Tables["SETTINGS"].Rows[0]["EMAIL"].ToString();
+			if (lastSelectedPath.Length == 0)
+			{
+				_ = MessageBox.Show("No password recovery email was set.", Program.AppTitle, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+				return;
+			}
+			lockButton.Enabled = purchaseLink.Enabled = forgotLink.Enabled = confirmPasswordBox2.Enabled = loginPasswordBox.Enabled = closeButton.Enabled = false;
+			closeWorker.RunWorkerAsync();
+		}
+		//-
+		/// <summary>
+		/// Mails the password to lastSelectedPath through the SMTP server of the program's
+		/// configuration file (system.net/mailSettings); isExiting tells RecoveryMailCompleted
+		/// whether it went out.
+		/// </summary>
+		private void OnRecoveryMailWork(object sender = null, DoWorkEventArgs e = null)
+		{
+			try
+			{
+				using (SmtpClient client = new SmtpClient())
+				using (MailMessage mail = new MailMessage())
+				{
+					mail.To.Add(lastSelectedPath);
+					mail.Subject = Program.AppTitle + " password recovery";
+					mail.Body = "Your " + Program.AppTitle + " password is: " + StoredPassword();
+					client.Send(mail);
+				}
+				isExiting = true;
+			}
+			catch (Exception)
+			{
+				isExiting = false;
+			}
 		}
 		#endregion
 	}

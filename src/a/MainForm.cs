@@ -346,7 +346,7 @@ namespace a
 
                     // The data set rows are committed and the folder is then moved from the locked
                     // table to the unlocked table, in that order, so its entry never sits in both.
-                    AppData.Data.AcceptChanges();
+                    Program.Data.AcceptChanges();
                     RemoveLockedFolder(folder);
                     AddUnlockedFolder(folder);
                 }
@@ -540,7 +540,7 @@ namespace a
         private void UnlockAllFolders()
         {
             List<string> lstFolders = new List<string>();
-            foreach (DataRow r in AppData.Data.Tables["UNLOCKED-FOLDER"].Rows)
+            foreach (DataRow r in Program.Data.Tables["UNLOCKED-FOLDER"].Rows)
             {
                 lstFolders.Add(r["FOLDER"].ToString());
             }
@@ -570,15 +570,15 @@ namespace a
 
             if (options == 1)
             {
-                AppData.Data.AcceptChanges();
-                AppData.Data.WriteXml(AppData.DataFile);
+                Program.Data.AcceptChanges();
+                Program.Data.WriteXml(Program.ConfigPath);
 
                 Application.Exit();
             }
             else if (options > 1)
             {
-                AppData.Data.AcceptChanges();
-                AppData.Data.WriteXml(AppData.DataFile);
+                Program.Data.AcceptChanges();
+                Program.Data.WriteXml(Program.ConfigPath);
 
                 // Windows shutdown with a 30-second delay, so the process has time to exit after
                 // this call.
@@ -600,11 +600,11 @@ namespace a
             // Keeps its value between rows, so a mode outside 1..7 shows the label of the previous
             // row.
             string mode = "L";
-            DataRowCollection unlockedFolders = AppData.Data.Tables["UNLOCKED-FOLDER"].Rows;
+            DataRowCollection unlockedFolders = Program.Data.Tables["UNLOCKED-FOLDER"].Rows;
             insecureStatusLabel.Text = " Insecured: " + (unlockedFolders.Count) + "  ";
             unlockFC = unlockedFolders.Count;
 
-            DataRowCollection lockedFolders = AppData.Data.Tables["LOCKED-FOLDER"].Rows;
+            DataRowCollection lockedFolders = Program.Data.Tables["LOCKED-FOLDER"].Rows;
             securedStatusLabel.Text = " Secured: " + (lockedFolders.Count);
             lockFC = lockedFolders.Count;
 
@@ -674,16 +674,16 @@ namespace a
         /// </summary>
         private void ApplyCloseAction()
         {
-            if ((!isPanelVisible) && (isSessionActive) && (AppData.Data.Tables["UNLOCKED-FOLDER"].Rows.Count > 0))
+            if ((!isPanelVisible) && (isSessionActive) && (Program.Data.Tables["UNLOCKED-FOLDER"].Rows.Count > 0))
             {
                 int option2 = 2;
                 // TryParse overwrites the initial 2 with 0 on failure, but the branch is skipped
                 // anyway.
-                if (int.TryParse(AppData.Data.Tables["SETTINGS"].Rows[0]["CLOSE-ACTION"].ToString(), out option2))
+                if (int.TryParse(Program.Data.Tables["SETTINGS"].Rows[0]["CLOSE-ACTION"].ToString(), out option2))
                 {
                     if (option2 == 0)
                     {
-                        if (MessageBox.Show("Do you want Secure Folder to secure [Lock + Hide] unlocked folders?", AppData.Caption, MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.Yes)
+                        if (MessageBox.Show("Do you want Secure Folder to secure [Lock + Hide] unlocked folders?", Program.AppTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.Yes)
                         {
                             this.UnlockAllFolders();
                         }
@@ -695,16 +695,16 @@ namespace a
                 }
 
                 // Settings are stored as the string "1" for on; any other value is off.
-                FolderHelper.SetShowSuperHidden((AppData.Data.Tables["SETTINGS"].Rows[0]["HIDE-OPTION"].ToString() == "1" ? true : false));
-                FolderHelper.SetNoSecurityTab((AppData.Data.Tables["SETTINGS"].Rows[0]["SECURITY"].ToString() == "1" ? true : false));
+                FolderHelper.SetShowSuperHidden((Program.Data.Tables["SETTINGS"].Rows[0]["HIDE-OPTION"].ToString() == "1" ? true : false));
+                FolderHelper.SetNoSecurityTab((Program.Data.Tables["SETTINGS"].Rows[0]["SECURITY"].ToString() == "1" ? true : false));
                 // The current mode is stored so the next start can restore the checkboxes.
-                AppData.Data.Tables["SETTINGS"].Rows[0]["MODE"] = securityMode.ToString();
+                Program.Data.Tables["SETTINGS"].Rows[0]["MODE"] = securityMode.ToString();
 
-                if (AppData.Data.Tables["SETTINGS"].Rows[0]["RECENT"].ToString() == "1")
-                    RecentDocuments.ClearRecentDocuments();
+                if (Program.Data.Tables["SETTINGS"].Rows[0]["RECENT"].ToString() == "1")
+                    PrivacySweep.ClearRecentDocuments();
             }
-            AppData.Data.AcceptChanges();
-            AppData.Data.WriteXml(AppData.DataFile);
+            Program.Data.AcceptChanges();
+            Program.Data.WriteXml(Program.ConfigPath);
         }
         /// <summary>
         /// Removes the folder from the unlocked list first so it is not in both tables. Paths are
@@ -716,12 +716,12 @@ namespace a
             try
             {
                 RemoveUnlockedFolder(folder);
-                var newRow = AppData.Data.Tables["LOCKED-FOLDER"].NewRow();
+                var newRow = Program.Data.Tables["LOCKED-FOLDER"].NewRow();
                 newRow["FOLDER"] = folder.ToLower();
                 newRow["MODE"] = mode.ToString();
 
-                AppData.Data.Tables["LOCKED-FOLDER"].Rows.Add(newRow);
-                AppData.Data.AcceptChanges();
+                Program.Data.Tables["LOCKED-FOLDER"].Rows.Add(newRow);
+                Program.Data.AcceptChanges();
             }
             catch
             {
@@ -736,15 +736,15 @@ namespace a
         /// </summary>
         private static void RemoveLockedFolder(string folder)
         {
-            AppData.Data.AcceptChanges();
+            Program.Data.AcceptChanges();
             try
             {
-                AppData.Data.Tables["LOCKED-FOLDER"].Rows.Find(folder).Delete();
+                Program.Data.Tables["LOCKED-FOLDER"].Rows.Find(folder).Delete();
             }
             catch
             {
             }
-            AppData.Data.AcceptChanges();
+            Program.Data.AcceptChanges();
         }
 
         /// <summary>
@@ -754,11 +754,11 @@ namespace a
         {
             try
             {
-                var newRow = AppData.Data.Tables["UNLOCKED-FOLDER"].NewRow();
+                var newRow = Program.Data.Tables["UNLOCKED-FOLDER"].NewRow();
                 newRow["FOLDER"] = folder.ToLower();
 
-                AppData.Data.Tables["UNLOCKED-FOLDER"].Rows.Add(newRow);
-                AppData.Data.AcceptChanges();
+                Program.Data.Tables["UNLOCKED-FOLDER"].Rows.Add(newRow);
+                Program.Data.AcceptChanges();
             }
             catch
             {
@@ -770,18 +770,18 @@ namespace a
         /// </summary>
         private static void RemoveUnlockedFolder(string folder)
         {
-            AppData.Data.AcceptChanges();
-            if (AppData.Data.Tables.Contains("UNLOCKED-FOLDER"))
+            Program.Data.AcceptChanges();
+            if (Program.Data.Tables.Contains("UNLOCKED-FOLDER"))
             {
                 try
                 {
-                    AppData.Data.Tables["UNLOCKED-FOLDER"].Rows.Find(folder).Delete();
+                    Program.Data.Tables["UNLOCKED-FOLDER"].Rows.Find(folder).Delete();
                 }
                 catch
                 {
                 }
             }
-            AppData.Data.AcceptChanges();
+            Program.Data.AcceptChanges();
         }
 
         /// <summary>
@@ -871,7 +871,7 @@ namespace a
             {
                 if (MessageBox.Show("You can secure only one folder in unregistered version. Click \"Yes\" to register now.", WindowTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.Yes)
                 {
-                    new RegisterForm().ShowDialog();
+                    new Register().ShowDialog();
                 }
             }
             else
@@ -882,11 +882,11 @@ namespace a
                 DriveInfo d = new DriveInfo(Path.GetPathRoot(folder));
                 if (d.DriveFormat == "NTFS")
                 {
-                    new LockOptionsForm(true).ShowDialog();
+                    new Modes(true).ShowDialog();
                 }
                 else
                 {
-                    new LockOptionsForm(false).ShowDialog();
+                    new Modes(false).ShowDialog();
                 }
                 
                 // securityMode is read after the dialog closes, so it reflects the choice made
@@ -910,16 +910,16 @@ namespace a
 
                 // Contains uses the primary key with the folder as given; stored keys are
                 // lowercase, so a mixed-case path is not found.
-                if (AppData.Data.Tables["LOCKED-FOLDER"].Rows.Contains(folder))
+                if (Program.Data.Tables["LOCKED-FOLDER"].Rows.Contains(folder))
                 {
                     addFolderButton.Enabled = lockMenuItem.Enabled = folderList.Enabled = lockAllButton.Enabled = lockSelectedButton.Enabled = unlockSelectedButton.Enabled = unlockAllButton.Enabled = true;
                     busyStatusLabel.Visible = false;
-                    MessageBox.Show("Selected folder \"" + folder + "\" is already locked. \nUnlock the folder and try again.", AppData.Caption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    MessageBox.Show("Selected folder \"" + folder + "\" is already locked. \nUnlock the folder and try again.", Program.AppTitle, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
                 else
                 {
                     lockTimer.Start();
-                    this.lockWorker.RunWorkerAsync(folder);
+                    this.lockWorker.RunWorkerAsync(new Arguments { Folder = folder, AddMode = securityMode, CleanEntry = true });
                     // Timer and label are reset after the worker starts; the elapsed count begins
                     // at 1 second.
                     progressStep = 1;
@@ -930,8 +930,6 @@ namespace a
 
             TopMost = topMostCheckBox.Checked = wasTopMost;
         }
-
-        internal static string WindowTitle;
 
         internal MainForm()
         {
@@ -945,7 +943,7 @@ namespace a
         /// </summary>
         internal MainForm(int mode)
         {
-            windowTitle = AppData.Title;
+            windowTitle = Program.AppTitle;
             switch (mode)
             {
                 case 1:
@@ -1001,8 +999,8 @@ namespace a
             base.WindowState = FormWindowState.Normal;
             trayIcon.Visible = false;            
 
-            AppData.Data.AcceptChanges();
-            AppData.Data.WriteXml(AppData.DataFile);
+            Program.Data.AcceptChanges();
+            Program.Data.WriteXml(Program.ConfigPath);
         }
 
         private void ShowFromTray(object sender, EventArgs e)
@@ -1062,7 +1060,7 @@ namespace a
 
         private void OnLogoMouseLeave(object sender, EventArgs e)
         {
-            iconLabel.Image = Properties.Resources.LogoImage;
+            iconLabel.Image = Properties.Resources.Logo;
         }
     }
 

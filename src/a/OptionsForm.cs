@@ -42,14 +42,14 @@ namespace a
 		/// </summary>
 		private void LoadSettings()
 		{
-			contextMenuCheckBox.Checked = (AppSettings.Data.Tables["SETTINGS"].Rows[0]["CONTEXT-MENU"].ToString() == "1") ? true : false;
+			contextMenuCheckBox.Checked = (Program.Data.Tables["SETTINGS"].Rows[0]["CONTEXT-MENU"].ToString() == "1") ? true : false;
 			// DEFAULT-ICON is inverted: "1" means keep the default icon, so the box is unchecked.
-			iconCheckBox.Checked = (AppSettings.Data.Tables["SETTINGS"].Rows[0]["DEFAULT-ICON"].ToString() == "1") ? false : true;
-			folderOptionsCheckBox.Checked = (AppSettings.Data.Tables["SETTINGS"].Rows[0]["HIDE-OPTION"].ToString() == "1") ? true : false;
-			showGridCheckBox.Checked = (AppSettings.Data.Tables["SETTINGS"].Rows[0]["GRID"].ToString() == "1") ? true : false;
-			securityCheckBox.Checked = (AppSettings.Data.Tables["SETTINGS"].Rows[0]["SECURITY"].ToString() == "1") ? true : false;
-			cleanUpCheckBox.Checked = (AppSettings.Data.Tables["SETTINGS"].Rows[0]["RECENT"].ToString() == "1") ? true : false;
-			updateCheckBox.Checked = (AppSettings.Data.Tables["SETTINGS"].Rows[0]["AUTO-UPDATE"].ToString() == "1") ? true : false;
+			iconCheckBox.Checked = (Program.Data.Tables["SETTINGS"].Rows[0]["DEFAULT-ICON"].ToString() == "1") ? false : true;
+			folderOptionsCheckBox.Checked = (Program.Data.Tables["SETTINGS"].Rows[0]["HIDE-OPTION"].ToString() == "1") ? true : false;
+			showGridCheckBox.Checked = (Program.Data.Tables["SETTINGS"].Rows[0]["GRID"].ToString() == "1") ? true : false;
+			securityCheckBox.Checked = (Program.Data.Tables["SETTINGS"].Rows[0]["SECURITY"].ToString() == "1") ? true : false;
+			cleanUpCheckBox.Checked = (Program.Data.Tables["SETTINGS"].Rows[0]["RECENT"].ToString() == "1") ? true : false;
+			updateCheckBox.Checked = (Program.Data.Tables["SETTINGS"].Rows[0]["AUTO-UPDATE"].ToString() == "1") ? true : false;
 			hashCheckBox.Enabled = File.Exists(Path.Combine(Application.StartupPath, "ComputeHash.exe"));
 			// CreateSubKey opens the shell key, or creates it when absent, so GetSubKeyNames never
 			// runs on a null key.
@@ -61,7 +61,7 @@ namespace a
 				// rewrites the scheduled task or Run entry on every load. A value outside 0 to 3
 				// lands in the catch and falls back to "Prompt User"; a value that is not a number
 				// throws FormatException, which this catch does not handle.
-				closeActionComboBox.SelectedIndex = Convert.ToInt32(AppSettings.Data.Tables["SETTINGS"].Rows[0]["CLOSE-ACTION"].ToString());
+				closeActionComboBox.SelectedIndex = Convert.ToInt32(Program.Data.Tables["SETTINGS"].Rows[0]["CLOSE-ACTION"].ToString());
 			}
 			catch (IndexOutOfRangeException)
 			{
@@ -78,12 +78,12 @@ namespace a
 		{
 			// Marks all edits made by the handlers as accepted; saving the data set is not done
 			// here.
-			AppSettings.Data.AcceptChanges();
+			Program.Data.AcceptChanges();
 		}
 
 		private void closeActionComboBox_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			AppSettings.Data.Tables["SETTINGS"].Rows[0]["CLOSE-ACTION"] = closeActionComboBox.SelectedIndex;
+			Program.Data.Tables["SETTINGS"].Rows[0]["CLOSE-ACTION"] = closeActionComboBox.SelectedIndex;
 			// Major version above 5 uses Task Scheduler through schtasks; older systems fall back
 			// to a machine-wide Run value, which needs write access to HKLM.
 			if (Environment.OSVersion.Version.Major > 5)
@@ -99,11 +99,11 @@ namespace a
 						// current user and the quoted executable path; a fragment change must keep
 						// these two elements in their places.
 						writer = new StreamWriter(new FileStream(Path.Combine(Application.StartupPath, "SecureFolderAutoLockTask.xml"), FileMode.Create, FileAccess.Write));
-						writer.WriteLine(a.Properties.Resources.TaskXmlHead);
+						writer.WriteLine(a.Properties.Resources.Job1);
 						writer.WriteLine("<UserId>" + Environment.UserDomainName + "\\" + Environment.UserName + "</UserId>");
-						writer.WriteLine(a.Properties.Resources.TaskXmlMiddle);
+						writer.WriteLine(a.Properties.Resources.Job2);
 						writer.WriteLine("<Command>\"" + Application.ExecutablePath + "\"</Command>");
-						writer.WriteLine(a.Properties.Resources.TaskXmlTail);
+						writer.WriteLine(a.Properties.Resources.Job3);
 						writer.Close();
 						createInfo = new ProcessStartInfo();
 						createInfo.FileName = "schtasks.exe";
@@ -155,12 +155,12 @@ namespace a
 			{
 				// An unchecked box turns quick mode on, meaning the default icon is kept.
 				MainForm.isQuickMode = false;
-				AppSettings.Data.Tables["SETTINGS"].Rows[0]["DEFAULT-ICON"] = "0";
+				Program.Data.Tables["SETTINGS"].Rows[0]["DEFAULT-ICON"] = "0";
 			}
 			else
 			{
 				MainForm.isQuickMode = true;
-				AppSettings.Data.Tables["SETTINGS"].Rows[0]["DEFAULT-ICON"] = "1";
+				Program.Data.Tables["SETTINGS"].Rows[0]["DEFAULT-ICON"] = "1";
 			}
 		}
 
@@ -169,12 +169,12 @@ namespace a
 			if (folderOptionsCheckBox.Checked)
 			{
 				a.FolderHelper.SetShowSuperHidden(true);
-				AppSettings.Data.Tables["SETTINGS"].Rows[0]["HIDE-OPTION"] = "1";
+				Program.Data.Tables["SETTINGS"].Rows[0]["HIDE-OPTION"] = "1";
 			}
 			else
 			{
 				a.FolderHelper.SetShowSuperHidden(false);
-				AppSettings.Data.Tables["SETTINGS"].Rows[0]["HIDE-OPTION"] = "0";
+				Program.Data.Tables["SETTINGS"].Rows[0]["HIDE-OPTION"] = "0";
 			}
 		}
 
@@ -183,18 +183,18 @@ namespace a
 			if (securityCheckBox.Checked)
 			{
 				a.FolderHelper.SetNoSecurityTab(true);
-				AppSettings.Data.Tables["SETTINGS"].Rows[0]["SECURITY"] = "1";
+				Program.Data.Tables["SETTINGS"].Rows[0]["SECURITY"] = "1";
 			}
 			else
 			{
 				a.FolderHelper.SetNoSecurityTab(false);
-				AppSettings.Data.Tables["SETTINGS"].Rows[0]["SECURITY"] = "0";
+				Program.Data.Tables["SETTINGS"].Rows[0]["SECURITY"] = "0";
 			}
 		}
 
 		private void updateCheckBox_CheckedChanged(object sender, EventArgs e)
 		{
-			AppSettings.Data.Tables["SETTINGS"].Rows[0]["AUTO-UPDATE"] = updateCheckBox.Checked ? "1" : "0";
+			Program.Data.Tables["SETTINGS"].Rows[0]["AUTO-UPDATE"] = updateCheckBox.Checked ? "1" : "0";
 		}
 
 		private void hashCheckBox_CheckedChanged(object sender, EventArgs e)
@@ -224,14 +224,14 @@ namespace a
 
 		private void cleanUpCheckBox_CheckedChanged(object sender, EventArgs e)
 		{
-			AppSettings.Data.Tables["SETTINGS"].Rows[0]["RECENT"] = cleanUpCheckBox.Checked ? "1" : "0";
+			Program.Data.Tables["SETTINGS"].Rows[0]["RECENT"] = cleanUpCheckBox.Checked ? "1" : "0";
 		}
 
 		private void contextMenuCheckBox_CheckedChanged(object sender, EventArgs e)
 		{
 			if (contextMenuCheckBox.Checked)
 			{
-				AppSettings.Data.Tables["SETTINGS"].Rows[0]["CONTEXT-MENU"] = "1";
+				Program.Data.Tables["SETTINGS"].Rows[0]["CONTEXT-MENU"] = "1";
 				Registry.CurrentUser.CreateSubKey("SOFTWARE\\Classes\\Directory\\shell\\[Lock/Unlock] with Secure Folder\\command").SetValue("", "\"" + Application.ExecutablePath + "\" \"%1\"", RegistryValueKind.String);
 				Registry.CurrentUser.CreateSubKey("SOFTWARE\\Classes\\Directory\\shell\\[Lock/Unlock] with Secure Folder").SetValue("Icon", Application.ExecutablePath, RegistryValueKind.String);
 			}
@@ -239,7 +239,7 @@ namespace a
 			{
 				try
 				{
-					AppSettings.Data.Tables["SETTINGS"].Rows[0]["CONTEXT-MENU"] = "0";
+					Program.Data.Tables["SETTINGS"].Rows[0]["CONTEXT-MENU"] = "0";
 					// The HKCU delete throws when the key is absent, which skips the HKCR delete
 					// as well, since both are in one try.
 					Registry.CurrentUser.DeleteSubKeyTree("SOFTWARE\\Classes\\Directory\\Shell\\[Lock/Unlock] with Secure Folder");
@@ -253,7 +253,7 @@ namespace a
 
 		private void showGridCheckBox_CheckedChanged(object sender, EventArgs e)
 		{
-			AppSettings.Data.Tables["SETTINGS"].Rows[0]["GRID"] = showGridCheckBox.Checked ? "1" : "0";
+			Program.Data.Tables["SETTINGS"].Rows[0]["GRID"] = showGridCheckBox.Checked ? "1" : "0";
 		}
 
 		/// <summary>
@@ -365,7 +365,7 @@ namespace a
 			// lblLogo
 			// 
 			this.logoLabel.BackColor = System.Drawing.Color.Transparent;
-			this.logoLabel.Image = Properties.Resources.LogoImage;
+			this.logoLabel.Image = Properties.Resources.Logo;
 			this.logoLabel.Location = new System.Drawing.Point(2, 17);
 			this.logoLabel.Name = "lblLogo";
 			this.logoLabel.Size = new System.Drawing.Size(50, 48);

@@ -118,7 +118,7 @@ namespace a
 				RegistryKeyPath = @"Software\Microsoft\SecureFolder";
 				if (string.IsNullOrEmpty(Registry.CurrentUser.CreateSubKey(RegistryKeyPath).GetValue("Trial", string.Empty).ToString()))
 				{
-					Registry.CurrentUser.CreateSubKey(RegistryKeyPath).SetValue("Trial", DateTime.Today, RegistryValueKind.String);
+					Registry.CurrentUser.CreateSubKey(RegistryKeyPath).SetValue("Trial", DateTime.Today.ToString(), RegistryValueKind.String);
 				}
 				else
 				{
@@ -130,7 +130,7 @@ namespace a
 					// day 22, counted from the date stored under "Trial".
 					if (TrialDays > 0x15)
 					{
-						Registry.CurrentUser.CreateSubKey(RegistryKeyPath).SetValue("Expired", 1, RegistryValueKind.String);
+						Registry.CurrentUser.CreateSubKey(RegistryKeyPath).SetValue("Expired", "1", RegistryValueKind.String);
 						// "Expired" is written as 1 just above, so this read-back always matches
 						// and TrialExpired is set whenever TrialDays exceeds 21.
 						if (Convert.ToInt32(Registry.CurrentUser.CreateSubKey(RegistryKeyPath).GetValue("Expired", 0).ToString()) == 1)
@@ -245,7 +245,7 @@ namespace a
 							{
 								if (MessageBox.Show("You can secure only one folder in unregistered version. Click \"Yes\" to register now.", AppTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.Yes)
 								{
-									new Registration().ShowDialog();
+									new Register().ShowDialog();
 								}
 							}
 							else
@@ -255,7 +255,7 @@ namespace a
 						}
 						else if (MessageBox.Show("Your 21 days free trial expired. Click \"Yes\" to register now.", AppTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.Yes)
 						{
-							new Registration().ShowDialog();
+							new Register().ShowDialog();
 						}
 					}
 					else

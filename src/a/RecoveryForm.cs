@@ -74,7 +74,7 @@ namespace a
 			}
 			else
 			{
-				MessageBox.Show(@selectedFolder + " does not exists.", FolderLocker.WindowTitle);
+				MessageBox.Show(@selectedFolder + " does not exists.", MainForm.WindowTitle);
 				// The path is cleared so the next Unlock click checks it again. Directory.Exists
 				// returns false for an empty or null path.
 				txtFolder.Text = selectedFolder = string.Empty;
@@ -140,7 +140,7 @@ namespace a
 
 		private void backgroundWorker_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
 		{
-			var locker = new FolderLocker();
+			var locker = new MainForm();
 
 			// This runs on the worker thread, so it must not touch any controls.
 			locker.ProcessFolder(selectedFolder, 7, 0, true, true);
@@ -149,7 +149,7 @@ namespace a
 		private void backgroundWorker_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
 		{
 			// RunWorkerCompleted runs on the UI thread, so controls can be updated here.
-			statusLabel.Image = Properties.Resources.DoneIcon;
+			statusLabel.Image = Properties.Resources.DoneSmall;
 			btnRecoveryUnlock.Enabled = true;
 			closeTimer.Start();
 		}
@@ -187,7 +187,7 @@ namespace a
 			this.descriptionLabel = new Label();
 			this.SuspendLayout();
 
-			this.btnRecoveryBrowse.Image = Properties.Resources.BrowseIcon;
+			this.btnRecoveryBrowse.Image = Properties.Resources.Browse;
 			this.btnRecoveryBrowse.ImageAlign = System.Drawing.ContentAlignment.BottomLeft;
 			this.btnRecoveryBrowse.Location = new System.Drawing.Point(249, 53);
 			this.btnRecoveryBrowse.Name = "btnRecoveryBrowse";
@@ -219,7 +219,7 @@ namespace a
 			this.btnRecoveryUnlock.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
 			this.btnRecoveryUnlock.UseVisualStyleBackColor = true;
 			this.btnRecoveryUnlock.Click += new System.EventHandler(this.btnRecoveryUnlock_Click);
-			this.statusLabel.Image = Properties.Resources.LoadingAnimation;
+			this.statusLabel.Image = Properties.Resources.Loading;
 			this.statusLabel.ImageAlign = System.Drawing.ContentAlignment.BottomCenter;
 			this.statusLabel.Location = new System.Drawing.Point(224, 92);
 			this.statusLabel.Name = "label9";

@@ -690,5 +690,319 @@ namespace a.Properties
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
+        internal static global::System.Drawing.Bitmap AddFolder
+        {
+            get
+            {
+                object obj = ResourceManager.GetObject("AddFolder", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+        internal static global::System.Drawing.Bitmap AppBlocker
+        {
+            get
+            {
+                object obj = ResourceManager.GetObject("AppBlocker", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+        internal static global::System.Drawing.Bitmap CheckUpdate
+        {
+            get
+            {
+                object obj = ResourceManager.GetObject("CheckUpdate", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+        internal static global::System.Drawing.Bitmap DriveManager
+        {
+            get
+            {
+                object obj = ResourceManager.GetObject("DriveManager", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+        internal static global::System.Drawing.Bitmap FolderIcon1
+        {
+            get
+            {
+                object obj = ResourceManager.GetObject("FolderIcon1", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+        internal static global::System.Drawing.Bitmap FolderIcon2
+        {
+            get
+            {
+                object obj = ResourceManager.GetObject("FolderIcon2", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+        internal static global::System.Drawing.Bitmap FolderIcon3
+        {
+            get
+            {
+                object obj = ResourceManager.GetObject("FolderIcon3", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+        internal static global::System.Drawing.Bitmap FolderIcon4
+        {
+            get
+            {
+                object obj = ResourceManager.GetObject("FolderIcon4", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+        internal static global::System.Drawing.Bitmap IdleImage
+        {
+            get
+            {
+                object obj = ResourceManager.GetObject("IdleImage", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+        internal static global::System.Drawing.Bitmap InsecureButton
+        {
+            get
+            {
+                object obj = ResourceManager.GetObject("InsecureButton", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+        internal static global::System.Drawing.Bitmap KeyImage
+        {
+            get
+            {
+                object obj = ResourceManager.GetObject("KeyImage", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+        internal static global::System.Drawing.Bitmap LockingImage
+        {
+            get
+            {
+                object obj = ResourceManager.GetObject("LockingImage", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+        internal static global::System.Drawing.Bitmap LogoHoverImage
+        {
+            get
+            {
+                object obj = ResourceManager.GetObject("LogoHoverImage", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+        internal static global::System.Drawing.Bitmap MinimizeToTray
+        {
+            get
+            {
+                object obj = ResourceManager.GetObject("MinimizeToTray", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+        internal static global::System.Drawing.Bitmap OptionsBackground
+        {
+            get
+            {
+                object obj = ResourceManager.GetObject("OptionsBackground", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+        internal static global::System.Drawing.Bitmap PanelBackground
+        {
+            get
+            {
+                object obj = ResourceManager.GetObject("PanelBackground", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+        internal static global::System.Drawing.Bitmap PowerSwitch
+        {
+            get
+            {
+                object obj = ResourceManager.GetObject("PowerSwitch", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+        internal static global::System.Drawing.Bitmap PrivacySweep
+        {
+            get
+            {
+                object obj = ResourceManager.GetObject("PrivacySweep", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+        internal static global::System.Drawing.Bitmap ProgressImage
+        {
+            get
+            {
+                object obj = ResourceManager.GetObject("ProgressImage", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+        internal static global::System.Drawing.Bitmap ProgressText
+        {
+            get
+            {
+                object obj = ResourceManager.GetObject("ProgressText", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+        internal static global::System.Drawing.Bitmap Purchase
+        {
+            get
+            {
+                object obj = ResourceManager.GetObject("Purchase", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+        internal static global::System.Drawing.Bitmap ReadyImage
+        {
+            get
+            {
+                object obj = ResourceManager.GetObject("ReadyImage", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+        internal static global::System.Drawing.Bitmap RecoverFolder
+        {
+            get
+            {
+                object obj = ResourceManager.GetObject("RecoverFolder", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+        internal static global::System.Drawing.Bitmap RemoveButton
+        {
+            get
+            {
+                object obj = ResourceManager.GetObject("RemoveButton", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+        internal static global::System.Drawing.Bitmap SecureButton
+        {
+            get
+            {
+                object obj = ResourceManager.GetObject("SecureButton", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+        internal static global::System.Drawing.Bitmap ShowPassword
+        {
+            get
+            {
+                object obj = ResourceManager.GetObject("ShowPassword", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+        internal static global::System.Drawing.Bitmap StartUpManager
+        {
+            get
+            {
+                object obj = ResourceManager.GetObject("StartUpManager", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+        internal static global::System.Drawing.Bitmap Title
+        {
+            get
+            {
+                object obj = ResourceManager.GetObject("Title", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+        internal static global::System.Drawing.Bitmap TitleImage
+        {
+            get
+            {
+                object obj = ResourceManager.GetObject("TitleImage", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+        internal static global::System.Drawing.Bitmap TrayOpen
+        {
+            get
+            {
+                object obj = ResourceManager.GetObject("TrayOpen", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+        internal static global::System.Drawing.Bitmap TroubleshootSystem
+        {
+            get
+            {
+                object obj = ResourceManager.GetObject("TroubleshootSystem", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+        internal static global::System.Drawing.Bitmap UnlockIcon
+        {
+            get
+            {
+                object obj = ResourceManager.GetObject("UnlockIcon", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+        internal static global::System.Drawing.Bitmap Updating
+        {
+            get
+            {
+                object obj = ResourceManager.GetObject("Updating", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+        internal static global::System.Drawing.Bitmap UsbLocked
+        {
+            get
+            {
+                object obj = ResourceManager.GetObject("UsbLocked", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+        internal static global::System.Drawing.Bitmap UsbUnlocked
+        {
+            get
+            {
+                object obj = ResourceManager.GetObject("UsbUnlocked", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+        internal static global::System.Drawing.Bitmap WebsiteBlocker
+        {
+            get
+            {
+                object obj = ResourceManager.GetObject("WebsiteBlocker", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+        internal static global::System.Drawing.Bitmap WriteProtectUsb
+        {
+            get
+            {
+                object obj = ResourceManager.GetObject("WriteProtectUsb", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+    }
+}
+
+namespace a.ἒ
+{
+    /// <summary>
+    /// The image that DriveManager's browse label asks for under this name, served from the same
+    /// resource set as a.Properties.Resources.
+    /// </summary>
+    internal static class Ὤ
+    {
+        internal static global::System.Drawing.Bitmap ὶ
+        {
+            get
+            {
+                return ((global::System.Drawing.Bitmap)(a.Properties.Resources.ResourceManager.GetObject("ὶ", a.Properties.Resources.Culture)));
+            }
+        }
     }
 }

@@ -3,12 +3,12 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace SecureFolderApp;
+namespace a;
 
 
 /// <summary>
 /// Lets the user pick a protection mode and an icon style. The result goes to
-/// SecureFolder.SelectedMode and IconStyle.
+/// MainForm.securityMode and IconStyle.
 /// </summary>
 internal class Modes : Form
 {
@@ -86,7 +86,7 @@ internal class Modes : Form
 		System.Windows.Forms.Cursor.Position = new Point(location.X + btnSecure.Location.X + 30, Location.Y + btnSecure.Location.Y + 25);
 		btnSecure.Select();
 		trackBar1.Value = 1;
-		switch (SecureFolder.SelectedMode)
+		switch (MainForm.securityMode)
 		{
 		case 1:
 			chkLock.Checked = true;
@@ -130,13 +130,13 @@ internal class Modes : Form
 	private void btnCancel_Click(object sender, EventArgs e)
 	{
 		// Cancel writes back 3, the Lock plus Hide default, rather than keeping the previous mode.
-		SecureFolder.SelectedMode = 3;
+		MainForm.securityMode = 3;
 		Close();
 	}
 
 	private void btnSecure_Click(object sender, EventArgs e)
 	{
-		SecureFolder.SelectedMode = GetSelectedMode();
+		MainForm.securityMode = GetSelectedMode();
 		// The trackbar runs from 1 to 4, one value per FolderIcon resource.
 		IconStyle = trackBar1.Value;
 		Close();

@@ -6,7 +6,7 @@ using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 
-namespace SecureFolderApp;
+namespace a;
 
 
 internal class WebBlocker : Form
@@ -108,7 +108,7 @@ internal class WebBlocker : Form
 		}
 		// When the trial has expired, only adding sites is disabled. Unblock and Restore stay
 		// usable.
-		if (Licensing.TrialExpired)
+		if (Program.TrialExpired)
 		{
 			TextBox textBox = txtURL;
 			btnBlock.Enabled = false;
