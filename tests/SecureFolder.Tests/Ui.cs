@@ -43,12 +43,14 @@ namespace SecureFolder.Tests
                     }
                 }
             };
-            Timer.Start();
         }
 
         /// <summary>A fresh start: no configuration file, no registry key, no saved data.</summary>
         internal static void Reset()
         {
+            // Timers tick in the message loop of the thread that started them.
+            Timer.Stop();
+            Timer.Start();
             Messages.Clear();
             Answer = DialogResult.No;
             OnForm = null;
