@@ -35,7 +35,7 @@ namespace SecureFolder.Tests
                     {
                         Messages.Add((string)Field(form, "msgbox_text"));
                         Button[] buttons = (Button[])Field(form, "buttons");
-                        (buttons.FirstOrDefault(b => b != null && b.DialogResult == Answer) ?? buttons.First(b => b != null)).PerformClick();
+                        (buttons.FirstOrDefault(b => b != null && b.Text.Replace("&", "") == Answer.ToString()) ?? buttons.First(b => b != null)).PerformClick();
                     }
                     else if (form.Visible && !Seen.Contains(form) && OnForm != null && OnForm(form))
                     {
@@ -51,6 +51,10 @@ namespace SecureFolder.Tests
             // Timers tick in the message loop of the thread that started them.
             Timer.Stop();
             Timer.Start();
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+            {
+                form.Dispose();
+            }
             Messages.Clear();
             Answer = DialogResult.No;
             OnForm = null;
@@ -101,7 +105,7 @@ namespace SecureFolder.Tests
         /// <summary>Calls the handler a control's event is wired to.</summary>
         internal static void Call(object target, string handler, object args = null)
         {
-            MethodInfo method = target.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
+            MethodInfo method = target.GetType().GetMethods(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).First(m => m.Name == handler && m.GetParameters().Length == 2);
             method.Invoke(target, new object[] { null, args ?? EventArgs.Empty });
         }
 

@@ -1,0 +1,174 @@
+using System;
+using System.ComponentModel;
+using System.IO;
+using System.Windows.Forms;
+using Microsoft.Win32;
+using Xunit;
+using a;
+
+namespace SecureFolder.Tests
+{
+    public class MainWindowTests
+    {
+        /// <summary>A logged-in main window; the Modes dialog is answered with Encrypt only.</summary>
+        private static MainForm LoggedIn()
+        {
+            Ui.StartWithPassword("pw");
+            MainForm main = new MainForm(2);
+            main.Show();
+            Ui.Get<TextBox>(main, "loginPasswordBox").Text = "pw";
+            Ui.Call(main, "OnLoginClick");
+            Ui.OnForm = form =>
+            {
+                if (!(form is Modes))
+                {
+                    return false;
+                }
+                Ui.Get<CheckBox>(form, "chkLock").Checked = Ui.Get<CheckBox>(form, "chkHide").Checked = false;
+                Ui.Get<CheckBox>(form, "chkEncrypt").Checked = true;
+                Ui.Call(form, "btnSecure_Click");
+                return true;
+            };
+            return main;
+        }
+
+        private static void Drop(MainForm main, string folder)
+        {
+            Ui.Call(main, "OnDragDrop", new DragEventArgs(new DataObject(DataFormats.FileDrop, new[] { folder }), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy));
+        }
+
+        private static void WaitIdle(MainForm main, string worker)
+        {
+            Ui.WaitFor(() => !Ui.Get<BackgroundWorker>(main, worker).IsBusy && !Ui.Get<Panel>(main, "emptyPanel").Visible);
+        }
+
+        private static string State(MainForm main, string folder)
+        {
+            foreach (ListViewItem item in Ui.Get<ListView>(main, "folderList").Items)
+            {
+                if (item.Text == folder.ToLower())
+                {
+                    return item.SubItems[1].Text;
+                }
+            }
+            return null;
+        }
+
+        private static void Check(MainForm main, string folder)
+        {
+            foreach (ListViewItem item in Ui.Get<ListView>(main, "folderList").Items)
+            {
+                item.Checked = item.Text == folder.ToLower();
+                if (item.Checked)
+                {
+                    Ui.Call(main, "OnListItemSelected", new ListViewItemSelectionChangedEventArgs(item, 0, true));
+                }
+            }
+        }
+
+        [Fact]
+        public void SecureUnlockResecureAndRemoveAFolderFromTheMainWindow()
+        {
+            MainForm main = LoggedIn();
+            string folder = Ui.NewFolder("a.txt", "b.txt").ToLower();
+            string a = Path.Combine(folder, "a.txt");
+
+            Drop(main, folder);
+            WaitIdle(main, "backupWorker");
+            Assert.Equal("E", State(main, folder));
+            Assert.True(File.Exists(a + ".xxx") && !File.Exists(a));
+
+            Check(main, folder);
+            Ui.Call(main, "OnLockButtonClick");
+            WaitIdle(main, "shutdownWorker");
+            Assert.Equal("Unlocked", State(main, folder));
+            Assert.Equal("content of a.txt", File.ReadAllText(a));
+
+            Check(main, folder);
+            Ui.Call(main, "OnLockButtonClick");
+            WaitIdle(main, "lockWorker");
+            Assert.Equal("E", State(main, folder));
+            Assert.True(File.Exists(a + ".xxx"));
+
+            Check(main, folder);
+            Ui.Call(main, "OnInsecureClick");
+            WaitIdle(main, "decryptWorker");
+            Assert.Equal("Unlocked", State(main, folder));
+            Assert.Equal("content of a.txt", File.ReadAllText(a));
+
+            Check(main, folder);
+            Ui.Call(main, "OnSecureClick");
+            WaitIdle(main, "encryptWorker");
+            Assert.Equal("E", State(main, folder));
+
+            Check(main, folder);
+            Ui.Call(main, "OnRemoveClick");
+            WaitIdle(main, "hideWorker");
+            Assert.Null(State(main, folder));
+            Assert.Equal("content of b.txt", File.ReadAllText(Path.Combine(folder, "b.txt")));
+            Assert.Equal(0, Program.Data.Tables["LOCKED-FOLDER"].Rows.Count + Program.Data.Tables["UNLOCKED-FOLDER"].Rows.Count);
+        }
+
+        [Fact]
+        public void ASecondFolderIsRefusedWithTheRegistrationPrompt()
+        {
+            MainForm main = LoggedIn();
+            Drop(main, Ui.NewFolder("a.txt"));
+            WaitIdle(main, "backupWorker");
+            Drop(main, Ui.NewFolder("c.txt"));
+            Assert.Contains(Ui.Messages, m => m.StartsWith("You can secure only one folder"));
+            Assert.Equal(1, Program.Data.Tables["LOCKED-FOLDER"].Rows.Count);
+        }
+
+        [Fact]
+        public void AnExpiredTrialRefusesAdding()
+        {
+            Ui.Reset();
+            Registry.CurrentUser.CreateSubKey(@"Software\Microsoft\SecureFolder").SetValue("Trial", DateTime.Today.AddDays(-22).ToString());
+            Registry.CurrentUser.CreateSubKey(@"Software\Microsoft\SecureFolder").SetValue(Ui.PasswordValue, FolderHelper.HashString("pw"));
+            Ui.Main("/AUTO");
+            Assert.True(Program.TrialExpired);
+            MainForm main = new MainForm(2);
+            Ui.Call(main, "OnAddFolderClick");
+            Assert.Contains(Ui.Messages, m => m.StartsWith("Your 21 days free trial has expired!"));
+        }
+
+        [Fact]
+        public void SystemFoldersAndDriveRootsAreRefused()
+        {
+            MainForm main = LoggedIn();
+            Drop(main, Environment.GetFolderPath(Environment.SpecialFolder.Personal));
+            WaitIdle(main, "backupWorker");
+            Drop(main, Path.GetPathRoot(Path.GetTempPath()));
+            WaitIdle(main, "backupWorker");
+            Assert.Equal(0, Program.Data.Tables["LOCKED-FOLDER"].Rows.Count);
+        }
+
+        [Fact]
+        public void LockAndExitSecuresTheUnlockedFolderAndEndsTheProgram()
+        {
+            MainForm main = LoggedIn();
+            string folder = Ui.NewFolder("a.txt");
+            Drop(main, folder);
+            WaitIdle(main, "backupWorker");
+            Check(main, folder);
+            Ui.Call(main, "OnLockButtonClick");
+            WaitIdle(main, "shutdownWorker");
+            // Lock & Exit from the tray menu, inside the program's own message loop, which the
+            // exit ends; a timer ends it too if the program never exits.
+            bool exited = true;
+            Timer start = new Timer { Interval = 100 };
+            start.Tick += (s, e) => { start.Stop(); Ui.Call(main, "HideToTray"); };
+            Timer limit = new Timer { Interval = 10000 };
+            limit.Tick += (s, e) => { exited = false; Application.ExitThread(); };
+            start.Start();
+            limit.Start();
+            Application.Run();
+            limit.Stop();
+            Assert.True(exited);
+            Assert.Equal("3", Program.Data.Tables["LOCKED-FOLDER"].Rows.Find(folder.ToLower())["MODE"]);
+            Assert.Equal(0, Program.Data.Tables["UNLOCKED-FOLDER"].Rows.Count);
+            Assert.Contains("LOCKED-FOLDER", File.ReadAllText(Program.ConfigPath));
+        }
+    }
+}
