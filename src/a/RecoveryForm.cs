@@ -142,6 +142,8 @@ namespace a
 		{
 			var locker = new MainForm();
 
+			UnlockRecursive(selectedFolder);
+
 			// This runs on the worker thread, so it must not touch any controls.
 			locker.ProcessFolder(selectedFolder, 7, 0, true, true);
 		}

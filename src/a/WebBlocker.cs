@@ -50,7 +50,7 @@ internal class WebBlocker : Form
 		// CharacterCasing, so the entries stored in the file are lowercase.
 		if (txtURL.Text.Length > 4 && txtURL.Text.Contains("."))
 		{
-			FileStream stream = new FileStream(Path.Combine(Environment.SystemDirectory, "drivers\\etc\\hosts"), FileMode.Append, FileAccess.Write);
+			FileStream stream = new FileStream(Path.Combine(Environment.SystemDirectory, "drivers", "etc", "hosts"), FileMode.Append, FileAccess.Write);
 			StreamWriter streamWriter = new StreamWriter(stream);
 			// The leading newline keeps the entry off the last line of the file when that line has
 			// no line break at its end.
@@ -72,7 +72,7 @@ internal class WebBlocker : Form
 	private void LoadBlockedSites()
 	{
 		chkList.Items.Clear();
-		FileStream stream = new FileStream(Path.Combine(Environment.SystemDirectory, "drivers\\etc\\hosts"), FileMode.Open, FileAccess.Read);
+		FileStream stream = new FileStream(Path.Combine(Environment.SystemDirectory, "drivers", "etc", "hosts"), FileMode.Open, FileAccess.Read);
 		try
 		{
 			StreamReader streamReader = new StreamReader(stream);
@@ -102,9 +102,9 @@ internal class WebBlocker : Form
 		LoadBlockedSites();
 		// The backup is taken only on the first load with no hosts.bak present, so a later load
 		// never overwrites it.
-		if (!File.Exists(Path.Combine(Environment.SystemDirectory, "drivers\\etc\\hosts.bak")))
+		if (!File.Exists(Path.Combine(Environment.SystemDirectory, "drivers", "etc", "hosts.bak")))
 		{
-			File.Copy(Path.Combine(Environment.SystemDirectory, "drivers\\etc\\hosts"), Path.Combine(Environment.SystemDirectory, "drivers\\etc\\hosts.bak"));
+			File.Copy(Path.Combine(Environment.SystemDirectory, "drivers", "etc", "hosts"), Path.Combine(Environment.SystemDirectory, "drivers", "etc", "hosts.bak"));
 		}
 		// When the trial has expired, only adding sites is disabled. Unblock and Restore stay
 		// usable.
@@ -124,12 +124,12 @@ internal class WebBlocker : Form
 
 	private void btnRestore_Click(object sender, EventArgs e)
 	{
-		if (MessageBox.Show("Are you sure to restore to default settings?", Application.ProductName + " " + Application.ProductVersion.Substring(0, 3), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes && File.Exists(Path.Combine(Environment.SystemDirectory, "drivers\\etc\\hosts.bak")))
+		if (MessageBox.Show("Are you sure to restore to default settings?", Application.ProductName + " " + Application.ProductVersion.Substring(0, 3), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes && File.Exists(Path.Combine(Environment.SystemDirectory, "drivers", "etc", "hosts.bak")))
 		{
 			// Restore moves hosts.bak over hosts rather than copying it. Afterwards no backup
 			// exists until the next load creates one from the restored file.
-			File.Delete(Path.Combine(Environment.SystemDirectory, "drivers\\etc\\hosts"));
-			File.Move(Path.Combine(Environment.SystemDirectory, "drivers\\etc\\hosts.bak"), Path.Combine(Environment.SystemDirectory, "drivers\\etc\\hosts"));
+			File.Delete(Path.Combine(Environment.SystemDirectory, "drivers", "etc", "hosts"));
+			File.Move(Path.Combine(Environment.SystemDirectory, "drivers", "etc", "hosts.bak"), Path.Combine(Environment.SystemDirectory, "drivers", "etc", "hosts"));
 			LoadBlockedSites();
 		}
 	}
@@ -140,7 +140,7 @@ internal class WebBlocker : Form
 		// happens per checked item.
 		foreach (object item in chkList.CheckedItems)
 		{
-			FileStream stream = new FileStream(Path.Combine(Environment.SystemDirectory, "drivers\\etc\\hosts"), FileMode.Open, FileAccess.Read);
+			FileStream stream = new FileStream(Path.Combine(Environment.SystemDirectory, "drivers", "etc", "hosts"), FileMode.Open, FileAccess.Read);
 			StreamReader streamReader = new StreamReader(stream);
 			ArrayList arrayList = new ArrayList();
 			string value;
@@ -153,7 +153,7 @@ internal class WebBlocker : Form
 			int num = 0;
 			foreach (string item2 in arrayList)
 			{
-				if (item2.StartsWith("127.0.0.1 ") && item2.Contains(item.ToString()))
+				if (item2.StartsWith("127.0.0.1 ") && item2.Replace("127.0.0.1 ", "") == item.ToString())
 				{
 					arrayList2.RemoveAt(num);
 					// num tracks the index in arrayList2, which shrinks as lines are removed.
@@ -163,7 +163,7 @@ internal class WebBlocker : Form
 				num++;
 			}
 			// FileMode.Create truncates the file before the filtered lines are written back.
-			FileStream stream2 = new FileStream(Path.Combine(Environment.SystemDirectory, "drivers\\etc\\hosts"), FileMode.Create, FileAccess.Write);
+			FileStream stream2 = new FileStream(Path.Combine(Environment.SystemDirectory, "drivers", "etc", "hosts"), FileMode.Create, FileAccess.Write);
 			StreamWriter streamWriter = new StreamWriter(stream2);
 			foreach (string item3 in arrayList2)
 			{

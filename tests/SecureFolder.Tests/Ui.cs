@@ -20,6 +20,8 @@ namespace SecureFolder.Tests
         internal static readonly List<string> Messages = new List<string>();
         /// <summary>The button a message box is answered with, where it has one.</summary>
         internal static DialogResult Answer = DialogResult.No;
+        /// <summary>The file a file dialog is answered with; folder dialogs take their SelectedPath.</summary>
+        internal static string Pick;
         /// <summary>Called with every other form that is open; true once it was dealt with.</summary>
         internal static Func<Form, bool> OnForm;
         private static readonly Timer Timer = new Timer { Interval = 50 };
@@ -36,6 +38,19 @@ namespace SecureFolder.Tests
                         Messages.Add((string)Field(form, "msgbox_text"));
                         Button[] buttons = (Button[])Field(form, "buttons");
                         (buttons.FirstOrDefault(b => b != null && b.Text.Replace("&", "") == Answer.ToString()) ?? buttons.First(b => b != null)).PerformClick();
+                    }
+                    else if (form.GetType().Name == "DialogForm")
+                    {
+                        object dialog = Field(form, "owner");
+                        if (dialog is FileDialog)
+                        {
+                            Get<ComboBox>(dialog, "fileNameComboBox").Text = Pick;
+                            Get<Button>(dialog, "openSaveButton").PerformClick();
+                        }
+                        else
+                        {
+                            Get<Button>(dialog, "okButton").PerformClick();
+                        }
                     }
                     else if (form.Visible && !Seen.Contains(form) && OnForm != null && OnForm(form))
                     {
@@ -94,7 +109,14 @@ namespace SecureFolder.Tests
 
         internal static object Field(object target, string name)
         {
-            return target.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static).GetValue(target);
+            for (Type type = target.GetType(); ; type = type.BaseType)
+            {
+                FieldInfo field = type.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static);
+                if (field != null)
+                {
+                    return field.GetValue(target);
+                }
+            }
         }
 
         internal static T Get<T>(object target, string name)
