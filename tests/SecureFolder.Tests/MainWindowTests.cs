@@ -13,11 +13,7 @@ namespace SecureFolder.Tests
         /// <summary>A logged-in main window; the Modes dialog is answered with Encrypt only.</summary>
         private static MainForm LoggedIn()
         {
-            Ui.StartWithPassword("pw");
-            MainForm main = new MainForm(2);
-            main.Show();
-            Ui.Get<TextBox>(main, "loginPasswordBox").Text = "pw";
-            Ui.Call(main, "OnLoginClick");
+            MainForm main = Ui.LoggedIn();
             Ui.OnForm = form =>
             {
                 if (!(form is Modes))

@@ -96,6 +96,17 @@ namespace SecureFolder.Tests
             Program.Data.Tables["SETTINGS"].Rows[0]["VALUE"] = FolderHelper.EncodeText(password, "#");
         }
 
+        /// <summary>The main window after logging in with the right password.</summary>
+        internal static MainForm LoggedIn()
+        {
+            StartWithPassword("pw");
+            MainForm main = new MainForm(2);
+            main.Show();
+            Get<TextBox>(main, "loginPasswordBox").Text = "pw";
+            Call(main, "OnLoginClick");
+            return main;
+        }
+
         /// <summary>Lets the message loop run until done() or ten seconds have gone.</summary>
         internal static void WaitFor(Func<bool> done)
         {
