@@ -1090,6 +1090,8 @@ namespace a
 			ClientSize = new Size(697, 415);
 			mainMenu.Enabled = statusBar.Enabled = folderList.Enabled = addFolderButton.Enabled = lockMenuItem.Enabled = true;
 			topMostCheckBox.Visible = showPasswordCheckBox.Visible = lockButton.Visible = isSessionActive = true;
+			// The trial label blinks (BlinkLinkStatus) while the main window is open.
+			statusTimer.Start();
 			RefreshFolderList();
 		}
 		//-

@@ -1053,6 +1053,7 @@ namespace a
             confirmPasswordBox2.UseSystemPasswordChar = true;
             confirmPasswordBox2.Enter += new System.EventHandler(OnConfirmFieldLeave);
             confirmPasswordBox2.KeyDown += new KeyEventHandler(OnUnlockPasswordKeyDown);
+            confirmPasswordBox2.Leave += new System.EventHandler(OnConfirmFieldChanged);
             // tableLayoutPanel3
             optionsLayout.BackColor = Color.WhiteSmoke;
             optionsLayout.CellBorderStyle = TableLayoutPanelCellBorderStyle.Single;
