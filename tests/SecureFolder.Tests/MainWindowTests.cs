@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using Xunit;
@@ -38,28 +39,25 @@ namespace SecureFolder.Tests
             Ui.WaitFor(() => !Ui.Get<BackgroundWorker>(main, worker).IsBusy && !Ui.Get<Panel>(main, "emptyPanel").Visible);
         }
 
-        private static string State(MainForm main, string folder)
+        private static ListViewItem Item(MainForm main, string folder)
         {
-            foreach (ListViewItem item in Ui.Get<ListView>(main, "folderList").Items)
-            {
-                if (item.Text == folder.ToLower())
-                {
-                    return item.SubItems[1].Text;
-                }
-            }
-            return null;
+            return Ui.Get<ListView>(main, "folderList").Items.Cast<ListViewItem>().FirstOrDefault(item => item.Text == folder.ToLower());
         }
 
+        private static string State(MainForm main, string folder)
+        {
+            return Item(main, folder)?.SubItems[1].Text;
+        }
+
+        /// <summary>Checks and selects the folder's row only.</summary>
         private static void Check(MainForm main, string folder)
         {
             foreach (ListViewItem item in Ui.Get<ListView>(main, "folderList").Items)
             {
-                item.Checked = item.Text == folder.ToLower();
-                if (item.Checked)
-                {
-                    Ui.Call(main, "OnListItemSelected", new ListViewItemSelectionChangedEventArgs(item, 0, true));
-                }
+                item.Checked = false;
             }
+            Item(main, folder).Checked = true;
+            Ui.Call(main, "OnListItemSelected", new ListViewItemSelectionChangedEventArgs(Item(main, folder), 0, true));
         }
 
         [Fact]
