@@ -46,8 +46,9 @@ namespace a
 		}
 
 		/// <summary>
-		/// Deletes what it can below folder, leaving the folder itself; files in use are skipped.
-		/// Returns the number of files deleted.
+		/// Deletes what it can below folder, leaving the folder itself; files in use are skipped,
+		/// and so are names starting with a dot, which in a shared temporary folder are other
+		/// programs' sockets and locks. Returns the number of files deleted.
 		/// </summary>
 		private static int ClearFolder(string folder)
 		{
@@ -58,6 +59,10 @@ namespace a
 			}
 			foreach (string file in Directory.GetFiles(folder))
 			{
+				if (Path.GetFileName(file).StartsWith("."))
+				{
+					continue;
+				}
 				try
 				{
 					File.SetAttributes(file, FileAttributes.Normal);
@@ -70,6 +75,10 @@ namespace a
 			}
 			foreach (string dir in Directory.GetDirectories(folder))
 			{
+				if (Path.GetFileName(dir).StartsWith("."))
+				{
+					continue;
+				}
 				count += ClearFolder(dir);
 				try
 				{

@@ -60,44 +60,64 @@ namespace SecureFolder.Tests
             Ui.Call(main, "OnListItemSelected", new ListViewItemSelectionChangedEventArgs(Item(main, folder), 0, true));
         }
 
-        [Fact]
-        public void SecureUnlockResecureAndRemoveAFolderFromTheMainWindow()
+        /// <summary>A folder with two files, dropped on the list and secured with Encrypt.</summary>
+        private static string Secured(MainForm main)
         {
-            MainForm main = LoggedIn();
-            string folder = Ui.NewFolder("a.txt", "b.txt").ToLower();
-            string a = Path.Combine(folder, "a.txt");
-
+            string folder = Ui.NewFolder("a.txt", "b.txt");
             Drop(main, folder);
             WaitIdle(main, "backupWorker");
-            Assert.Equal("E", State(main, folder));
-            Assert.True(File.Exists(a + ".xxx") && !File.Exists(a));
+            return folder;
+        }
 
+        private static void Run(MainForm main, string folder, string handler, string worker)
+        {
             Check(main, folder);
-            Ui.Call(main, "OnLockButtonClick");
-            WaitIdle(main, "shutdownWorker");
+            Ui.Call(main, handler);
+            WaitIdle(main, worker);
+        }
+
+        [Fact]
+        public void ADroppedFolderIsSecuredWithTheChosenMode()
+        {
+            MainForm main = LoggedIn();
+            string folder = Secured(main);
+            Assert.Equal("E", State(main, folder));
+            Assert.True(File.Exists(Path.Combine(folder, "a.txt.xxx")));
+            Assert.False(File.Exists(Path.Combine(folder, "a.txt")));
+        }
+
+        [Fact]
+        public void DoubleClickUnlocksASecuredFolderAndSecuresAnUnlockedOne()
+        {
+            MainForm main = LoggedIn();
+            string folder = Secured(main);
+            Run(main, folder, "OnLockButtonClick", "shutdownWorker");
             Assert.Equal("Unlocked", State(main, folder));
-            Assert.Equal("content of a.txt", File.ReadAllText(a));
-
-            Check(main, folder);
-            Ui.Call(main, "OnLockButtonClick");
-            WaitIdle(main, "lockWorker");
+            Assert.Equal("content of a.txt", File.ReadAllText(Path.Combine(folder, "a.txt")));
+            Run(main, folder, "OnLockButtonClick", "lockWorker");
             Assert.Equal("E", State(main, folder));
-            Assert.True(File.Exists(a + ".xxx"));
+            Assert.True(File.Exists(Path.Combine(folder, "a.txt.xxx")));
+        }
 
-            Check(main, folder);
-            Ui.Call(main, "OnInsecureClick");
-            WaitIdle(main, "decryptWorker");
+        [Fact]
+        public void InsecureKeepsTheFolderListedAsUnlockedAndSecureSecuresItAgain()
+        {
+            MainForm main = LoggedIn();
+            string folder = Secured(main);
+            Run(main, folder, "OnInsecureClick", "decryptWorker");
             Assert.Equal("Unlocked", State(main, folder));
-            Assert.Equal("content of a.txt", File.ReadAllText(a));
-
-            Check(main, folder);
-            Ui.Call(main, "OnSecureClick");
-            WaitIdle(main, "encryptWorker");
+            Assert.Equal("content of b.txt", File.ReadAllText(Path.Combine(folder, "b.txt")));
+            Run(main, folder, "OnSecureClick", "encryptWorker");
             Assert.Equal("E", State(main, folder));
+            Assert.True(File.Exists(Path.Combine(folder, "b.txt.xxx")));
+        }
 
-            Check(main, folder);
-            Ui.Call(main, "OnRemoveClick");
-            WaitIdle(main, "hideWorker");
+        [Fact]
+        public void RemoveUndoesTheFolderAndDropsItFromTheList()
+        {
+            MainForm main = LoggedIn();
+            string folder = Secured(main);
+            Run(main, folder, "OnRemoveClick", "hideWorker");
             Assert.Null(State(main, folder));
             Assert.Equal("content of b.txt", File.ReadAllText(Path.Combine(folder, "b.txt")));
             Assert.Equal(0, Program.Data.Tables["LOCKED-FOLDER"].Rows.Count + Program.Data.Tables["UNLOCKED-FOLDER"].Rows.Count);
@@ -107,8 +127,7 @@ namespace SecureFolder.Tests
         public void ASecondFolderIsRefusedWithTheRegistrationPrompt()
         {
             MainForm main = LoggedIn();
-            Drop(main, Ui.NewFolder("a.txt"));
-            WaitIdle(main, "backupWorker");
+            Secured(main);
             Drop(main, Ui.NewFolder("c.txt"));
             Assert.Contains(Ui.Messages, m => m.StartsWith("You can secure only one folder"));
             Assert.Equal(1, Program.Data.Tables["LOCKED-FOLDER"].Rows.Count);
@@ -142,12 +161,8 @@ namespace SecureFolder.Tests
         public void LockAndExitSecuresTheUnlockedFolderAndEndsTheProgram()
         {
             MainForm main = LoggedIn();
-            string folder = Ui.NewFolder("a.txt");
-            Drop(main, folder);
-            WaitIdle(main, "backupWorker");
-            Check(main, folder);
-            Ui.Call(main, "OnLockButtonClick");
-            WaitIdle(main, "shutdownWorker");
+            string folder = Secured(main);
+            Run(main, folder, "OnLockButtonClick", "shutdownWorker");
             // Lock & Exit from the tray menu, inside the program's own message loop, which the
             // exit ends; a timer ends it too if the program never exits.
             bool exited = true;

@@ -26,10 +26,11 @@ namespace SecureFolder.Tests
             Ui.Reset();
             string recent = Touch(PrivacySweep.RecentFolder, "letter.lnk");
             string temp = Touch(Path.Combine(Path.GetTempPath(), "junk"), "cache.tmp");
+            string socket = Touch(Path.GetTempPath(), ".X0-lock");
             string trash = Touch(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Trash", "files"), "old.txt");
             Ui.Call(new PrivacySweep(), "CleanClick");
             Assert.False(File.Exists(recent) || File.Exists(temp) || File.Exists(trash));
-            Assert.True(Directory.Exists(PrivacySweep.RecentFolder));
+            Assert.True(Directory.Exists(PrivacySweep.RecentFolder) && File.Exists(socket));
             Assert.Contains(Ui.Messages, m => m.EndsWith(" item(s) cleared.") && int.Parse(m.Split(' ')[0]) >= 3);
         }
 
