@@ -118,6 +118,8 @@ namespace a
 				passwordPanel.Visible = true;
 				lockButton.Visible = showPasswordCheckBox.Visible = false;
 				passwordBox.Clear();
+				searchBox.Text = Program.Data.Tables["SETTINGS"].Rows[0]["EMAIL"].ToString();
+				confirmPasswordBox.Text = Program.Data.Tables["SETTINGS"].Rows[0]["HINT"].ToString();
 
 				passwordBox.Select();
 

@@ -9,7 +9,7 @@ using System.Drawing;
 namespace a
 {
     /// <summary>
-    /// Register dialog. It compares the entered code with a hash derived from the username.
+    /// Registration dialog. It compares the entered code with a hash derived from the username.
     /// While a check is pending, the inputs stay locked until the timer releases them.
     /// </summary>
     internal sealed class Register : System.Windows.Forms.Form
@@ -163,7 +163,7 @@ namespace a
                     {
                         lblTitle.Visible = false;
                         pnlProgress.Visible = true;
-                        MessageBox.Show("Thank you for registering Secure Folder!", Application.ProductName + " Register", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        MessageBox.Show("Thank you for registering Secure Folder!", Application.ProductName + " Registration", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         // Returning here leaves the progress strip visible, while the timer still
                         // reopens the inputs later.
                         return;
@@ -171,7 +171,7 @@ namespace a
                 }
                 else
                 {
-                    MessageBox.Show("Invalid username or registration code!", Application.ProductName + " Register", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    MessageBox.Show("Invalid username or registration code!", Application.ProductName + " Registration", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 }
             }
         }
@@ -240,7 +240,7 @@ namespace a
             this.label2.Name = "label2";
             this.label2.Size = new System.Drawing.Size(103, 13);
             this.label2.TabIndex = 1;
-            this.label2.Text = "Register Code:";
+            this.label2.Text = "Registration Code:";
             this.txtUser.ContextMenuStrip = this.ctxNone;
             this.txtUser.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtUser.ForeColor = System.Drawing.Color.Black;
@@ -353,7 +353,7 @@ namespace a
             this.MinimizeBox = false;
             this.Name = "Register";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Text = "Secure Folder Register";
+            this.Text = "Secure Folder Registration";
             this.Load += new System.EventHandler(this.Register_Load);
             this.pnlRegCode.ResumeLayout(false);
             this.pnlRegCode.PerformLayout();

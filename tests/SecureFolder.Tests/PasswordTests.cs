@@ -57,6 +57,8 @@ namespace SecureFolder.Tests
         public void ChangePasswordIsRefusedWhileAFolderIsSecuredAndStoresTheNewOneOtherwise()
         {
             Ui.StartWithPassword("old");
+            Program.Data.Tables["SETTINGS"].Rows[0]["EMAIL"] = "me@example.test";
+            Program.Data.Tables["SETTINGS"].Rows[0]["HINT"] = "the usual";
             DataRow row = Program.Data.Tables["LOCKED-FOLDER"].NewRow();
             row["FOLDER"] = "/tmp/x";
             row["MODE"] = "3";
@@ -73,6 +75,10 @@ namespace SecureFolder.Tests
             Ui.Call(main, "OnSetPasswordClick");
             Assert.True(MainForm.IsPasswordRight("new"));
             Assert.False(MainForm.IsPasswordRight("old"));
+            // The recovery email and hint survive a change that only types a new password.
+            string saved = System.IO.File.ReadAllText(Program.ConfigPath);
+            Assert.Contains("<EMAIL>me@example.test</EMAIL>", saved);
+            Assert.Contains("<HINT>the usual</HINT>", saved);
         }
     }
 }
