@@ -1053,6 +1053,11 @@ namespace a
 		private const string PasswordKey = "#";
 
 		/// <summary>
+		/// The registry value (under Program.RegistryKeyPath) that holds the password's hash.
+		/// </summary>
+		private const string PasswordHashValue = "{871C5380-1069-42A0-A2EA-08002B30309E}";
+
+		/// <summary>
 		/// The password as stored in SETTINGS VALUE, decoded: the key that files are encrypted
 		/// with and what the recovery mail sends.
 		/// </summary>
@@ -1067,7 +1072,7 @@ namespace a
 		/// </summary>
 		internal static bool IsPasswordRight(string password)
 		{
-			return string.Compare(FolderHelper.HashString(password), Registry.CurrentUser.CreateSubKey(Program.RegistryKeyPath).GetValue("{871C5380-1069-42A0-A2EA-08002B30309E}", string.Empty).ToString()) == 0;
+			return string.Compare(FolderHelper.HashString(password), Registry.CurrentUser.CreateSubKey(Program.RegistryKeyPath).GetValue(PasswordHashValue, string.Empty).ToString()) == 0;
 		}
 
 		/// <summary>
@@ -1111,7 +1116,7 @@ namespace a
 			Program.Data.Tables["SETTINGS"].Rows[0]["EMAIL"] = searchBox.Text.Trim();
 			Program.Data.AcceptChanges();
 			Program.Data.WriteXml(Program.ConfigPath);
-			Registry.CurrentUser.CreateSubKey(Program.RegistryKeyPath).SetValue("{871C5380-1069-42A0-A2EA-08002B30309E}", FolderHelper.HashString(password), RegistryValueKind.String);
+			Registry.CurrentUser.CreateSubKey(Program.RegistryKeyPath).SetValue(PasswordHashValue, FolderHelper.HashString(password), RegistryValueKind.String);
 			encryptionKey = password;
 			ShowMainWindow();
 		}
