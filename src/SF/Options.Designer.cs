@@ -70,7 +70,7 @@ namespace SF
 			{
 				comboBox1.SelectedIndex = Convert.ToInt32(SettingsStore.Settings.Tables["SETTINGS"].Rows[0]["CLOSE-ACTION"].ToString());	
 			}
-			catch(IndexOutOfRangeException)
+			catch(Exception ex) when (ex is ArgumentOutOfRangeException || ex is FormatException)
 			{			
 				comboBox1.SelectedIndex = 0;
 			}
@@ -140,7 +140,7 @@ namespace SF
 				{
 					try
 					{
-						Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run").SetValue("SecureFolderAutoLockTask", Application.ExecutablePath + " /AUTO", RegistryValueKind.String);
+						Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run").SetValue("SecureFolderAutoLockTask", '"' + Application.ExecutablePath + '"' + " /AUTO", RegistryValueKind.String);
 					}
 					catch(Exception)
 					{
@@ -148,7 +148,13 @@ namespace SF
 				}
 				else			
 				{
-					Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run").DeleteValue("SecureFolderAutoLockTask", false);
+					try
+					{
+						Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run").DeleteValue("SecureFolderAutoLockTask", false);
+					}
+					catch(Exception)
+					{
+					}
 				}
 			}
 		}
@@ -204,7 +210,7 @@ namespace SF
 		{
 			if(chkHash.Checked)
 			{
-				if(File.Exists(Path.Combine(Application.StartupPath, "ComputeHash.exe")))
+				if(File.Exists(Path.Combine(Application.StartupPath, "ComputeHash.exe")) && Registry.CurrentUser.OpenSubKey(@"Software\Classes\*\shell\Compute Hash") == null)
 				{
 					Process.Start(Path.Combine(Application.StartupPath, "ComputeHash.exe"));
 				}
@@ -231,7 +237,7 @@ namespace SF
 			if(chkContextMenu.Checked)
 			{
 				SettingsStore.Settings.Tables["SETTINGS"].Rows[0]["CONTEXT-MENU"] = "1";
-				Registry.CurrentUser.CreateSubKey(@"SOFTWARE\Classes\Directory\shell\[Lock/Unlock] with Secure Folder\command").SetValue("", Application.ExecutablePath + " " + '"' + "%1" + '"' , RegistryValueKind.String);
+				Registry.CurrentUser.CreateSubKey(@"SOFTWARE\Classes\Directory\shell\[Lock/Unlock] with Secure Folder\command").SetValue("", '"' + Application.ExecutablePath + '"' + " " + '"' + "%1" + '"' , RegistryValueKind.String);
 				Registry.CurrentUser.CreateSubKey(@"SOFTWARE\Classes\Directory\shell\[Lock/Unlock] with Secure Folder").SetValue("Icon", Application.ExecutablePath, RegistryValueKind.String);
 			}
 			else

@@ -175,9 +175,9 @@ namespace a
 			// any other value removes it.
 			if (string.Compare(Program.Data.Tables["SETTINGS"].Rows[0]["CONTEXT-MENU"].ToString(), "1") == 0)
 			{
-				// "%1" is quoted so Explorer passes folder paths containing spaces as one
-				// argument.
-				Registry.CurrentUser.CreateSubKey("SOFTWARE\\Classes\\Directory\\shell\\[Lock/Unlock] with Secure Folder\\command").SetValue("", Application.ExecutablePath + " \"%1\"", RegistryValueKind.String);
+				// The program path and "%1" are quoted so paths containing spaces stay one
+				// argument each.
+				Registry.CurrentUser.CreateSubKey("SOFTWARE\\Classes\\Directory\\shell\\[Lock/Unlock] with Secure Folder\\command").SetValue("", "\"" + Application.ExecutablePath + "\" \"%1\"", RegistryValueKind.String);
 				Registry.CurrentUser.CreateSubKey("SOFTWARE\\Classes\\Directory\\shell\\[Lock/Unlock] with Secure Folder").SetValue("Icon", Application.ExecutablePath, RegistryValueKind.String);
 			}
 			else

@@ -59,11 +59,10 @@ namespace a
 			{
 				// Setting SelectedIndex runs closeActionComboBox_SelectedIndexChanged, which
 				// rewrites the scheduled task or Run entry on every load. A value outside 0 to 3
-				// lands in the catch and falls back to "Prompt User"; a value that is not a number
-				// throws FormatException, which this catch does not handle.
+				// or not a number lands in the catch and falls back to "Prompt User".
 				closeActionComboBox.SelectedIndex = Convert.ToInt32(Program.Data.Tables["SETTINGS"].Rows[0]["CLOSE-ACTION"].ToString());
 			}
-			catch (IndexOutOfRangeException)
+			catch (Exception ex) when (ex is ArgumentOutOfRangeException || ex is FormatException)
 			{
 				closeActionComboBox.SelectedIndex = 0;
 			}
@@ -144,8 +143,14 @@ namespace a
 			}
 			else
 			{
-				// The false argument makes a missing value a no-op instead of an exception.
-				Registry.LocalMachine.CreateSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Run").DeleteValue("SecureFolderAutoLockTask", false);
+				try
+				{
+					// The false argument makes a missing value a no-op instead of an exception.
+					Registry.LocalMachine.CreateSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Run").DeleteValue("SecureFolderAutoLockTask", false);
+				}
+				catch (Exception)
+				{
+				}
 			}
 		}
 
@@ -201,9 +206,10 @@ namespace a
 		{
 			if (hashCheckBox.Checked)
 			{
-				// Checking the box only launches ComputeHash.exe; the "Compute Hash" shell key is
-				// not written here.
-				if (File.Exists(Path.Combine(Application.StartupPath, "ComputeHash.exe")))
+				// Checking the box only launches ComputeHash.exe, and only while the "Compute Hash"
+				// shell key is absent (loading the settings checks the box when it exists); the
+				// key is not written here.
+				if (File.Exists(Path.Combine(Application.StartupPath, "ComputeHash.exe")) && Registry.CurrentUser.OpenSubKey("Software\\Classes\\*\\shell\\Compute Hash") == null)
 				{
 					Process.Start(Path.Combine(Application.StartupPath, "ComputeHash.exe"));
 				}

@@ -422,10 +422,14 @@ namespace ns0
 				// When the drive has no DriveIcons key, OpenSubKey returns null. The resulting
 				// exception clears the preview in the catch below.
 				string text = Registry.LocalMachine.OpenSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Explorer\\DriveIcons\\" + this.cmbDriveIcon.SelectedItem.ToString() + "\\DefaultIcon").GetValue("", string.Empty).ToString();
-				// When the stored path no longer exists, the previous image is kept.
+				// When the stored path no longer exists, the preview is cleared.
 				if (File.Exists(text))
 				{
 					this.picIcon.Image = new Icon(text).ToBitmap();
+				}
+				else
+				{
+					this.picIcon.Image = null;
 				}
 			}
 			catch (Exception)
@@ -524,7 +528,7 @@ namespace ns0
 				Class2.dataSet_0.AcceptChanges();
 				// The Run value points at the batch file so that all mappings are replayed at
 				// every logon.
-				Registry.CurrentUser.CreateSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Run").SetValue("Virtual Drive", batchPath, RegistryValueKind.String);
+				Registry.CurrentUser.CreateSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Run").SetValue("Virtual Drive", "\"" + batchPath + "\"", RegistryValueKind.String);
 				this.txtFolderPath.Clear();
 				MessageBox.Show("Virtual Drive " + this.cmbFreeDriveLetters.SelectedItem.ToString() + " created!", Class2.string_4, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 			}

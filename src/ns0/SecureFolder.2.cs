@@ -261,7 +261,7 @@ namespace ns0
 			// exception is ignored.
 			if (Class2.dataSet_0.Tables["SETTINGS"].Rows[0]["CONTEXT-MENU"].ToString() == "1")
 			{
-				Microsoft.Win32.Registry.CurrentUser.CreateSubKey("SOFTWARE\\Classes\\Directory\\shell\\[Lock/Unlock] with Secure Folder\\command").SetValue(string.Empty, Application.ExecutablePath + " \"%1\"", Microsoft.Win32.RegistryValueKind.String);
+				Microsoft.Win32.Registry.CurrentUser.CreateSubKey("SOFTWARE\\Classes\\Directory\\shell\\[Lock/Unlock] with Secure Folder\\command").SetValue(string.Empty, "\"" + Application.ExecutablePath + "\" \"%1\"", Microsoft.Win32.RegistryValueKind.String);
 				Microsoft.Win32.Registry.CurrentUser.CreateSubKey("SOFTWARE\\Classes\\Directory\\shell\\[Lock/Unlock] with Secure Folder").SetValue("Icon", Application.ExecutablePath, Microsoft.Win32.RegistryValueKind.String);
 			}
 			else

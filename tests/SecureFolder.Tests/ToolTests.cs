@@ -165,23 +165,26 @@ namespace SecureFolder.Tests
             ComboBox free = Ui.Get<ComboBox>(manager, "cmbFreeDriveLetters");
             ComboBox used = Ui.Get<ComboBox>(manager, "cmbUsedDriveLetters");
             string x = Ui.NewFolder(), y = Ui.NewFolder();
-            foreach (string letter in new[] { "X:", "Y:" })
+            // The batch file the logon entry runs sits beside the program, whatever the working folder.
+            string bat = Path.Combine(Application.StartupPath, "CreateDrive.bat");
+            foreach (string letter in new[] { "X:", "Y:", "Z:" })
             {
                 free.SelectedItem = letter;
-                Ui.Get<TextBox>(manager, "txtFolderPath").Text = letter == "X:" ? x : y;
+                Ui.Get<TextBox>(manager, "txtFolderPath").Text = letter == "X:" ? x : letter == "Y:" ? y : Path.Combine(y, "missing");
                 Ui.Call(manager, "btnCreateVirtualDrive_Click");
             }
-            Assert.Equal(new[] { "subst X: \"" + x + "\"", "subst Y: \"" + y + "\"" }, File.ReadAllLines("CreateDrive.bat"));
-            Assert.EndsWith("CreateDrive.bat", (string)Registry.CurrentUser.OpenSubKey(StartUpManager.RunKey).GetValue("Virtual Drive"));
+            // A folder that does not exist gets no mapping.
+            Assert.Equal(new[] { "subst X: \"" + x + "\"", "subst Y: \"" + y + "\"" }, File.ReadAllLines(bat));
+            Assert.Equal("\"" + bat + "\"", (string)Registry.CurrentUser.OpenSubKey(StartUpManager.RunKey).GetValue("Virtual Drive"));
             used.SelectedItem = "X:";
             Ui.Call(manager, "btnRemoveVirtualDrive_Click");
-            Assert.Equal(new[] { "subst Y: \"" + y + "\"" }, File.ReadAllLines("CreateDrive.bat"));
+            Assert.Equal(new[] { "subst Y: \"" + y + "\"" }, File.ReadAllLines(bat));
             string subst = Path.Combine(Environment.GetEnvironmentVariable("HOME"), ".subst");
             Ui.WaitFor(() => File.Exists(subst) && File.ReadAllText(subst) == "Y: => " + y + "\n");
             Assert.Equal("Y: => " + y + "\n", File.ReadAllText(subst));
             used.SelectedItem = "Y:";
             Ui.Call(manager, "btnRemoveVirtualDrive_Click");
-            Assert.False(File.Exists("CreateDrive.bat"));
+            Assert.False(File.Exists(bat));
         }
 
         [Fact]
