@@ -378,7 +378,8 @@ namespace a
             }
         }
         
-        internal static void EncryptFile(String inputFile, String outputFile, String SymKey)
+        /// <summary>False when the file could not be encrypted; the plain file then stays.</summary>
+        internal static bool EncryptFile(String inputFile, String outputFile, String SymKey)
         {
             if ((String.Compare(Path.GetFileName(inputFile), "desktop.ini", true) != 0) && (String.Compare(Path.GetExtension(inputFile), ".xxx", true) != 0))
             {
@@ -390,11 +391,14 @@ namespace a
                 }
                 catch (Exception ex)
                 {
+                    return false;
                 }
             }
+            return true;
         }
 
-        internal static void DecryptFile(String inputFile, String outputFile, String SymKey)
+        /// <summary>False when the file could not be decrypted (wrong key, damaged file); the encrypted file then stays.</summary>
+        internal static bool DecryptFile(String inputFile, String outputFile, String SymKey)
         {
             try
             {
@@ -403,7 +407,9 @@ namespace a
             }
             catch (Exception ex)
             {
+                return false;
             }
+            return true;
         }
 
         internal static void SetShowSuperHidden(Boolean hideFiles)

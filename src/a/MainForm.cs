@@ -26,6 +26,7 @@ namespace a
         private static int processedCount = 0;
         private int totalFileCount = 0;
         private volatile Queue<string> pendingFiles;
+        private volatile bool fileFailed;
         private string currentFolder;
         internal static int securityMode = 0;
         internal static string windowTitle;
@@ -222,6 +223,7 @@ namespace a
             // Stored before the existence check, so it reflects the last requested folder even
             // when nothing was done.
             currentFolder = folder;
+            fileFailed = false;
 
             if (Directory.Exists(folder))
             {
@@ -259,9 +261,8 @@ namespace a
                                 Thread f2 = new Thread(new ThreadStart(DecryptQueuedFiles));
                                 f1.Start();
                                 f2.Start();
-                                // Any exception here, including one from enumeration, is
-                                // swallowed, so a partly decrypted folder is still moved to the
-                                // unlocked list below.
+                                // An exception here, such as one from enumeration, counts as a
+                                // failed file, so the folder stays secured below.
                                 DecryptQueuedFiles();
 
                                 f1.Join();
@@ -269,6 +270,7 @@ namespace a
                             }
                             catch (Exception)
                             {
+                                fileFailed = true;
                             }
                             break;
 
@@ -289,6 +291,7 @@ namespace a
                             }
                             catch (Exception)
                             {
+                                fileFailed = true;
                             }
 
                             break;
@@ -310,6 +313,7 @@ namespace a
                             }
                             catch (Exception)
                             {
+                                fileFailed = true;
                             }
 
                             break;
@@ -332,6 +336,7 @@ namespace a
                             }
                             catch (Exception)
                             {
+                                fileFailed = true;
                             }
 
                             break;
@@ -341,6 +346,14 @@ namespace a
                     // same call starts from zero.
                     processedCount = 0;
                     totalFileCount = 0;
+
+                    // A file that could not be decrypted keeps the folder listed as secured, with
+                    // its mode, so a later unlock decrypts what is left.
+                    if (fileFailed)
+                    {
+                        MessageBox.Show("Some files in \"" + folder + "\" could not be decrypted.", Program.AppTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
 
                     FolderHelper.SetDesktopIni(folder, false);
 
@@ -394,6 +407,7 @@ namespace a
                             }
                             catch (Exception)
                             {
+                                fileFailed = true;
                             }
                             break;
 
@@ -413,8 +427,9 @@ namespace a
                             }
                             catch (Exception)
                             {
+                                fileFailed = true;
                             }
-                            // Runs even if encryption threw, because the catch above is empty.
+                            // Runs even if encryption threw.
                             FolderHelper.ProtectFolder(folder);
 
                             break;
@@ -435,6 +450,7 @@ namespace a
                             }
                             catch (Exception)
                             {
+                                fileFailed = true;
                             }
                             FolderHelper.LockFolder(folder);
 
@@ -456,11 +472,16 @@ namespace a
                             }
                             catch (Exception)
                             {
+                                fileFailed = true;
                             }
                             FolderHelper.LockFolder(folder);
                             FolderHelper.ProtectFolder(folder);
 
                             break;
+                    }
+                    if (fileFailed)
+                    {
+                        MessageBox.Show("Some files in \"" + folder + "\" could not be encrypted.", Program.AppTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                 }
                 // play removes the folder from the unlocked list without adding it anywhere else;
@@ -509,12 +530,15 @@ namespace a
                 }
                 // Written by several threads without a lock; it only records one recent name.
                 currentFileName = Path.GetFileName(filePath).ToLower();
-                FolderHelper.EncryptFile(filePath, filePath + ".xxx", encryptionKey);
+                if (!FolderHelper.EncryptFile(filePath, filePath + ".xxx", encryptionKey))
+                {
+                    fileFailed = true;
+                }
             }
         }
         /// <summary>
-        /// Same pattern as EncryptQueuedFiles. The output name drops every ".xxx" in the path, not
-        /// only the trailing one: "a.xxx.txt.xxx" becomes "a.txt".
+        /// Same pattern as EncryptQueuedFiles. The output name drops only the trailing ".xxx":
+        /// "a.xxx.txt.xxx" becomes "a.xxx.txt".
         /// </summary>
         private void DecryptQueuedFiles()
         {
@@ -529,7 +553,10 @@ namespace a
                     processedCount++;
                 }
                 currentFileName = Path.GetFileName(filePath).ToLower();
-                FolderHelper.DecryptFile(filePath, filePath.Replace(".xxx", ""), encryptionKey);
+                if (!FolderHelper.DecryptFile(filePath, filePath.Substring(0, filePath.Length - 4), encryptionKey))
+                {
+                    fileFailed = true;
+                }
             }
         }
 
@@ -912,7 +939,8 @@ namespace a
                 // lowercase, so a mixed-case path is not found.
                 if (Program.Data.Tables["LOCKED-FOLDER"].Rows.Contains(folder))
                 {
-                    addFolderButton.Enabled = lockMenuItem.Enabled = folderList.Enabled = lockAllButton.Enabled = lockSelectedButton.Enabled = unlockSelectedButton.Enabled = unlockAllButton.Enabled = true;
+                    addFolderButton.Enabled = mainMenu.Enabled = lockMenuItem.Enabled = folderList.Enabled = folderList.Visible = lockAllButton.Enabled = lockSelectedButton.Enabled = unlockSelectedButton.Enabled = unlockAllButton.Enabled = true;
+                    emptyPanel.Visible = false;
                     busyStatusLabel.Visible = false;
                     MessageBox.Show("Selected folder \"" + folder + "\" is already locked. \nUnlock the folder and try again.", Program.AppTitle, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }

@@ -59,12 +59,13 @@ internal class Modes : Form
 
 	/// <summary>
 	/// Builds a bit mask from the boxes: Lock is 1, Hide is 2 and Encrypt is 4. For example, Lock
-	/// plus Encrypt gives 5. No box checked gives 0.
+	/// plus Encrypt gives 5. No box checked gives 0. A disabled Lock box (no NTFS) counts as
+	/// unchecked.
 	/// </summary>
 	private int GetSelectedMode()
 	{
 		int num = 0;
-		if (chkLock.Checked)
+		if (chkLock.Checked && chkLock.Enabled)
 		{
 			num++;
 		}

@@ -164,10 +164,9 @@ namespace a
 						{
 							flag = true;
 						}
-						if (Data.Tables["UNLOCKED-FOLDER"].Rows.Count > 0)
+						while (Data.Tables["UNLOCKED-FOLDER"].Rows.Count > 0)
 						{
-							// Only the first unlocked row is relocked, but the next step clears
-							// every unlocked row.
+							// Each unlocked row in turn is relocked and moved to the locked rows.
 							string path = Data.Tables["UNLOCKED-FOLDER"].Rows[0]["FOLDER"].ToString();
 							if (!flag)
 							{
@@ -179,8 +178,8 @@ namespace a
 							{
 								// FOLDER is the primary key of LOCKED-FOLDER, so adding a path
 								// that is already locked throws. The empty catch swallows that, so
-								// the unlocked rows stay cleared either way.
-								Data.Tables["UNLOCKED-FOLDER"].Rows.Clear();
+								// the unlocked row is dropped either way.
+								Data.Tables["UNLOCKED-FOLDER"].Rows.RemoveAt(0);
 								DataRow row2 = Data.Tables["LOCKED-FOLDER"].NewRow();
 								row2["FOLDER"] = path;
 								row2["MODE"] = "3";

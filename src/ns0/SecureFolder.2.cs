@@ -479,7 +479,7 @@ namespace ns0
 			{
 				try
 				{
-					lockedMode = Convert.ToInt32(Class2.dataSet_0.Tables["LOCKED-FOLDER"].Rows.Find(arrayList[1]));
+					lockedMode = Convert.ToInt32(Class2.dataSet_0.Tables["LOCKED-FOLDER"].Rows.Find(arrayList[1])["MODE"]);
 				}
 				catch (Exception)
 				{

@@ -283,9 +283,9 @@ namespace ns0
 				}
 				int_0++;
 				string_3 = Path.GetFileName(text).ToLower();
-				// Replace strips every ".xxx" in the full path, not just the trailing one. A
-				// folder name that contains ".xxx" would also be changed in the output path.
-				Class0.smethod_15(text, text.Replace(".xxx", ""), string_4);
+				// Only the trailing ".xxx" is stripped, so a folder or file name that contains
+				// ".xxx" elsewhere stays as it is.
+				Class0.smethod_15(text, text.Substring(0, text.Length - 4), string_4);
 			}
 		}
 
@@ -872,6 +872,9 @@ namespace ns0
                 secureAgain.Enabled = true;
                 removeAgain.Enabled = true;
                 folderList.Enabled = true;
+                folderList.Visible = true;
+                this.ribbonGroup1.Visible = false;
+                this.menuStrip1.Enabled = true;
                 addMenu.Enabled = true;
                 addAgain.Enabled = true;
 				this.SSProgress.Visible = false;

@@ -54,16 +54,20 @@ namespace SecureFolder.Tests
         }
 
         [Fact]
-        public void AutoRelocksTheUnlockedFolder()
+        public void AutoRelocksEveryUnlockedFolder()
         {
             Ui.StartWithPassword("pw");
-            string folder = Ui.NewFolder("a.txt");
-            DataRow row = Program.Data.Tables["UNLOCKED-FOLDER"].NewRow();
-            row["FOLDER"] = folder;
-            Program.Data.Tables["UNLOCKED-FOLDER"].Rows.Add(row);
+            string folder = Ui.NewFolder("a.txt"), second = Ui.NewFolder("b.txt");
+            foreach (string unlocked in new[] { folder, second })
+            {
+                DataRow row = Program.Data.Tables["UNLOCKED-FOLDER"].NewRow();
+                row["FOLDER"] = unlocked;
+                Program.Data.Tables["UNLOCKED-FOLDER"].Rows.Add(row);
+            }
             Program.Data.WriteXml(Program.ConfigPath);
             Ui.Main("/AUTO");
             Assert.Equal("3", Program.Data.Tables["LOCKED-FOLDER"].Rows.Find(folder)["MODE"]);
+            Assert.Equal("3", Program.Data.Tables["LOCKED-FOLDER"].Rows.Find(second)["MODE"]);
             Assert.Equal(0, Program.Data.Tables["UNLOCKED-FOLDER"].Rows.Count);
         }
 

@@ -100,6 +100,33 @@ namespace SecureFolder.Tests
         }
 
         [Fact]
+        public void SecuringAFolderThatIsAlreadySecuredGivesTheWindowBack()
+        {
+            MainForm main = LoggedIn();
+            string folder = Secured(main);
+            Run(main, folder, "OnLockButtonClick", "shutdownWorker");
+            Check(main, folder);
+            // Secured meanwhile by another start of the program, while still selected as unlocked.
+            new MainForm().ProcessFolder(folder, 0, 3, true, false);
+            Ui.Call(main, "OnLockButtonClick");
+            Assert.Contains(Ui.Messages, m => m.StartsWith("Selected folder \"" + folder.ToLower() + "\" is already locked."));
+            Assert.True(Ui.Get<MenuStrip>(main, "mainMenu").Enabled);
+            Assert.True(Ui.Get<ListView>(main, "folderList").Visible);
+            Assert.False(Ui.Get<Panel>(main, "emptyPanel").Visible);
+        }
+
+        [Fact]
+        public void LockIsLeftOutOfTheModeWhereTheDriveCannotTakeIt()
+        {
+            Ui.Reset();
+            MainForm.securityMode = 3;
+            Modes modes = new Modes(false);
+            modes.Show();
+            Ui.Call(modes, "btnSecure_Click");
+            Assert.Equal(2, MainForm.securityMode);
+        }
+
+        [Fact]
         public void InsecureKeepsTheFolderListedAsUnlockedAndSecureSecuresItAgain()
         {
             MainForm main = LoggedIn();

@@ -50,6 +50,10 @@ namespace SecureFolder.Tests
             new MainForm().ProcessFolder(folder, 4, 0, false, false);
             Assert.True(File.Exists(Path.Combine(folder, "a.txt.xxx")));
             Assert.False(File.Exists(Path.Combine(folder, "a.txt")));
+            // Files that could not be decrypted keep the folder secured, and the user is told.
+            Assert.Contains("Some files in \"" + folder + "\" could not be decrypted.", Ui.Messages);
+            Assert.True(Program.Data.Tables["LOCKED-FOLDER"].Rows.Contains(folder.ToLower()));
+            Assert.False(Program.Data.Tables["UNLOCKED-FOLDER"].Rows.Contains(folder.ToLower()));
 
             MainForm.encryptionKey = "right";
             new MainForm().ProcessFolder(folder, 4, 0, false, false);
