@@ -37,6 +37,8 @@ namespace a
 
 		private void btnRecoveryBrowse_Click(object sender, EventArgs e)
 		{
+			RegistryKey advanced = Microsoft.Win32.Registry.CurrentUser.CreateSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Explorer\\Advanced");
+			object showSuperHidden = advanced.GetValue("ShowSuperHidden", 0), hidden = advanced.GetValue("Hidden", 2);
 			// 隠しフォルダより下が見えない（隠す）の非表示を解除
 			Microsoft.Win32.Registry.CurrentUser.CreateSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Explorer\\Advanced").SetValue(
 				"ShowSuperHidden", 1, RegistryValueKind.DWord);
@@ -45,8 +47,8 @@ namespace a
 				"Hidden", 1, RegistryValueKind.DWord);
 
 			// The two Explorer settings are switched on before the picker opens so hidden and
-			// system-protected folders show in it. They are set back after it closes, whether the
-			// user picked a folder or cancelled.
+			// system-protected folders show in it. They are set back to their earlier values after
+			// it closes, whether the user picked a folder or cancelled.
 			if (folderBrowserDialog.ShowDialog() == DialogResult.OK)
 			{
 				txtFolder.Text = selectedFolder = folderBrowserDialog.SelectedPath;
@@ -55,10 +57,10 @@ namespace a
 
 			// 隠しフォルダより下が見えないの非表示を復活
 			Microsoft.Win32.Registry.CurrentUser.CreateSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Explorer\\Advanced").SetValue(
-				"ShowSuperHidden", 0, RegistryValueKind.DWord);
+				"ShowSuperHidden", showSuperHidden, RegistryValueKind.DWord);
 			// 隠しフォルダの表示を戻す
 			Microsoft.Win32.Registry.CurrentUser.CreateSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Explorer\\Advanced").SetValue(
-				"Hidden", 2, RegistryValueKind.DWord);
+				"Hidden", hidden, RegistryValueKind.DWord);
 		}
 
 		private void btnRecoveryUnlock_Click(object sender, EventArgs e)
@@ -151,6 +153,10 @@ namespace a
 		private void backgroundWorker_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
 		{
 			// RunWorkerCompleted runs on the UI thread, so controls can be updated here.
+			if (e.Error != null)
+			{
+				MessageBox.Show(e.Error.Message, MainForm.WindowTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
 			statusLabel.Image = Properties.Resources.DoneSmall;
 			btnRecoveryUnlock.Enabled = true;
 			closeTimer.Start();

@@ -15,6 +15,8 @@ namespace ns0
 	internal sealed partial class SecureFolder:Form
 	{
 		private volatile Queue<string> queue_0;
+
+		private volatile bool bool_6;
 		private static int int_0;
 		private int int_1 = 1;
 		private int int_2;
@@ -300,13 +302,14 @@ namespace ns0
 		public void method_3(string string_8, int int_5, int int_6, bool bool_4, bool bool_5)
 		{
 			this.string_0 = string_8;
+			this.bool_6 = false;
 			if (Directory.Exists(string_8))
 			{
 				if (int_5 != 0)
 				{
 					// The lock and hide steps are undone before decryption. While lock is still in
 					// place, the file enumeration could fail, and the catch would then skip
-					// decryption silently.
+					// decryption; the folder then stays listed as locked.
 					switch (int_5)
 					{
 						case 1:
@@ -342,6 +345,7 @@ namespace ns0
 						}
 						catch (Exception)
 						{
+							this.bool_6 = true;
 							break;
 						}
 						case 5:
@@ -361,6 +365,7 @@ namespace ns0
 						}
 						catch (Exception)
 						{
+							this.bool_6 = true;
 							break;
 						}
 						case 6:
@@ -379,6 +384,7 @@ namespace ns0
 							}
 							catch (Exception)
 							{
+								this.bool_6 = true;
 							}
 							break;
 						case 7:
@@ -398,6 +404,7 @@ namespace ns0
 							}
 							catch (Exception)
 							{
+								this.bool_6 = true;
 							}
 							break;
 							default:
@@ -407,6 +414,11 @@ namespace ns0
 					// reading int_0 or int_3 returns to zero once an unlock completes.
 					this.int_3 = 0;
 					int_0 = 0;
+					if (this.bool_6)
+					{
+						MessageBox.Show("Some files in \"" + string_8 + "\" could not be decrypted.", Class2.string_4, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+						return;
+					}
 					Class0.smethod_18(string_8, false);
 					Class2.dataSet_0.AcceptChanges();
 					ns0.SecureFolder.smethod_1(string_8);
@@ -458,6 +470,7 @@ namespace ns0
 						}
 						catch (Exception)
 						{
+							this.bool_6 = true;
 							break;
 						}
 						case 5:
@@ -475,6 +488,7 @@ namespace ns0
 							}
 							catch (Exception)
 							{
+								this.bool_6 = true;
 							}
 							Class0.smethod_10(string_8);
 							break;
@@ -493,6 +507,7 @@ namespace ns0
 							}
 							catch (Exception)
 							{
+								this.bool_6 = true;
 							}
 							Class0.smethod_6(string_8);
 							break;
@@ -511,6 +526,7 @@ namespace ns0
 							}
 							catch (Exception)
 							{
+								this.bool_6 = true;
 							}
 							Class0.smethod_6(string_8);
 							Class0.smethod_10(string_8);
@@ -518,6 +534,10 @@ namespace ns0
 						
 						default:
 							break;
+					}
+					if (this.bool_6)
+					{
+						MessageBox.Show("Some files in \"" + string_8 + "\" could not be encrypted.", Class2.string_4, MessageBoxButtons.OK, MessageBoxIcon.Hand);
 					}
 				}
 				if (bool_4)
@@ -528,7 +548,7 @@ namespace ns0
 				{
 					try
 					{
-						ProcessStartInfo pStartInfo = new ProcessStartInfo("Explorer", "/e," + string_8);
+						ProcessStartInfo pStartInfo = new ProcessStartInfo("Explorer", "/e,\"" + string_8 + "\"");
 						Process.Start(pStartInfo);
 					}
 					catch (Exception)
