@@ -1202,7 +1202,8 @@ namespace a
 		//-
 		private void OnPanelSecureClick(object sender = null, System.EventArgs e = null)
 		{
-			securityMode = (lockCheckBox.Checked ? 1 : 0) + (hideCheckBox.Checked ? 2 : 0) + (encryptCheckBox.Checked ? 4 : 0);
+			// A disabled Lock box (no NTFS) counts as unchecked.
+			securityMode = (lockCheckBox.Checked && lockCheckBox.Enabled ? 1 : 0) + (hideCheckBox.Checked ? 2 : 0) + (encryptCheckBox.Checked ? 4 : 0);
 			encryptionKey = StoredPassword();
 			footerLayout.Visible = refreshButton.Enabled = false;
 			toolbarLayout.Visible = lockProgressBar.Visible = summaryLabel.Visible = applyButton.Visible = true;

@@ -15,7 +15,8 @@ namespace SecureFolder.Tests
             string folder = Ui.NewFolder("a.txt");
             Ui.OnForm = form =>
             {
-                Ui.Get<CheckBox>(form, "lockCheckBox").Checked = Ui.Get<CheckBox>(form, "hideCheckBox").Checked = false;
+                // Lock stays as the panel shows it: checked, but disabled, as no drive here is NTFS.
+                Ui.Get<CheckBox>(form, "hideCheckBox").Checked = false;
                 Ui.Get<CheckBox>(form, "encryptCheckBox").Checked = true;
                 Ui.Call(form, "OnPanelSecureClick");
                 return true;
