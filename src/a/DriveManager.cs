@@ -10,6 +10,8 @@ namespace a {
     internal sealed partial class DriveManager : Form
     {
         private string iconFilePath;
+        /// <summary>The batch file the "Virtual Drive" logon entry runs, beside the program.</summary>
+        private static readonly string CreateDrivePath = Path.Combine(Application.StartupPath, @"CreateDrive.bat");
 
         public DriveManager()
         {
@@ -27,7 +29,7 @@ namespace a {
                 this.btnHideDrv.Enabled = this.btnCreateVirtualDrive.Enabled = this.btnDriveIcon.Enabled = false;
                 this.lnkTrialExpired.Visible = true;
                 Microsoft.Win32.Registry.CurrentUser.CreateSubKey(@"Software\Microsoft\Windows\CurrentVersion\Run").DeleteValue(@"Virtual Drive", false);
-                File.Delete(Path.Combine(Application.StartupPath, @"CreateDrive.bat"));
+                File.Delete(CreateDrivePath);
                 Microsoft.Win32.Registry.CurrentUser.CreateSubKey(@"Software\Microsoft\Windows\CurrentVersion\Policies\explorer").DeleteValue(@"NoDrives", false);
                 Microsoft.Win32.Registry.CurrentUser.CreateSubKey(@"Software\Microsoft\Windows\CurrentVersion\Policies\explorer").DeleteValue(@"NoViewOnDrive", false);
                 // DeleteSubKeyTree throws when the DriveIcons key does not exist. The catch keeps
@@ -311,14 +313,14 @@ namespace a {
                 Program.Data.AcceptChanges();
                 
                 // The Run entry starts CreateDrive.bat at each logon of the current user.
-                Microsoft.Win32.Registry.CurrentUser.CreateSubKey(@"Software\Microsoft\Windows\CurrentVersion\Run").SetValue(@"Virtual Drive", @"""" + Path.Combine(Application.StartupPath, @"CreateDrive.bat") + @"""", Microsoft.Win32.RegistryValueKind.String);
+                Microsoft.Win32.Registry.CurrentUser.CreateSubKey(@"Software\Microsoft\Windows\CurrentVersion\Run").SetValue(@"Virtual Drive", @"""" + CreateDrivePath + @"""", Microsoft.Win32.RegistryValueKind.String);
 
                 this.txtFolderPath.Clear();
                 MessageBox.Show(@"Virtual Drive " + this.cmbFreeDriveLetters.SelectedItem.ToString() + @" created!", Program.AppTitle, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             // The batch file is rewritten from every stored row on each click, even when no letter
             // is selected. The file is opened with FileMode.Create, which truncates it first.
-            StreamWriter substCommands = new StreamWriter(new FileStream(Path.Combine(Application.StartupPath, @"CreateDrive.bat"), FileMode.Create, FileAccess.Write));
+            StreamWriter substCommands = new StreamWriter(new FileStream(CreateDrivePath, FileMode.Create, FileAccess.Write));
             foreach (DataRow drow in Program.Data.Tables["VIRTUAL-DRIVE"].Rows)
             {
                 // Each line has the form subst X: "folder".
@@ -350,11 +352,11 @@ namespace a {
                 if (Program.Data.Tables["VIRTUAL-DRIVE"].Rows.Count == 0)
                 {
                     Microsoft.Win32.Registry.CurrentUser.CreateSubKey(@"Software\Microsoft\Windows\CurrentVersion\Run").DeleteValue(@"Virtual Drive", false);
-                    File.Delete(Path.Combine(Application.StartupPath, @"CreateDrive.bat"));
+                    File.Delete(CreateDrivePath);
                 }
                 else
                 {
-                    StreamWriter substCommands = new StreamWriter(new FileStream(Path.Combine(Application.StartupPath, @"CreateDrive.bat"), FileMode.Create, FileAccess.Write));
+                    StreamWriter substCommands = new StreamWriter(new FileStream(CreateDrivePath, FileMode.Create, FileAccess.Write));
                     foreach (DataRow dr in Program.Data.Tables["VIRTUAL-DRIVE"].Rows)
                     {
                         substCommands.WriteLine(@"subst " + EscapeBatchArgument(dr[0].ToString()) + @" """ + EscapeBatchArgument(dr[1].ToString()) + @"""");
