@@ -20,7 +20,7 @@ namespace a
                 MessageBox.Show("Password has been sent to: " + this.lastSelectedPath, Program.AppTitle, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 // After a successful send, the purchase and forgot links stay hidden so recovery
                 // cannot be requested again from this screen.
-                this.purchaseLink.Visible = this.forgotLink.Visible = false;
+                this.unlockForgotLink.Visible = this.loginForgotLink.Visible = false;
             }
             else
             {
@@ -29,10 +29,10 @@ namespace a
             // Re-enables every control that was disabled while the mail was being sent, whatever
             // the outcome. It also puts password masking back on, since it may have been turned
             // off by a held mouse button when the mail started.
-            this.lockButton.Enabled = this.purchaseLink.Enabled = this.forgotLink.Enabled = this.confirmPasswordBox2.Enabled = this.loginPasswordBox.Enabled = this.closeButton.Enabled = this.loginPasswordBox.UseSystemPasswordChar = this.confirmPasswordBox2.UseSystemPasswordChar = true;
+            this.loginButton.Enabled = this.unlockForgotLink.Enabled = this.loginForgotLink.Enabled = this.unlockPasswordBox.Enabled = this.loginPasswordBox.Enabled = this.panelInsecureButton.Enabled = this.loginPasswordBox.UseSystemPasswordChar = this.unlockPasswordBox.UseSystemPasswordChar = true;
             // Both password fields are cleared on success and on failure alike, so the user always
             // starts again from empty fields.
-            this.loginPasswordBox.Text = this.confirmPasswordBox2.Text = string.Empty;
+            this.loginPasswordBox.Text = this.unlockPasswordBox.Text = string.Empty;
         }
 
         private void MinimizeToTray(object sender, EventArgs e)
@@ -53,8 +53,8 @@ namespace a
         {
             // RunWorkerAsync throws if the worker is still busy, so a second click during a run
             // raises an exception here.
-            this.encryptAllWorker.RunWorkerAsync();
-            this.busyStatusLabel.Visible = true;
+            this.openWorker.RunWorkerAsync();
+            this.progressStatusLabel.Visible = true;
         }
 
         private void ShowTroubleShoot(object sender, EventArgs e)
@@ -245,12 +245,12 @@ namespace a
 
         private void RevealConfirmPassword(object sender, MouseEventArgs e)
         {
-            this.confirmPasswordBox2.UseSystemPasswordChar = false;
+            this.unlockPasswordBox.UseSystemPasswordChar = false;
         }
 
         private void HideConfirmPassword(object sender, MouseEventArgs e)
         {
-            this.confirmPasswordBox2.UseSystemPasswordChar = true;
+            this.unlockPasswordBox.UseSystemPasswordChar = true;
         }
 
         private void RevealPassword(object sender, MouseEventArgs e)
@@ -267,13 +267,13 @@ namespace a
         {
             // Each tick switches between red and black. Any starting color other than red goes to
             // red first.
-            if (this.linkStatusLabel.LinkColor == Color.Red)
+            if (this.trialStatusLabel.LinkColor == Color.Red)
             {
-                this.linkStatusLabel.LinkColor = Color.Black;
+                this.trialStatusLabel.LinkColor = Color.Black;
             }
             else
             {
-                this.linkStatusLabel.LinkColor = Color.Red;
+                this.trialStatusLabel.LinkColor = Color.Red;
             }
         }
 

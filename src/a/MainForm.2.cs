@@ -21,7 +21,7 @@ namespace a
 		#region View QUICK Sub-Menu
 		private void OnPanelVisibleCheck(object sender, System.EventArgs e)
 		{
-			if (!emptyPanel.Visible)
+			if (!progressPanel.Visible)
 			{
 				ApplyExitAction();
 			}
@@ -34,7 +34,7 @@ namespace a
 		private void OnClearListClick(object sender = null, System.EventArgs e = null)
 		{
 			pendingFiles.Clear();
-			cancelButton.Visible = false;
+			skipButton.Visible = false;
 		}
 		//-
 		private void OnLockButtonClick(object sender = null, System.EventArgs e = null)
@@ -44,9 +44,9 @@ namespace a
 			// the shutdown worker.
 			if (string.Compare(userPassword, "Unlocked") == 0)
 			{
-				lockedIconLabel.Image = Properties.Resources.EncryptImage;
-				unlockedIconLabel.Image = Properties.Resources.EncryptionText;
-				cancelButton.Visible = true;
+				progressImageLabel.Image = Properties.Resources.EncryptImage;
+				progressTextLabel.Image = Properties.Resources.EncryptionText;
+				skipButton.Visible = true;
 
 				LockFolder2(startupFolder);
 			}
@@ -54,15 +54,15 @@ namespace a
 			{
 				// Every control that could start a second operation is disabled before the worker
 				// starts, so two BackgroundWorkers never process folders at the same time.
-				cancelButton.Visible = addFolderButton.Enabled = mainMenu.Enabled = folderList.Visible = lockMenuItem.Enabled = unlockAllButton.Enabled = lockAllButton.Enabled = lockSelectedButton.Enabled = unlockSelectedButton.Enabled = false;
-				emptyPanel.Visible = true;
-				emptyPanel.Dock = DockStyle.Fill;
+				skipButton.Visible = addButton.Enabled = mainMenu.Enabled = folderList.Visible = addMenuItem.Enabled = refreshButton.Enabled = removeButton.Enabled = secureButton.Enabled = insecureButton.Enabled = false;
+				progressPanel.Visible = true;
+				progressPanel.Dock = DockStyle.Fill;
 
-				lockTimer.Start();
-				shutdownWorker.RunWorkerAsync();
+				progressTimer.Start();
+				unlockWorker.RunWorkerAsync();
 
-				lockedIconLabel.Image = Properties.Resources.Decrypt;
-				unlockedIconLabel.Image = Properties.Resources.DecryptionText;
+				progressImageLabel.Image = Properties.Resources.Decrypt;
+				progressTextLabel.Image = Properties.Resources.DecryptionText;
 			}
 		}
 		//-
@@ -75,30 +75,30 @@ namespace a
 		//-
 		private void OnWorkerCompleted(object sender = null, RunWorkerCompletedEventArgs e = null)
 		{
-			lockTimer.Stop();
+			progressTimer.Stop();
 			// Re-enables exactly the controls disabled before the work started; keep both lists in
 			// step when adding a button.
-			addFolderButton.Enabled = busyStatusLabel.Visible = mainMenu.Enabled = folderList.Visible = lockMenuItem.Enabled = unlockAllButton.Enabled = lockAllButton.Enabled = lockSelectedButton.Enabled = unlockSelectedButton.Enabled = true;
+			addButton.Enabled = progressStatusLabel.Visible = mainMenu.Enabled = folderList.Visible = addMenuItem.Enabled = refreshButton.Enabled = removeButton.Enabled = secureButton.Enabled = insecureButton.Enabled = true;
 
-			busyStatusLabel.Image = Properties.Resources.ReadyImage;
-			emptyPanel.Visible = false;
+			progressStatusLabel.Image = Properties.Resources.ReadyImage;
+			progressPanel.Visible = false;
 
 			RefreshFolderList();
-			refreshTimer.Start();
+			statusIdleTimer.Start();
 			progressStep = 0;
-			detailProgressBar.Value = 0;
+			progressBar.Value = 0;
 			totalFileCount = 0;
 
 			// Settings are written to disk only once the work is done, so a crash mid-run leaves
 			// the previous saved state.
 			Program.Data.WriteXml(Program.ConfigPath);
-			lockProgressTimer.Stop();
+			elapsedTimer.Stop();
 		}
 		//-
 		private void OnClearAndDisableClick(object sender = null, System.EventArgs e = null)
 		{
 			pendingFiles.Clear();
-			applyButton.Enabled = false;
+			stopButton.Enabled = false;
 		}
 		#endregion
 		#endregion
@@ -116,20 +116,20 @@ namespace a
 			else
 			{
 				passwordPanel.Visible = true;
-				lockButton.Visible = showPasswordCheckBox.Visible = false;
+				loginButton.Visible = selectAllCheckBox.Visible = false;
 				passwordBox.Clear();
-				searchBox.Text = Program.Data.Tables["SETTINGS"].Rows[0]["EMAIL"].ToString();
-				confirmPasswordBox.Text = Program.Data.Tables["SETTINGS"].Rows[0]["HINT"].ToString();
+				emailBox.Text = Program.Data.Tables["SETTINGS"].Rows[0]["EMAIL"].ToString();
+				hintBox.Text = Program.Data.Tables["SETTINGS"].Rows[0]["HINT"].ToString();
 
 				passwordBox.Select();
 
-				versionLabel.Image = Properties.Resources.KeyImage;
+				passwordLogoLabel.Image = Properties.Resources.KeyImage;
 
 				passwordPanel.Size = new Size(260, 166);
 				passwordPanel.Location = new Point(0, 0);
 				ClientSize = new Size(260, 166);
 
-				animationTimer.Start();
+				logoTimer.Start();
 			}
 		}
 		//-
@@ -306,11 +306,11 @@ namespace a
 
 			// Only one background check may run; a second click while busy saves settings but
 			// starts nothing.
-			if (!unlockWorker.IsBusy)
+			if (!updateWorker.IsBusy)
 			{
-				linkStatusLabel.Visible = false;
-				timeStatusLabel.Visible = true;
-				unlockWorker.RunWorkerAsync();
+				trialStatusLabel.Visible = false;
+				updatingStatusLabel.Visible = true;
+				updateWorker.RunWorkerAsync();
 			}
 
 		}
@@ -321,8 +321,8 @@ namespace a
 			Program.Data.AcceptChanges();
 			Program.Data.WriteXml(Program.ConfigPath);
 
-			timeStatusLabel.Visible = false;
-			linkStatusLabel.Visible = true;
+			updatingStatusLabel.Visible = false;
+			trialStatusLabel.Visible = true;
 		}
 		//-
 		// thread funtion
@@ -426,18 +426,18 @@ namespace a
 					args.Add(lockedPath);
 					args.Add(securityMode);
 
-					addFolderButton.Enabled = folderList.Visible = mainMenu.Enabled = lockMenuItem.Visible = folderList.Visible = unlockAllButton.Enabled = unlockSelectedButton.Enabled = lockAllButton.Enabled = lockSelectedButton.Enabled = false;
-					emptyPanel.Visible = true;
-					emptyPanel.Dock = DockStyle.Fill;
-					lockTimer.Start();
+					addButton.Enabled = folderList.Visible = mainMenu.Enabled = addMenuItem.Visible = folderList.Visible = refreshButton.Enabled = insecureButton.Enabled = removeButton.Enabled = secureButton.Enabled = false;
+					progressPanel.Visible = true;
+					progressPanel.Dock = DockStyle.Fill;
+					progressTimer.Start();
 
 					// progressStep doubles as the elapsed-seconds counter, so it starts at 1 to
 					// match the "1 sec." text.
 					progressStep = 1;
 					timeLabel.Text = "Time : 1 sec.";
-					lockProgressTimer.Start();
+					elapsedTimer.Start();
 
-					backupWorker.RunWorkerAsync(args);
+					dropWorker.RunWorkerAsync(args);
 				}
 			}
 		}
@@ -483,14 +483,14 @@ namespace a
 		//-
 		private void OnLockWorkCompleted(object sender = null, RunWorkerCompletedEventArgs e = null)
 		{
-			lockTimer.Stop();
-			busyStatusLabel.Image = Properties.Resources.ReadyImage;
-			emptyPanel.Visible = false;
-			addFolderButton.Enabled = busyStatusLabel.Visible = folderList.Visible = mainMenu.Enabled = lockMenuItem.Visible = folderList.Visible = unlockAllButton.Enabled = unlockSelectedButton.Enabled = lockAllButton.Enabled = lockSelectedButton.Enabled = true;
+			progressTimer.Stop();
+			progressStatusLabel.Image = Properties.Resources.ReadyImage;
+			progressPanel.Visible = false;
+			addButton.Enabled = progressStatusLabel.Visible = folderList.Visible = mainMenu.Enabled = addMenuItem.Visible = folderList.Visible = refreshButton.Enabled = insecureButton.Enabled = removeButton.Enabled = secureButton.Enabled = true;
 			RefreshFolderList();
-			refreshTimer.Start();
+			statusIdleTimer.Start();
 			progressStep = 0;
-			lockProgressTimer.Stop();
+			elapsedTimer.Stop();
 		}
 		#endregion
 
@@ -517,8 +517,8 @@ namespace a
 			loginPasswordBox.ForeColor = Color.Black;
 			loginPasswordBox.BackColor = Color.White;
 
-			autoHideTimer.Stop();
-			lockButton.Enabled = true;
+			loginResetTimer.Stop();
+			loginButton.Enabled = true;
 		}
 		#endregion
 		//-
@@ -532,29 +532,29 @@ namespace a
 		//-
 		private void OnForceExit(object sender = null, System.EventArgs e = null)
 		{
-			elapsedTimer.Stop();
+			exitTimer.Stop();
 
 			Application.Exit();
 		}
 		//-
 		private void OnSpinnerTick(object sender = null, System.EventArgs e = null)
 		{
-			busyStatusLabel.Visible = false;
-			busyStatusLabel.Image = Properties.Resources.IdleImage;
-			refreshTimer.Stop();
+			progressStatusLabel.Visible = false;
+			progressStatusLabel.Image = Properties.Resources.IdleImage;
+			statusIdleTimer.Stop();
 		}
 		//-
 		private void OnPasswordBoxEnter(object sender = null, System.EventArgs e = null)
 		{
-			confirmPasswordBox2.Text = string.Empty;
-			confirmPasswordBox2.Focus();
+			unlockPasswordBox.Text = string.Empty;
+			unlockPasswordBox.Focus();
 
-			confirmPasswordBox2.UseSystemPasswordChar = true;
-			confirmPasswordBox2.ForeColor = Color.Black;
-			confirmPasswordBox2.BackColor = Color.FromArgb(241, 241, 241);
-			confirmPasswordBox2.TextAlign = HorizontalAlignment.Left;
-			autoLockTimer.Stop();
-			closeButton.Enabled = true;
+			unlockPasswordBox.UseSystemPasswordChar = true;
+			unlockPasswordBox.ForeColor = Color.Black;
+			unlockPasswordBox.BackColor = Color.FromArgb(241, 241, 241);
+			unlockPasswordBox.TextAlign = HorizontalAlignment.Left;
+			unlockResetTimer.Stop();
+			panelInsecureButton.Enabled = true;
 		}
 		//-
 		private void OnProgressTick(object sender = null, System.EventArgs e = null)
@@ -563,12 +563,12 @@ namespace a
 			{
 				// Maximum is set before Value; the catch swallows the ArgumentOutOfRangeException
 				// a ProgressBar throws when processedCount exceeds the total.
-				detailProgressBar.Maximum = totalFileCount;
-				detailProgressBar.Value = processedCount;
+				progressBar.Maximum = totalFileCount;
+				progressBar.Value = processedCount;
 
-				detailCountLabel.Text = currentFileName;
-				detailHintLabel.Text = currentFolder;
-				detailStateLabel.Text = processedCount.ToString() + "/" + totalFileCount;
+				fileLabel.Text = currentFileName;
+				currentFolderLabel.Text = currentFolder;
+				counterLabel.Text = processedCount.ToString() + "/" + totalFileCount;
 			}
 			catch (Exception)
 			{
@@ -577,10 +577,10 @@ namespace a
 		//-
 		private void OnStatusProgressTick(object sender = null, System.EventArgs e = null)
 		{
-			sideHintLabel.Text = "Decrypting files: " + processedCount + "/" + totalFileCount;
+			decryptingLabel.Text = "Decrypting files: " + processedCount + "/" + totalFileCount;
 
-			hideInfoLabel.Text = "Encrypting files: " + processedCount + "/" + totalFileCount;
-			hideHintLabel.Text = sideInfoLabel.Text = currentFileName;
+			encryptingLabel.Text = "Encrypting files: " + processedCount + "/" + totalFileCount;
+			encryptingFileLabel.Text = decryptingFileLabel.Text = currentFileName;
 			// Both bars share one set of counters filled by whichever worker is running.
 			lockProgressBar.Maximum = unlockProgressBar.Maximum = totalFileCount;
 			lockProgressBar.Value = unlockProgressBar.Value = processedCount;
@@ -592,9 +592,9 @@ namespace a
 
 			logo = Properties.Resources.Logo;
 
-			iconLabel.Image = logo;
-			registerLabel.Image = hideLabel.Image = versionLabel.Image = logo;
-			animationTimer.Stop();
+			loginLogoLabel.Image = logo;
+			unlockLogoLabel.Image = lockLogoLabel.Image = passwordLogoLabel.Image = logo;
+			logoTimer.Stop();
 		}
 		//-
 		private void OnLoginPasswordFocus(object sender = null, System.EventArgs e = null)
@@ -622,27 +622,27 @@ namespace a
 		//-
 		private void OnConfirmFieldLeave(object sender = null, System.EventArgs e = null)
 		{
-			confirmPasswordBox2.BackColor = Color.White;
+			unlockPasswordBox.BackColor = Color.White;
 		}
 		//-
 		private void OnConfirmFieldChanged(object sender = null, System.EventArgs e = null)
 		{
-			confirmPasswordBox2.BackColor = Color.White;
+			unlockPasswordBox.BackColor = Color.White;
 		}
 		//-
 		private void OnHintBoxLeave(object sender = null, System.EventArgs e = null)
 		{
-			confirmPasswordBox.BackColor = Color.White;
+			hintBox.BackColor = Color.White;
 		}
 		//-
 		private void OnHintBoxEnter(object sender = null, System.EventArgs e = null)
 		{
-			confirmPasswordBox.BackColor = Color.Ivory;
+			hintBox.BackColor = Color.Ivory;
 		}
 		//-
 		private void OnSearchBoxEnter(object sender = null, System.EventArgs e = null)
 		{
-			searchBox.BackColor = Color.Ivory;
+			emailBox.BackColor = Color.Ivory;
 		}
 		//-
 		private void OnNameFieldChanged(object sender = null, System.EventArgs e = null)
@@ -658,12 +658,12 @@ namespace a
 		//-
 		private void OnSearchBoxFocus(object sender = null, System.EventArgs e = null)
 		{
-			searchBox.BackColor = Color.Ivory;
+			emailBox.BackColor = Color.Ivory;
 		}
 		//-
 		private void OnSearchBoxLeave(object sender = null, System.EventArgs e = null)
 		{
-			searchBox.BackColor = Color.White;
+			emailBox.BackColor = Color.White;
 		}
 		#endregion
 		#region main form events
@@ -687,13 +687,13 @@ namespace a
 			switch (currentMode)
 			{
 				case 1:
-					Cursor.Position = new Point(Location.X + unlockButton.Location.X + 50, Location.Y + unlockButton.Location.Y + 45);
+					Cursor.Position = new Point(Location.X + setPasswordButton.Location.X + 50, Location.Y + setPasswordButton.Location.Y + 45);
 					break;
 				case 2:
-					Cursor.Position = new Point(Location.X + lockButton.Location.X + 50, Location.Y + lockButton.Location.Y + 45);
+					Cursor.Position = new Point(Location.X + loginButton.Location.X + 50, Location.Y + loginButton.Location.Y + 45);
 					break;
 				case 3:
-					Cursor.Position = new Point(Location.X + refreshButton.Location.X + 50, Location.Y + refreshButton.Location.Y + 45);
+					Cursor.Position = new Point(Location.X + panelSecureButton.Location.X + 50, Location.Y + panelSecureButton.Location.Y + 45);
 
 					DriveInfo drive = new DriveInfo(Path.GetPathRoot(Program.SelectedFolder));
 					// The lock check box is enabled only when the current path is on an NTFS
@@ -701,17 +701,17 @@ namespace a
 					lockCheckBox.Enabled = ((string.Compare(drive.DriveFormat, "NTFS") != 0) ? false : true);
 					break;
 				case 4:
-					Cursor.Position = new Point(Location.X + closeButton.Location.X + 50, Location.Y + closeButton.Location.Y + 45);
+					Cursor.Position = new Point(Location.X + panelInsecureButton.Location.X + 50, Location.Y + panelInsecureButton.Location.Y + 45);
 					break;
 			}
 
 			// Places the caret at the end of the text without selecting it.
 			loginPasswordBox.Select(loginPasswordBox.Text.Length, 0);
-			animationTimer.Start();
+			logoTimer.Start();
 
 			// The trial is 21 days, so with 5 days used this shows "16 days left!".
-			linkStatusLabel.Text = (!Program.TrialExpired) ? (21 - Program.TrialDays).ToString() + " days left!" : "Trial expired!";
-			settingsMenuItem.Visible = File.Exists(Path.Combine(Application.StartupPath, "PowerSwitch.exe"));
+			trialStatusLabel.Text = (!Program.TrialExpired) ? (21 - Program.TrialDays).ToString() + " days left!" : "Trial expired!";
+			powerSwitchMenuItem.Visible = File.Exists(Path.Combine(Application.StartupPath, "PowerSwitch.exe"));
 		}
 		//-
 		private void OnFormLoad(object sender = null, System.EventArgs e = null)
@@ -725,7 +725,7 @@ namespace a
 
 			// backrecent
 
-			hideOnCloseCheckBox.Checked = (string.Compare(Program.Data.Tables["SETTINGS"].Rows[0]["RECENT"].ToString(), "1") == 0);
+			cleanUpCheckBox.Checked = (string.Compare(Program.Data.Tables["SETTINGS"].Rows[0]["RECENT"].ToString(), "1") == 0);
 
 			// grid lines 
 
@@ -764,7 +764,7 @@ namespace a
 		{
 			foreach (ListViewItem item in folderList.Items)
 			{
-				item.Checked = showPasswordCheckBox.Checked;
+				item.Checked = selectAllCheckBox.Checked;
 			}
 		}
 		//-
@@ -772,7 +772,7 @@ namespace a
 		{
 			// save user preference
 
-			Program.Data.Tables["SETTINGS"].Rows[0]["RECENT"] = ((!hideOnCloseCheckBox.Checked) ? "0" : "1");
+			Program.Data.Tables["SETTINGS"].Rows[0]["RECENT"] = ((!cleanUpCheckBox.Checked) ? "0" : "1");
 		}
 		#endregion
 
@@ -792,7 +792,7 @@ namespace a
 						{
 							if (folderDialog.SelectedPath.Length > 3)
 							{
-								showPasswordCheckBox.Checked = false;
+								selectAllCheckBox.Checked = false;
 								LockFolder(folderDialog.SelectedPath.ToLowerInvariant());
 							}
 							else
@@ -834,7 +834,7 @@ namespace a
 						{
 							if (folderDialog.SelectedPath.Length > 3)
 							{
-								showPasswordCheckBox.Checked = false;
+								selectAllCheckBox.Checked = false;
 								LockFolder(folderDialog.SelectedPath.ToLower());
 							}
 							else
@@ -895,20 +895,20 @@ namespace a
 				{
 					folderList.Visible = false;
 
-					lockedIconLabel.Image = Properties.Resources.EncryptImage;
-					unlockedIconLabel.Image = Properties.Resources.EncryptionText;
+					progressImageLabel.Image = Properties.Resources.EncryptImage;
+					progressTextLabel.Image = Properties.Resources.EncryptionText;
 
-					emptyPanel.Dock = DockStyle.Fill;
-					emptyPanel.Visible = cancelButton.Visible = true;
+					progressPanel.Dock = DockStyle.Fill;
+					progressPanel.Visible = skipButton.Visible = true;
 				}
 				else
 				{
 					folderList.Enabled = false;
 				}
 
-				addFolderButton.Enabled = mainMenu.Enabled = lockAllButton.Enabled = lockSelectedButton.Enabled = unlockSelectedButton.Enabled = unlockAllButton.Enabled = lockMenuItem.Enabled = false;
+				addButton.Enabled = mainMenu.Enabled = removeButton.Enabled = secureButton.Enabled = insecureButton.Enabled = refreshButton.Enabled = addMenuItem.Enabled = false;
 
-				lockTimer.Start();
+				progressTimer.Start();
 
 				MainForm.Arguments args;
 				args = default(MainForm.Arguments);
@@ -924,7 +924,7 @@ namespace a
 				progressStep = 1;
 
 				timeLabel.Text = "Time : 1 sec.";
-				lockProgressTimer.Start();
+				elapsedTimer.Start();
 			}
 			else if (MessageBox.Show("You can secure only one folder in unregistered version. \nClick \"Yes\" to register now.", WindowTitle,
 				MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.Yes)
@@ -951,18 +951,18 @@ namespace a
 		{
 			//  thread complete event
 
-			lockProgressTimer.Stop();
+			elapsedTimer.Stop();
 
-			lockTimer.Stop();
-			busyStatusLabel.Image = Properties.Resources.ReadyImage;
-			addFolderButton.Enabled = busyStatusLabel.Visible = lockMenuItem.Enabled = mainMenu.Enabled = lockAllButton.Enabled = lockSelectedButton.Enabled = unlockSelectedButton.Enabled = unlockAllButton.Enabled = lockMenuItem.Enabled = folderList.Enabled = folderList.Visible = true;
+			progressTimer.Stop();
+			progressStatusLabel.Image = Properties.Resources.ReadyImage;
+			addButton.Enabled = progressStatusLabel.Visible = addMenuItem.Enabled = mainMenu.Enabled = removeButton.Enabled = secureButton.Enabled = insecureButton.Enabled = refreshButton.Enabled = addMenuItem.Enabled = folderList.Enabled = folderList.Visible = true;
 
-			emptyPanel.Visible = false;
+			progressPanel.Visible = false;
 
 			RefreshFolderList();
-			refreshTimer.Start();
+			statusIdleTimer.Start();
 			progressStep = 0;
-			detailProgressBar.Value = 0;
+			progressBar.Value = 0;
 			totalFileCount = 0;
 
 			Program.Data.WriteXml(Program.ConfigPath);
@@ -974,13 +974,13 @@ namespace a
 
 			if (folderList.CheckedItems.Count > 0)
 			{
-				addFolderButton.Enabled = mainMenu.Enabled = folderList.Visible = lockMenuItem.Enabled = unlockAllButton.Enabled = lockAllButton.Enabled = lockSelectedButton.Enabled = unlockSelectedButton.Enabled = false;
+				addButton.Enabled = mainMenu.Enabled = folderList.Visible = addMenuItem.Enabled = refreshButton.Enabled = removeButton.Enabled = secureButton.Enabled = insecureButton.Enabled = false;
 
-				cancelButton.Visible = false;
-				emptyPanel.Dock = DockStyle.Fill;
-				lockedIconLabel.Image = Properties.Resources.Decrypt;
-				unlockedIconLabel.Image = Properties.Resources.DecryptionText;
-				lockTimer.Start();
+				skipButton.Visible = false;
+				progressPanel.Dock = DockStyle.Fill;
+				progressImageLabel.Image = Properties.Resources.Decrypt;
+				progressTextLabel.Image = Properties.Resources.DecryptionText;
+				progressTimer.Start();
 
 				MainForm.Arguments args;
 				args = default(MainForm.Arguments);
@@ -990,20 +990,20 @@ namespace a
 				args.CleanEntry = true;
 				args.OpenFolder = false;
 
-				hideWorker.RunWorkerAsync(args);
+				removeWorker.RunWorkerAsync(args);
 
 				progressStep = 1;
 
 				timeLabel.Text = "Time : 1 sec.";
-				emptyPanel.Visible = true;
+				progressPanel.Visible = true;
 
-				lockProgressTimer.Start();
-				showPasswordCheckBox.Checked = false;
+				elapsedTimer.Start();
+				selectAllCheckBox.Checked = false;
 				return;
 			}
 
 			// With nothing checked the click only updates the tooltip.
-			toolTip.SetToolTip(lockAllButton, "Select a folder from the list to remove.");
+			toolTip.SetToolTip(removeButton, "Select a folder from the list to remove.");
 		}
 		//-
 		private void OnRemoveWork(object sender = null, DoWorkEventArgs e = null)
@@ -1029,21 +1029,21 @@ namespace a
 		{
 			// thread complete event
 
-			lockProgressTimer.Stop();
+			elapsedTimer.Stop();
 
-			lockTimer.Stop();
-			busyStatusLabel.Image = Properties.Resources.ReadyImage;
+			progressTimer.Stop();
+			progressStatusLabel.Image = Properties.Resources.ReadyImage;
 
-			addFolderButton.Enabled = busyStatusLabel.Visible = mainMenu.Enabled = folderList.Visible = lockMenuItem.Enabled = unlockAllButton.Enabled = lockAllButton.Enabled = lockSelectedButton.Enabled = unlockSelectedButton.Enabled = true;
-			emptyPanel.Visible = false;
+			addButton.Enabled = progressStatusLabel.Visible = mainMenu.Enabled = folderList.Visible = addMenuItem.Enabled = refreshButton.Enabled = removeButton.Enabled = secureButton.Enabled = insecureButton.Enabled = true;
+			progressPanel.Visible = false;
 
 			progressStep = 0;
-			detailProgressBar.Value = 0;
+			progressBar.Value = 0;
 			totalFileCount = 0;
 
 			RefreshFolderList();
 			Program.Data.WriteXml(Program.ConfigPath);
-			refreshTimer.Start();
+			statusIdleTimer.Start();
 		}
 		#endregion
 		#region Password, panel and toolbar events
@@ -1095,10 +1095,10 @@ namespace a
 		{
 			passwordPanel.Visible = loginPanel.Visible = isPanelVisible = false;
 			ClientSize = new Size(697, 415);
-			mainMenu.Enabled = statusBar.Enabled = folderList.Enabled = addFolderButton.Enabled = lockMenuItem.Enabled = true;
-			topMostCheckBox.Visible = showPasswordCheckBox.Visible = lockButton.Visible = isSessionActive = true;
+			mainMenu.Enabled = statusBar.Enabled = folderList.Enabled = addButton.Enabled = addMenuItem.Enabled = true;
+			topMostCheckBox.Visible = selectAllCheckBox.Visible = loginButton.Visible = isSessionActive = true;
 			// The trial label blinks (BlinkLinkStatus) while the main window is open.
-			statusTimer.Start();
+			trialBlinkTimer.Start();
 			RefreshFolderList();
 		}
 		//-
@@ -1112,8 +1112,8 @@ namespace a
 				return;
 			}
 			Program.Data.Tables["SETTINGS"].Rows[0]["VALUE"] = FolderHelper.EncodeText(password, PasswordKey);
-			Program.Data.Tables["SETTINGS"].Rows[0]["HINT"] = confirmPasswordBox.Text.Trim();
-			Program.Data.Tables["SETTINGS"].Rows[0]["EMAIL"] = searchBox.Text.Trim();
+			Program.Data.Tables["SETTINGS"].Rows[0]["HINT"] = hintBox.Text.Trim();
+			Program.Data.Tables["SETTINGS"].Rows[0]["EMAIL"] = emailBox.Text.Trim();
 			Program.Data.AcceptChanges();
 			Program.Data.WriteXml(Program.ConfigPath);
 			Registry.CurrentUser.CreateSubKey(Program.RegistryKeyPath).SetValue(PasswordHashValue, FolderHelper.HashString(password), RegistryValueKind.String);
@@ -1131,7 +1131,7 @@ namespace a
 			}
 			passwordPanel.Visible = false;
 			ClientSize = new Size(697, 415);
-			lockButton.Visible = showPasswordCheckBox.Visible = true;
+			loginButton.Visible = selectAllCheckBox.Visible = true;
 		}
 		//-
 		private void OnLoginClick(object sender = null, System.EventArgs e = null)
@@ -1143,7 +1143,7 @@ namespace a
 			}
 			else
 			{
-				ShowWrongPassword(loginPasswordBox, lockButton, autoHideTimer);
+				ShowWrongPassword(loginPasswordBox, loginButton, loginResetTimer);
 			}
 		}
 		//-
@@ -1151,7 +1151,7 @@ namespace a
 		{
 			if (e.KeyCode == Keys.Enter)
 			{
-				lockButton.PerformClick();
+				loginButton.PerformClick();
 			}
 		}
 		//-
@@ -1159,7 +1159,7 @@ namespace a
 		{
 			if (e.KeyCode == Keys.Enter)
 			{
-				closeButton.PerformClick();
+				panelInsecureButton.PerformClick();
 			}
 		}
 		//-
@@ -1170,12 +1170,12 @@ namespace a
 		//-
 		private void OnSecureClick(object sender = null, System.EventArgs e = null)
 		{
-			StartCheckedFolderWork(encryptWorker, securityMode, true, false, lockSelectedButton, "Select an unlocked folder from the list to secure.");
+			StartCheckedFolderWork(secureWorker, securityMode, true, false, secureButton, "Select an unlocked folder from the list to secure.");
 		}
 		//-
 		private void OnInsecureClick(object sender = null, System.EventArgs e = null)
 		{
-			StartCheckedFolderWork(decryptWorker, 0, false, true, unlockSelectedButton, "Select a secured folder from the list to unlock.");
+			StartCheckedFolderWork(insecureWorker, 0, false, true, insecureButton, "Select a secured folder from the list to unlock.");
 		}
 
 		/// <summary>
@@ -1189,15 +1189,15 @@ namespace a
 				toolTip.SetToolTip(button, tip);
 				return;
 			}
-			addFolderButton.Enabled = mainMenu.Enabled = folderList.Visible = lockMenuItem.Enabled = unlockAllButton.Enabled = lockAllButton.Enabled = lockSelectedButton.Enabled = unlockSelectedButton.Enabled = false;
-			emptyPanel.Dock = DockStyle.Fill;
-			emptyPanel.Visible = cancelButton.Visible = true;
-			lockTimer.Start();
+			addButton.Enabled = mainMenu.Enabled = folderList.Visible = addMenuItem.Enabled = refreshButton.Enabled = removeButton.Enabled = secureButton.Enabled = insecureButton.Enabled = false;
+			progressPanel.Dock = DockStyle.Fill;
+			progressPanel.Visible = skipButton.Visible = true;
+			progressTimer.Start();
 			worker.RunWorkerAsync(new Arguments { Folder = folderList.CheckedItems[0].Text, AddMode = addMode, CleanEntry = cleanEntry, OpenFolder = openFolder });
 			progressStep = 1;
 			timeLabel.Text = "Time : 1 sec.";
-			lockProgressTimer.Start();
-			showPasswordCheckBox.Checked = false;
+			elapsedTimer.Start();
+			selectAllCheckBox.Checked = false;
 		}
 		//-
 		private void OnPanelSecureClick(object sender = null, System.EventArgs e = null)
@@ -1205,35 +1205,35 @@ namespace a
 			// A disabled Lock box (no NTFS) counts as unchecked.
 			securityMode = (lockCheckBox.Checked && lockCheckBox.Enabled ? 1 : 0) + (hideCheckBox.Checked ? 2 : 0) + (encryptCheckBox.Checked ? 4 : 0);
 			encryptionKey = StoredPassword();
-			footerLayout.Visible = refreshButton.Enabled = false;
-			toolbarLayout.Visible = lockProgressBar.Visible = summaryLabel.Visible = applyButton.Visible = true;
-			progressTimer.Start();
-			importWorker.RunWorkerAsync(new Arguments { Folder = Program.SelectedFolder, AddMode = securityMode, CleanEntry = true });
+			modeLayout.Visible = panelSecureButton.Enabled = false;
+			encryptingLayout.Visible = lockProgressBar.Visible = lockProgressLabel.Visible = stopButton.Visible = true;
+			panelProgressTimer.Start();
+			panelSecureWorker.RunWorkerAsync(new Arguments { Folder = Program.SelectedFolder, AddMode = securityMode, CleanEntry = true });
 		}
 		//-
 		private void OnPanelInsecureClick(object sender = null, System.EventArgs e = null)
 		{
-			if (IsPasswordRight(confirmPasswordBox2.Text.Trim()))
+			if (IsPasswordRight(unlockPasswordBox.Text.Trim()))
 			{
-				encryptionKey = confirmPasswordBox2.Text.Trim();
-				listLayout.Visible = closeButton.Enabled = purchaseLink.Enabled = false;
-				optionsLayout.Visible = unlockProgressBar.Visible = progressLabel.Visible = true;
-				progressTimer.Start();
-				restoreWorker.RunWorkerAsync(new Arguments { Folder = Program.SelectedFolder, OpenFolder = true });
+				encryptionKey = unlockPasswordBox.Text.Trim();
+				unlockPasswordLayout.Visible = panelInsecureButton.Enabled = unlockForgotLink.Enabled = false;
+				decryptingLayout.Visible = unlockProgressBar.Visible = unlockProgressLabel.Visible = true;
+				panelProgressTimer.Start();
+				panelInsecureWorker.RunWorkerAsync(new Arguments { Folder = Program.SelectedFolder, OpenFolder = true });
 			}
 			else
 			{
-				ShowWrongPassword(confirmPasswordBox2, closeButton, autoLockTimer);
+				ShowWrongPassword(unlockPasswordBox, panelInsecureButton, unlockResetTimer);
 			}
 		}
 		//-
 		private void OnPanelWorkCompleted(object sender = null, RunWorkerCompletedEventArgs e = null)
 		{
-			progressTimer.Stop();
+			panelProgressTimer.Stop();
 			OnStatusProgressTick();
 			Program.Data.AcceptChanges();
 			Program.Data.WriteXml(Program.ConfigPath);
-			elapsedTimer.Start();
+			exitTimer.Start();
 		}
 		//-
 		private void OnForgotPasswordClick(object sender = null, LinkLabelLinkClickedEventArgs e = null)
@@ -1244,8 +1244,8 @@ namespace a
 				_ = MessageBox.Show("No password recovery email was set.", Program.AppTitle, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 				return;
 			}
-			lockButton.Enabled = purchaseLink.Enabled = forgotLink.Enabled = confirmPasswordBox2.Enabled = loginPasswordBox.Enabled = closeButton.Enabled = false;
-			closeWorker.RunWorkerAsync();
+			loginButton.Enabled = unlockForgotLink.Enabled = loginForgotLink.Enabled = unlockPasswordBox.Enabled = loginPasswordBox.Enabled = panelInsecureButton.Enabled = false;
+			recoveryMailWorker.RunWorkerAsync();
 		}
 		//-
 		/// <summary>

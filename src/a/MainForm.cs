@@ -40,176 +40,176 @@ namespace a
         private IContainer components;
         private MenuStrip mainMenu;
         private ToolStripMenuItem fileMenuItem;
-        private ToolStripMenuItem lockMenuItem;
-        private ToolStripMenuItem unlockMenuItem;
+        private ToolStripMenuItem addMenuItem;
+        private ToolStripMenuItem changePasswordMenuItem;
         private ToolStripSeparator menuSeparator1;
         private ToolStripMenuItem exitMenuItem;
         private TableLayoutPanel mainLayout;
         private StatusStrip statusBar;
-        private Panel headerPanel;
-        private Panel bodyPanel;
+        private Panel mainPanel;
+        private Panel toolbarPanel;
         private Panel passwordPanel;
         private TextBox passwordBox;
         private Label passwordLabel;
         private FolderBrowserDialog folderDialog;
         private ToolStripStatusLabel securedStatusLabel;
         private ToolStripMenuItem helpMenuItem;
-        private Panel registerPanel;
-        private Label registerLabel;
+        private Panel unlockPanel;
+        private Label unlockLogoLabel;
         private ToolStripStatusLabel insecureStatusLabel;
         private NotifyIcon trayIcon;
         private ContextMenuStrip trayMenu;
         private ToolStripMenuItem trayShowItem;
-        private ToolStripMenuItem trayOpenItem;
+        private ToolStripMenuItem trayLockAndExitItem;
         private ToolStripSeparator traySeparator1;
-        private ToolStripMenuItem trayUnlockItem;
-        private ToolStripMenuItem trayExitItem;
-        private ToolStripSeparator traySeparator2;
-        private ToolStripMenuItem traySettingsItem;
-        private ToolStripStatusLabel timeStatusLabel;
-        private System.Windows.Forms.Timer progressTimer;
-        private Label progressLabel;
-        private ToolStripStatusLabel linkStatusLabel;
-        private ToolStripStatusLabel busyStatusLabel;
-        private System.Windows.Forms.Timer elapsedTimer;
-        private TableLayoutPanel optionsLayout;
-        private ToolTip toolTip;
-        private TableLayoutPanel listLayout;
-        private BackgroundWorker unlockWorker;
-        private Label summaryLabel;
-        private TableLayoutPanel toolbarLayout;
-        private TableLayoutPanel footerLayout;
-        private Panel setupPanel;
-        private BackgroundWorker lockWorker;
-        private BackgroundWorker hideWorker;
-        private BackgroundWorker encryptWorker;
-        private BackgroundWorker decryptWorker;
-        private BackgroundWorker importWorker;
-        private CheckBox hideOnCloseCheckBox;
-        private BackgroundWorker backupWorker;
-        private BackgroundWorker restoreWorker;
-        private Label statusTextLabel;
-        private ToolStripMenuItem viewMenuItem;
-        private ToolStripMenuItem optionsMenuItem;
-        private BackgroundWorker exitWorker;
+        private ToolStripMenuItem toolsMenuItem;
+        private ToolStripMenuItem checkUpdatesMenuItem;
+        private ToolStripSeparator menuSeparator5;
         private ToolStripMenuItem aboutMenuItem;
+        private ToolStripStatusLabel updatingStatusLabel;
+        private System.Windows.Forms.Timer panelProgressTimer;
+        private Label unlockProgressLabel;
+        private ToolStripStatusLabel trialStatusLabel;
+        private ToolStripStatusLabel progressStatusLabel;
+        private System.Windows.Forms.Timer exitTimer;
+        private TableLayoutPanel decryptingLayout;
+        private ToolTip toolTip;
+        private TableLayoutPanel unlockPasswordLayout;
+        private BackgroundWorker updateWorker;
+        private Label lockProgressLabel;
+        private TableLayoutPanel encryptingLayout;
+        private TableLayoutPanel modeLayout;
+        private Panel lockPanel;
+        private BackgroundWorker lockWorker;
+        private BackgroundWorker removeWorker;
+        private BackgroundWorker secureWorker;
+        private BackgroundWorker insecureWorker;
+        private BackgroundWorker panelSecureWorker;
+        private CheckBox cleanUpCheckBox;
+        private BackgroundWorker dropWorker;
+        private BackgroundWorker panelInsecureWorker;
+        private Label passwordTitleLabel;
+        private ToolStripMenuItem recoverFolderMenuItem;
+        private ToolStripMenuItem reportBugsMenuItem;
+        private BackgroundWorker exitWorker;
+        private ToolStripMenuItem lockAndExitMenuItem;
         private ToolStripSeparator menuSeparator2;
-        private ToolStripMenuItem checkUpdatesItem;
-        private ToolStripMenuItem feedbackMenuItem;
-        private ToolStripMenuItem donateMenuItem;
-        private ToolStripMenuItem languageMenuItem;
-        private Label versionLabel;
+        private ToolStripMenuItem screenCaptureMenuItem;
+        private ToolStripMenuItem optionsMenuItem;
+        private ToolStripMenuItem privacySweepMenuItem;
+        private ToolStripMenuItem driveManagerMenuItem;
+        private Label passwordLogoLabel;
         private Label copyrightLabel;
-        private System.Windows.Forms.Timer autoLockTimer;
-        private System.Windows.Forms.Timer autoHideTimer;
-        private LinkLabel purchaseLink;
-        private TextBox confirmPasswordBox;
+        private System.Windows.Forms.Timer unlockResetTimer;
+        private System.Windows.Forms.Timer loginResetTimer;
+        private LinkLabel unlockForgotLink;
+        private TextBox hintBox;
         private Label hintLabel;
         private CheckBox topMostCheckBox;
-        private CheckBox showPasswordCheckBox;
+        private CheckBox selectAllCheckBox;
         private Panel listPanel;
         private ListView folderList;
-        private ColumnHeader nameColumn;
-        private ColumnHeader statusColumn;
-        private System.Windows.Forms.Timer lockTimer;
-        private TableLayoutPanel listButtonsLayout;
-        private Panel sidePanel;
-        private Label sideTitleLabel;
-        private Label sideInfoLabel;
-        private Label sideHintLabel;
-        private TableLayoutPanel sideLayout;
+        private ColumnHeader folderColumn;
+        private ColumnHeader modeColumn;
+        private System.Windows.Forms.Timer progressTimer;
+        private TableLayoutPanel decryptingInnerLayout;
+        private Panel decryptingPanel;
+        private Label decryptingImageLabel;
+        private Label decryptingFileLabel;
+        private Label decryptingLabel;
+        private TableLayoutPanel unlockPasswordInnerLayout;
+        private Panel unlockPasswordPanel;
+        private Label unlockPasswordLabel;
+        private TextBox unlockPasswordBox;
+        private TableLayoutPanel encryptingInnerLayout;
+        private Panel encryptingPanel;
+        private Label encryptingImageLabel;
+        private Label encryptingLabel;
+        private Label encryptingFileLabel;
+        private TableLayoutPanel modeInnerLayout;
         private Panel modePanel;
-        private Label modeLabel;
-        private TextBox confirmPasswordBox2;
-        private TableLayoutPanel registerLayout;
-        private Panel hidePanel;
-        private Label hideTitleLabel;
-        private Label hideInfoLabel;
-        private Label hideHintLabel;
-        private TableLayoutPanel checkboxLayout;
-        private Panel checkboxPanel;
         private CheckBox hideCheckBox;
         private CheckBox lockCheckBox;
         private CheckBox encryptCheckBox;
-        private Label lockLabel;
-        private Label hideLabel;
-        private ContextMenuStrip listContextMenu;
-        private TextBox searchBox;
-        private Label searchLabel;
-        private Label emptyListLabel;
-        private Label footerLabel;
-        private System.Windows.Forms.Timer refreshTimer;
+        private Label modeLabel;
+        private Label lockLogoLabel;
+        private ContextMenuStrip emptyContextMenu;
+        private TextBox emailBox;
+        private Label emailLabel;
+        private Label unlockTitleLabel;
+        private Label lockTitleLabel;
+        private System.Windows.Forms.Timer statusIdleTimer;
         private OpenFileDialog openFileDialog;
-        private BackgroundWorker closeWorker;
+        private BackgroundWorker recoveryMailWorker;
         private ToolTip helpToolTip;
         private Panel loginPanel;
-        private Label titleLabel;
-        private Label iconLabel;
-        private Label subtitleLabel;
-        private LinkLabel forgotLink;
-        private ToolStripMenuItem saveMenuItem;
+        private Label loginTitleLabel;
+        private Label loginLogoLabel;
+        private Label loginPasswordLabel;
+        private LinkLabel loginForgotLink;
+        private ToolStripMenuItem minimizeToTrayMenuItem;
         private ToolStripSeparator menuSeparator3;
         private TextBox loginPasswordBox;
         private ContextMenuStrip folderContextMenu;
         private ToolStripMenuItem openInExplorerItem;
-        private BackgroundWorker encryptAllWorker;
-        private System.Windows.Forms.Timer animationTimer;
-        private System.Windows.Forms.Timer lockProgressTimer;
-        private ToolStripMenuItem sendToMenuItem;
+        private BackgroundWorker openWorker;
+        private System.Windows.Forms.Timer logoTimer;
+        private System.Windows.Forms.Timer elapsedTimer;
+        private ToolStripMenuItem troubleshootMenuItem;
         private ToolStripSeparator menuSeparator4;
-        private ToolStripMenuItem recentMenuItem;
-        private LinkLabel supportLink;
-        private ToolStripMenuItem reportMenuItem;
+        private ToolStripMenuItem startUpManagerMenuItem;
+        private LinkLabel registerLink;
+        private ToolStripMenuItem registerMenuItem;
         private ImageList iconList;
-        private ToolStripMenuItem backupMenuItem;
-        private Button lockButton;
-        private Button unlockButton;
-        private Button hideButton;
-        private Button closeButton;
-        private Button refreshButton;
+        private ToolStripMenuItem purchaseMenuItem;
+        private Button loginButton;
+        private Button setPasswordButton;
+        private Button cancelButton;
+        private Button panelInsecureButton;
+        private Button panelSecureButton;
         private ProgressBar lockProgressBar;
         private ProgressBar unlockProgressBar;
-        private Button addFolderButton;
-        private Button lockAllButton;
-        private Button unlockAllButton;
-        private Button unlockSelectedButton;
-        private Button lockSelectedButton;
-        private ToolStripMenuItem toolsMenuItem;
-        private ToolStripMenuItem addFolderMenuItem;
-        private ToolStripMenuItem removeFolderMenuItem;
-        private ToolStripMenuItem lockAllMenuItem;
-        private ToolStripMenuItem unlockAllMenuItem;
-        private ToolStripMenuItem restoreMenuItem;
-        private ToolStripMenuItem closeMenuItem;
-        private ToolStripStatusLabel lockStatusLabel;
-        private ToolStripMenuItem preferencesMenuItem;
-        private ToolStripMenuItem licenseMenuItem;
-        private ToolStripSeparator menuSeparator5;
-        private ToolStripMenuItem exportMenuItem;
-        private Panel emptyPanel;
-        private Label lockedIconLabel;
-        private Label unlockedIconLabel;
-        private GroupBox detailsGroup;
+        private Button addButton;
+        private Button removeButton;
+        private Button refreshButton;
+        private Button insecureButton;
+        private Button secureButton;
+        private ToolStripMenuItem appBlockerMenuItem;
+        private ToolStripMenuItem trayAppBlockerItem;
+        private ToolStripMenuItem trayDriveManagerItem;
+        private ToolStripMenuItem trayTroubleshootItem;
+        private ToolStripMenuItem trayPrivacySweepItem;
+        private ToolStripMenuItem trayScreenCaptureItem;
+        private ToolStripMenuItem trayStartUpManagerItem;
+        private ToolStripStatusLabel minimizeToTrayStatusLabel;
+        private ToolStripMenuItem howToUseMenuItem;
+        private ToolStripMenuItem websiteBlockerMenuItem;
+        private ToolStripSeparator traySeparator2;
+        private ToolStripMenuItem trayWebsiteBlockerItem;
+        private Panel progressPanel;
+        private Label progressImageLabel;
+        private Label progressTextLabel;
+        private GroupBox progressGroup;
         private Label timeLabel;
-        private ProgressBar detailProgressBar;
-        private Label detailNameLabel;
-        private Label detailPathLabel;
-        private Label detailSizeLabel;
-        private Label detailStateLabel;
-        private Label detailCountLabel;
-        private Label detailHintLabel;
-        private Button cancelButton;
+        private ProgressBar progressBar;
+        private Label folderCaptionLabel;
+        private Label progressCaptionLabel;
+        private Label fileCaptionLabel;
+        private Label counterLabel;
+        private Label fileLabel;
+        private Label currentFolderLabel;
+        private Button skipButton;
         private CheckBox shutdownCheckBox;
-        private CheckBox exitCheckBox;
-        private BackgroundWorker shutdownWorker;
-        private Button applyButton;
-        private Label optionTitleLabel;
-        private Label optionInfoLabel;
-        private Label optionNoteLabel;
-        private ToolStripMenuItem settingsMenuItem;
-        private ToolStripMenuItem changePasswordMenuItem;
-        private System.Windows.Forms.Timer statusTimer;
-        private ToolStripMenuItem quitMenuItem;
+        private CheckBox closeCheckBox;
+        private BackgroundWorker unlockWorker;
+        private Button stopButton;
+        private Label showLoginPasswordLabel;
+        private Label showUnlockPasswordLabel;
+        private Label showNewPasswordLabel;
+        private ToolStripMenuItem powerSwitchMenuItem;
+        private ToolStripMenuItem writeProtectMenuItem;
+        private System.Windows.Forms.Timer trialBlinkTimer;
+        private ToolStripMenuItem trayWriteProtectItem;
 
         /// <summary>
         /// Undoes then applies protection on one folder. lck (1..7) selects what to remove and hde
@@ -579,14 +579,14 @@ namespace a
             }
         }
         /// <summary>
-        /// exitCheckBox adds 1 and shutdownCheckBox adds 2. A value of 1 means quit only; 2 or 3
+        /// closeCheckBox adds 1 and shutdownCheckBox adds 2. A value of 1 means quit only; 2 or 3
         /// means shut down and quit, so shutdown implies exit. Either way the data is saved first,
         /// because Application.Exit does not write it.
         /// </summary>
         private void ApplyExitAction()
         {
             int options = 0;
-            if (exitCheckBox.Checked)
+            if (closeCheckBox.Checked)
             {
                 options++;
             }
@@ -636,12 +636,12 @@ namespace a
             lockFC = lockedFolders.Count;
 
             if ((lockFC + unlockFC) == 0)
-                lockAllButton.Enabled = lockSelectedButton.Enabled = unlockSelectedButton.Enabled = unlockAllButton.Enabled = false;
+                removeButton.Enabled = secureButton.Enabled = insecureButton.Enabled = refreshButton.Enabled = false;
             else
             {
-                lockAllButton.Enabled = unlockAllButton.Enabled = true;
-                lockSelectedButton.Enabled = (unlockFC == 0 ? false : true);
-                unlockSelectedButton.Enabled = (lockFC == 0 ? false : true);
+                removeButton.Enabled = refreshButton.Enabled = true;
+                secureButton.Enabled = (unlockFC == 0 ? false : true);
+                insecureButton.Enabled = (lockFC == 0 ? false : true);
             }
 
             folderList.BeginUpdate();
@@ -922,10 +922,10 @@ namespace a
                 if (securityMode > 3)
                 {
                     folderList.Visible = false;
-                    lockedIconLabel.Image = Properties.Resources.EncryptImage;
-                    unlockedIconLabel.Image = Properties.Resources.LockingImage;
-                    emptyPanel.Visible = true;
-                    emptyPanel.Dock = DockStyle.Fill;
+                    progressImageLabel.Image = Properties.Resources.EncryptImage;
+                    progressTextLabel.Image = Properties.Resources.LockingImage;
+                    progressPanel.Visible = true;
+                    progressPanel.Dock = DockStyle.Fill;
                 }
                 else
                 {
@@ -933,26 +933,26 @@ namespace a
                 }
                 // Controls are disabled before the duplicate check and re-enabled there, so a
                 // locked folder never starts work.
-                addFolderButton.Enabled = mainMenu.Enabled = lockAllButton.Enabled = lockSelectedButton.Enabled = unlockSelectedButton.Enabled = unlockAllButton.Enabled = lockMenuItem.Enabled = false;
+                addButton.Enabled = mainMenu.Enabled = removeButton.Enabled = secureButton.Enabled = insecureButton.Enabled = refreshButton.Enabled = addMenuItem.Enabled = false;
 
                 // Contains uses the primary key with the folder as given; stored keys are
                 // lowercase, so a mixed-case path is not found.
                 if (Program.Data.Tables["LOCKED-FOLDER"].Rows.Contains(folder))
                 {
-                    addFolderButton.Enabled = mainMenu.Enabled = lockMenuItem.Enabled = folderList.Enabled = folderList.Visible = lockAllButton.Enabled = lockSelectedButton.Enabled = unlockSelectedButton.Enabled = unlockAllButton.Enabled = true;
-                    emptyPanel.Visible = false;
-                    busyStatusLabel.Visible = false;
+                    addButton.Enabled = mainMenu.Enabled = addMenuItem.Enabled = folderList.Enabled = folderList.Visible = removeButton.Enabled = secureButton.Enabled = insecureButton.Enabled = refreshButton.Enabled = true;
+                    progressPanel.Visible = false;
+                    progressStatusLabel.Visible = false;
                     MessageBox.Show("Selected folder \"" + folder + "\" is already locked. \nUnlock the folder and try again.", Program.AppTitle, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
                 else
                 {
-                    lockTimer.Start();
+                    progressTimer.Start();
                     this.lockWorker.RunWorkerAsync(new Arguments { Folder = folder, AddMode = securityMode, CleanEntry = true });
                     // Timer and label are reset after the worker starts; the elapsed count begins
                     // at 1 second.
                     progressStep = 1;
                     timeLabel.Text = "Time : 1 sec.";
-                    lockProgressTimer.Start();
+                    elapsedTimer.Start();
                 }
             }
 
@@ -977,7 +977,7 @@ namespace a
                 case 1:
                     this.InitializeComponent();
                     passwordPanel.Visible = true;
-                    showPasswordCheckBox.Visible = isPanelVisible = false;
+                    selectAllCheckBox.Visible = isPanelVisible = false;
                     passwordPanel.Size = new Size(260, 166);
                     passwordPanel.Location = new Point(0, 0);
                     base.ClientSize = new Size(260, 166);
@@ -988,7 +988,7 @@ namespace a
 
                 case 2:
                     this.InitializeComponent();
-                    trayIcon.Visible = isPanelVisible = showPasswordCheckBox.Visible = false;
+                    trayIcon.Visible = isPanelVisible = selectAllCheckBox.Visible = false;
                     loginPanel.Visible = true;
                     loginPanel.Location = new Point(0, 0);
                     loginPanel.Size = new Size(260, 109);
@@ -999,20 +999,20 @@ namespace a
 
                 case 3:
                     this.InitializeComponent();
-                    setupPanel.Visible = isPanelVisible = true;
-                    setupPanel.Location = new Point(0, 0);
-                    setupPanel.Size = new Size(299, 139);
+                    lockPanel.Visible = isPanelVisible = true;
+                    lockPanel.Location = new Point(0, 0);
+                    lockPanel.Size = new Size(299, 139);
                     base.ClientSize = new Size(299, 139);
                     currentMode = mode;
                     break;
 
                 case 4:
                     this.InitializeComponent();
-                    registerPanel.Visible = isPanelVisible = true;
-                    registerPanel.Location = new Point(0, 0);
-                    registerPanel.Size = new Size(299, 139);
+                    unlockPanel.Visible = isPanelVisible = true;
+                    unlockPanel.Location = new Point(0, 0);
+                    unlockPanel.Size = new Size(299, 139);
                     base.ClientSize = new Size(299, 139);
-                    confirmPasswordBox2.Select();
+                    unlockPasswordBox.Select();
                     currentMode = mode;
                     break;
             }
@@ -1078,17 +1078,17 @@ namespace a
         private void OnLockCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             this.RefreshFolderList();
-            busyStatusLabel.Visible = false;
+            progressStatusLabel.Visible = false;
         }
 
         private void OnLogoMouseEnter(object sender, EventArgs e)
         {
-            iconLabel.Image = Properties.Resources.LogoHoverImage;
+            loginLogoLabel.Image = Properties.Resources.LogoHoverImage;
         }
 
         private void OnLogoMouseLeave(object sender, EventArgs e)
         {
-            iconLabel.Image = Properties.Resources.Logo;
+            loginLogoLabel.Image = Properties.Resources.Logo;
         }
     }
 

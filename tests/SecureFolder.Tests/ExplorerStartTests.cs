@@ -38,7 +38,7 @@ namespace SecureFolder.Tests
             string refused = null;
             Ui.OnForm = form =>
             {
-                TextBox box = Ui.Get<TextBox>(form, "confirmPasswordBox2");
+                TextBox box = Ui.Get<TextBox>(form, "unlockPasswordBox");
                 box.Text = "wrong";
                 Ui.Call(form, "OnUnlockPasswordKeyDown", new KeyEventArgs(Keys.Enter));
                 refused = box.Text;

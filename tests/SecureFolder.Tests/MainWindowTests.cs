@@ -36,7 +36,7 @@ namespace SecureFolder.Tests
 
         private static void WaitIdle(MainForm main, string worker)
         {
-            Ui.WaitFor(() => !Ui.Get<BackgroundWorker>(main, worker).IsBusy && !Ui.Get<Panel>(main, "emptyPanel").Visible);
+            Ui.WaitFor(() => !Ui.Get<BackgroundWorker>(main, worker).IsBusy && !Ui.Get<Panel>(main, "progressPanel").Visible);
         }
 
         private static ListViewItem Item(MainForm main, string folder)
@@ -65,7 +65,7 @@ namespace SecureFolder.Tests
         {
             string folder = Ui.NewFolder("a.txt", "b.txt");
             Drop(main, folder);
-            WaitIdle(main, "backupWorker");
+            WaitIdle(main, "dropWorker");
             return folder;
         }
 
@@ -91,7 +91,7 @@ namespace SecureFolder.Tests
         {
             MainForm main = LoggedIn();
             string folder = Secured(main);
-            Run(main, folder, "OnLockButtonClick", "shutdownWorker");
+            Run(main, folder, "OnLockButtonClick", "unlockWorker");
             Assert.Equal("Unlocked", State(main, folder));
             Assert.Equal("content of a.txt", File.ReadAllText(Path.Combine(folder, "a.txt")));
             Run(main, folder, "OnLockButtonClick", "lockWorker");
@@ -104,7 +104,7 @@ namespace SecureFolder.Tests
         {
             MainForm main = LoggedIn();
             string folder = Secured(main);
-            Run(main, folder, "OnLockButtonClick", "shutdownWorker");
+            Run(main, folder, "OnLockButtonClick", "unlockWorker");
             Check(main, folder);
             // Secured meanwhile by another start of the program, while still selected as unlocked.
             new MainForm().ProcessFolder(folder, 0, 3, true, false);
@@ -112,7 +112,7 @@ namespace SecureFolder.Tests
             Assert.Contains(Ui.Messages, m => m.StartsWith("Selected folder \"" + folder.ToLower() + "\" is already locked."));
             Assert.True(Ui.Get<MenuStrip>(main, "mainMenu").Enabled);
             Assert.True(Ui.Get<ListView>(main, "folderList").Visible);
-            Assert.False(Ui.Get<Panel>(main, "emptyPanel").Visible);
+            Assert.False(Ui.Get<Panel>(main, "progressPanel").Visible);
         }
 
         [Fact]
@@ -131,10 +131,10 @@ namespace SecureFolder.Tests
         {
             MainForm main = LoggedIn();
             string folder = Secured(main);
-            Run(main, folder, "OnInsecureClick", "decryptWorker");
+            Run(main, folder, "OnInsecureClick", "insecureWorker");
             Assert.Equal("Unlocked", State(main, folder));
             Assert.Equal("content of b.txt", File.ReadAllText(Path.Combine(folder, "b.txt")));
-            Run(main, folder, "OnSecureClick", "encryptWorker");
+            Run(main, folder, "OnSecureClick", "secureWorker");
             Assert.Equal("E", State(main, folder));
             Assert.True(File.Exists(Path.Combine(folder, "b.txt.xxx")));
         }
@@ -144,7 +144,7 @@ namespace SecureFolder.Tests
         {
             MainForm main = LoggedIn();
             string folder = Secured(main);
-            Run(main, folder, "OnRemoveClick", "hideWorker");
+            Run(main, folder, "OnRemoveClick", "removeWorker");
             Assert.Null(State(main, folder));
             Assert.Equal("content of b.txt", File.ReadAllText(Path.Combine(folder, "b.txt")));
             Assert.Equal(0, Program.Data.Tables["LOCKED-FOLDER"].Rows.Count + Program.Data.Tables["UNLOCKED-FOLDER"].Rows.Count);
@@ -178,9 +178,9 @@ namespace SecureFolder.Tests
         {
             MainForm main = LoggedIn();
             Drop(main, Environment.GetFolderPath(Environment.SpecialFolder.Personal));
-            WaitIdle(main, "backupWorker");
+            WaitIdle(main, "dropWorker");
             Drop(main, Path.GetPathRoot(Path.GetTempPath()));
-            WaitIdle(main, "backupWorker");
+            WaitIdle(main, "dropWorker");
             Assert.Equal(0, Program.Data.Tables["LOCKED-FOLDER"].Rows.Count);
         }
 
@@ -189,7 +189,7 @@ namespace SecureFolder.Tests
         {
             MainForm main = LoggedIn();
             string folder = Secured(main);
-            Run(main, folder, "OnLockButtonClick", "shutdownWorker");
+            Run(main, folder, "OnLockButtonClick", "unlockWorker");
             // Lock & Exit from the tray menu, inside the program's own message loop, which the
             // exit ends; a timer ends it too if the program never exits.
             bool exited = true;

@@ -15,7 +15,7 @@ namespace SecureFolder.Tests
             Ui.Main();
             MainForm first = new MainForm(1);
             Ui.Get<TextBox>(first, "passwordBox").Text = "s3cret";
-            Ui.Get<TextBox>(first, "searchBox").Text = "me@example.test";
+            Ui.Get<TextBox>(first, "emailBox").Text = "me@example.test";
             Ui.Call(first, "OnSetPasswordClick");
             Assert.True(MainForm.IsPasswordRight("s3cret"));
             Assert.Equal("s3cret", MainForm.StoredPassword());
@@ -27,7 +27,7 @@ namespace SecureFolder.Tests
             box.Text = "wrong";
             Ui.Call(login, "OnLoginPasswordKeyDown", new KeyEventArgs(Keys.Enter));
             Assert.Equal("Wrong password!", box.Text);
-            Assert.False(Ui.Get<Button>(login, "lockButton").Enabled);
+            Assert.False(Ui.Get<Button>(login, "loginButton").Enabled);
             Assert.False(Ui.Get<MenuStrip>(login, "mainMenu").Enabled);
 
             Ui.Call(login, "OnPasswordBoxLeave");

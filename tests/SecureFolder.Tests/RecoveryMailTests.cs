@@ -14,7 +14,7 @@ namespace SecureFolder.Tests
             MainForm login = new MainForm(2);
             login.Show();
             Ui.Call(login, "OnForgotPasswordClick", new LinkLabelLinkClickedEventArgs(null));
-            Ui.WaitFor(() => Ui.Get<Button>(login, "lockButton").Enabled);
+            Ui.WaitFor(() => Ui.Get<Button>(login, "loginButton").Enabled);
             return login;
         }
 
@@ -46,7 +46,7 @@ namespace SecureFolder.Tests
             MainForm login = new MainForm(2);
             Ui.Call(login, "OnForgotPasswordClick", new LinkLabelLinkClickedEventArgs(null));
             Assert.Contains("No password recovery email was set.", Ui.Messages);
-            Assert.True(Ui.Get<Button>(login, "lockButton").Enabled);
+            Assert.True(Ui.Get<Button>(login, "loginButton").Enabled);
         }
     }
 }
