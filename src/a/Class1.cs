@@ -11,13 +11,13 @@ namespace a
     {
         /// <summary>
         /// Runs on the UI thread when the recovery-mail worker finishes. The outcome is read from
-        /// isExiting, not from e.Error or e.Result; true means the mail was reported as sent.
+        /// mailSent, not from e.Error or e.Result; true means the mail was reported as sent.
         /// </summary>
-        private void RecoveryMailCompleted(object sender, RunWorkerCompletedEventArgs e)
+        private void OnRecoveryMailCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            if (this.isExiting)
+            if (this.mailSent)
             {
-                MessageBox.Show("Password has been sent to: " + this.lastSelectedPath, Program.AppTitle, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show("Password has been sent to: " + this.recoveryEmail, Program.AppTitle, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 // After a successful send, the purchase and forgot links stay hidden so recovery
                 // cannot be requested again from this screen.
                 this.unlockForgotLink.Visible = this.loginForgotLink.Visible = false;
@@ -49,7 +49,7 @@ namespace a
             base.Show();
         }
 
-        private void StartEncryptAll(object sender, EventArgs e)
+        private void OnOpenClick(object sender, EventArgs e)
         {
             // RunWorkerAsync throws if the worker is still busy, so a second click during a run
             // raises an exception here.
@@ -113,7 +113,7 @@ namespace a
             blocker.ShowDialog();
         }
 
-        private void OpenSettingsCentered(object sender, EventArgs e)
+        private void OpenDriveManagerCentered(object sender, EventArgs e)
         {
             DriveManager settings = new DriveManager
             {
@@ -131,7 +131,7 @@ namespace a
             system.ShowDialog();
         }
 
-        private void OpenHelpCentered(object sender, EventArgs e)
+        private void OpenPrivacySweepCentered(object sender, EventArgs e)
         {
             PrivacySweep help = new PrivacySweep
             {
@@ -188,7 +188,7 @@ namespace a
             Process.Start("http://www.vendor.example/quick-tips");
         }
 
-        private void ShowQuickTips(object sender, EventArgs e)
+        private void ShowWebBlocker(object sender, EventArgs e)
         {
             bool topMost = base.TopMost;
             base.TopMost = false;
@@ -196,13 +196,13 @@ namespace a
             base.TopMost = topMost;
         }
 
-        private void OpenQuickTipsCentered(object sender, EventArgs e)
+        private void OpenWebBlockerCentered(object sender, EventArgs e)
         {
-            WebBlocker quickTips = new WebBlocker
+            WebBlocker webBlocker = new WebBlocker
             {
                 StartPosition = FormStartPosition.CenterScreen
             };
-            quickTips.ShowDialog();
+            webBlocker.ShowDialog();
         }
 
         private void LaunchPowerSwitch(object sender, EventArgs e)
@@ -233,37 +233,37 @@ namespace a
         /// The Reveal and Hide pairs are meant to be wired to MouseDown and MouseUp, so the text
         /// shows only while the button is held.
         /// </summary>
-        private void RevealNewPassword(object sender, MouseEventArgs e)
+        private void RevealLoginPassword(object sender, MouseEventArgs e)
         {
             this.loginPasswordBox.UseSystemPasswordChar = false;
         }
 
-        private void HideNewPassword(object sender, MouseEventArgs e)
+        private void HideLoginPassword(object sender, MouseEventArgs e)
         {
             this.loginPasswordBox.UseSystemPasswordChar = true;
         }
 
-        private void RevealConfirmPassword(object sender, MouseEventArgs e)
+        private void RevealUnlockPassword(object sender, MouseEventArgs e)
         {
             this.unlockPasswordBox.UseSystemPasswordChar = false;
         }
 
-        private void HideConfirmPassword(object sender, MouseEventArgs e)
+        private void HideUnlockPassword(object sender, MouseEventArgs e)
         {
             this.unlockPasswordBox.UseSystemPasswordChar = true;
         }
 
-        private void RevealPassword(object sender, MouseEventArgs e)
+        private void RevealNewPassword(object sender, MouseEventArgs e)
         {
             this.passwordBox.UseSystemPasswordChar = false;
         }
 
-        private void HidePassword(object sender, MouseEventArgs e)
+        private void HideNewPassword(object sender, MouseEventArgs e)
         {
             this.passwordBox.UseSystemPasswordChar = true;
         }
 
-        private void BlinkLinkStatus(object sender, EventArgs e)
+        private void BlinkTrialStatus(object sender, EventArgs e)
         {
             // Each tick switches between red and black. Any starting color other than red goes to
             // red first.

@@ -19,7 +19,7 @@ namespace a
 		#region Event Handlers
 		//-
 		#region View QUICK Sub-Menu
-		private void OnPanelVisibleCheck(object sender, System.EventArgs e)
+		private void OnProgressPanelVisibleChanged(object sender, System.EventArgs e)
 		{
 			if (!progressPanel.Visible)
 			{
@@ -31,24 +31,24 @@ namespace a
 		#region View | List Event Handlers
 		//-
 		#region List Mouse Events
-		private void OnClearListClick(object sender = null, System.EventArgs e = null)
+		private void OnSkipClick(object sender = null, System.EventArgs e = null)
 		{
 			pendingFiles.Clear();
 			skipButton.Visible = false;
 		}
 		//-
-		private void OnLockButtonClick(object sender = null, System.EventArgs e = null)
+		private void OnFolderListDoubleClick(object sender = null, System.EventArgs e = null)
 		{
 			// The second column of the selected item holds a state text; only the exact string
 			// "Unlocked" (ordinal, case-sensitive) takes the locking branch, anything else starts
-			// the shutdown worker.
-			if (string.Compare(userPassword, "Unlocked") == 0)
+			// the unlock worker.
+			if (string.Compare(selectedFolderState, "Unlocked") == 0)
 			{
 				progressImageLabel.Image = Properties.Resources.EncryptImage;
 				progressTextLabel.Image = Properties.Resources.EncryptionText;
 				skipButton.Visible = true;
 
-				LockFolder2(startupFolder);
+				RelockFolder(selectedFolder);
 			}
 			else
 			{
@@ -66,14 +66,14 @@ namespace a
 			}
 		}
 		//-
-		private void OnWorkerDoWork(object sender = null, DoWorkEventArgs e = null)
+		private void OnUnlockWork(object sender = null, DoWorkEventArgs e = null)
 		{
-			// Mode 7 with addMode 0 and openFolder true undoes the selected folder; startupFolder
+			// Mode 7 with addMode 0 and openFolder true undoes the selected folder; selectedFolder
 			// comes from the last list selection.
-			ProcessFolder(startupFolder, 7, 0, false, true);
+			ProcessFolder(selectedFolder, 7, 0, false, true);
 		}
 		//-
-		private void OnWorkerCompleted(object sender = null, RunWorkerCompletedEventArgs e = null)
+		private void OnUnlockWorkCompleted(object sender = null, RunWorkerCompletedEventArgs e = null)
 		{
 			progressTimer.Stop();
 			// Re-enables exactly the controls disabled before the work started; keep both lists in
@@ -85,7 +85,7 @@ namespace a
 
 			RefreshFolderList();
 			statusIdleTimer.Start();
-			progressStep = 0;
+			elapsedSeconds = 0;
 			progressBar.Value = 0;
 			totalFileCount = 0;
 
@@ -95,7 +95,7 @@ namespace a
 			elapsedTimer.Stop();
 		}
 		//-
-		private void OnClearAndDisableClick(object sender = null, System.EventArgs e = null)
+		private void OnStopClick(object sender = null, System.EventArgs e = null)
 		{
 			pendingFiles.Clear();
 			stopButton.Enabled = false;
@@ -140,7 +140,7 @@ namespace a
 		#endregion
 
 		#region Configure Menu
-		private void OnContextMenuSetupClick(object sender = null, System.EventArgs e = null)
+		private void OnAboutClick(object sender = null, System.EventArgs e = null)
 		{
 			string iconLibrary;
 
@@ -204,7 +204,7 @@ namespace a
 			TopMost = wasTopMost;
 		}
 		//-
-		private void OnFolderSelectClick(object sender = null, System.EventArgs e = null)
+		private void OnRecoverFolderClick(object sender = null, System.EventArgs e = null)
 		{
 			bool wasTopMost = TopMost;
 			TopMost = false;
@@ -234,7 +234,7 @@ namespace a
 			_ = Process.Start("http://www.vendor.example/feedback");
 		}
 		//-
-		private void OnHideToBackgroundClick(object sender = null, System.EventArgs e = null)
+		private void OnLockAndExitClick(object sender = null, System.EventArgs e = null)
 		{
 			Hide();
 			trayIcon.Visible = false;
@@ -273,7 +273,7 @@ namespace a
 			}
 		}
 		//-
-		private void OnHelpClick(object sender = null, System.EventArgs e = null)
+		private void OnPrivacySweepClick(object sender = null, System.EventArgs e = null)
 		{
 			bool wasTopMost = TopMost;
 
@@ -283,7 +283,7 @@ namespace a
 			TopMost = wasTopMost;
 		}
 		//-
-		private void OnSettingsClick(object sender = null, System.EventArgs e = null)
+		private void OnDriveManagerClick(object sender = null, System.EventArgs e = null)
 		{
 			bool wasTopMost = TopMost;
 
@@ -296,7 +296,7 @@ namespace a
 
 		#region Different Drive related events
 		//-
-		private void OnSaveClick(object sender = null, System.EventArgs e = null)
+		private void OnCheckUpdatesClick(object sender = null, System.EventArgs e = null)
 		{
 			// AcceptChanges clears pending row states so the written XML holds only current
 			// values.
@@ -316,7 +316,7 @@ namespace a
 		}
 		//-
 		// thread event handler
-		private void OnSaveCompleted(object sender = null, RunWorkerCompletedEventArgs e = null)
+		private void OnUpdateCheckCompleted(object sender = null, RunWorkerCompletedEventArgs e = null)
 		{
 			Program.Data.AcceptChanges();
 			Program.Data.WriteXml(Program.ConfigPath);
@@ -326,7 +326,7 @@ namespace a
 		}
 		//-
 		// thread funtion
-		private void OnBackgroundSaveWork(object sender = null, DoWorkEventArgs e = null)
+		private void OnUpdateCheckWork(object sender = null, DoWorkEventArgs e = null)
 		{
 			FolderHelper.CheckForUpdateWithMessages();
 		}
@@ -334,7 +334,7 @@ namespace a
 		#endregion
 		#region Drag-n-Drop
 
-		private void OnDragOver(object sender = null, DragEventArgs e = null)
+		private void OnDragEnter(object sender = null, DragEventArgs e = null)
 		{
 			if (e.Data.GetDataPresent(DataFormats.FileDrop))
 			{
@@ -419,7 +419,7 @@ namespace a
 				// lockedPath and the mode, either path possibly empty.
 				if (!limitReached)
 				{
-					// Order matters: OnLockWork2 reads index 0 as the new folder, 1 as the locked
+					// Order matters: OnDropWork reads index 0 as the new folder, 1 as the locked
 					// one and 2 as the add mode.
 					ArrayList args = new ArrayList();
 					args.Add(newPath);
@@ -431,9 +431,9 @@ namespace a
 					progressPanel.Dock = DockStyle.Fill;
 					progressTimer.Start();
 
-					// progressStep doubles as the elapsed-seconds counter, so it starts at 1 to
+					// elapsedSeconds doubles as the elapsed-seconds counter, so it starts at 1 to
 					// match the "1 sec." text.
-					progressStep = 1;
+					elapsedSeconds = 1;
 					timeLabel.Text = "Time : 1 sec.";
 					elapsedTimer.Start();
 
@@ -446,15 +446,15 @@ namespace a
 		//-
 		private void OnListItemSelected(object sender = null, ListViewItemSelectionChangedEventArgs e = null)
 		{
-			// The selection sets the folder and state used by the lock button and shutdown worker.
-			startupFolder = e.Item.Text;
-			userPassword = e.Item.SubItems[1].Text;
+			// The selection sets the folder and state used by the double-click and the unlock worker.
+			selectedFolder = e.Item.Text;
+			selectedFolderState = e.Item.SubItems[1].Text;
 		}
 		#endregion
 
 		#region Some THREAD functions
 		//-  thread
-		private void OnLockWork2(object sender = null, DoWorkEventArgs e = null)
+		private void OnDropWork(object sender = null, DoWorkEventArgs e = null)
 		{
 			int addMode;
 			int removeMode = 0;
@@ -481,7 +481,7 @@ namespace a
 			ProcessFolder(args[0].ToString(), 0, addMode, false, false);
 		}
 		//-
-		private void OnLockWorkCompleted(object sender = null, RunWorkerCompletedEventArgs e = null)
+		private void OnDropWorkCompleted(object sender = null, RunWorkerCompletedEventArgs e = null)
 		{
 			progressTimer.Stop();
 			progressStatusLabel.Image = Properties.Resources.ReadyImage;
@@ -489,7 +489,7 @@ namespace a
 			addButton.Enabled = progressStatusLabel.Visible = folderList.Visible = mainMenu.Enabled = addMenuItem.Visible = folderList.Visible = refreshButton.Enabled = insecureButton.Enabled = removeButton.Enabled = secureButton.Enabled = true;
 			RefreshFolderList();
 			statusIdleTimer.Start();
-			progressStep = 0;
+			elapsedSeconds = 0;
 			elapsedTimer.Stop();
 		}
 		#endregion
@@ -507,7 +507,7 @@ namespace a
 
 		#region Password mouse and leave events
 		//-
-		private void OnPasswordBoxLeave(object sender = null, System.EventArgs e = null)
+		private void OnLoginResetTick(object sender = null, System.EventArgs e = null)
 		{
 			loginPasswordBox.Text = string.Empty;
 
@@ -526,7 +526,7 @@ namespace a
 		{
 			Label label = timeLabel;
 			// Pre-increment so the first tick after the start value of 1 shows 2 seconds.
-			int seconds = ++progressStep;
+			int seconds = ++elapsedSeconds;
 			label.Text = "Time :  " + seconds + " sec.";
 		}
 		//-
@@ -537,14 +537,14 @@ namespace a
 			Application.Exit();
 		}
 		//-
-		private void OnSpinnerTick(object sender = null, System.EventArgs e = null)
+		private void OnStatusIdleTick(object sender = null, System.EventArgs e = null)
 		{
 			progressStatusLabel.Visible = false;
 			progressStatusLabel.Image = Properties.Resources.IdleImage;
 			statusIdleTimer.Stop();
 		}
 		//-
-		private void OnPasswordBoxEnter(object sender = null, System.EventArgs e = null)
+		private void OnUnlockResetTick(object sender = null, System.EventArgs e = null)
 		{
 			unlockPasswordBox.Text = string.Empty;
 			unlockPasswordBox.Focus();
@@ -575,7 +575,7 @@ namespace a
 			}
 		}
 		//-
-		private void OnStatusProgressTick(object sender = null, System.EventArgs e = null)
+		private void OnPanelProgressTick(object sender = null, System.EventArgs e = null)
 		{
 			decryptingLabel.Text = "Decrypting files: " + processedCount + "/" + totalFileCount;
 
@@ -586,7 +586,7 @@ namespace a
 			lockProgressBar.Value = unlockProgressBar.Value = processedCount;
 		}
 		//-
-		private void OnAnimationTimerTick(object sender = null, System.EventArgs e = null)
+		private void OnLogoTimerTick(object sender = null, System.EventArgs e = null)
 		{
 			Image logo;
 
@@ -597,35 +597,35 @@ namespace a
 			logoTimer.Stop();
 		}
 		//-
-		private void OnLoginPasswordFocus(object sender = null, System.EventArgs e = null)
+		private void OnLoginPasswordEnter(object sender = null, System.EventArgs e = null)
 		{
 			loginPasswordBox.BackColor = Color.White;
 		}
 		#region All textbox backcolor events
 		//-
-		private void OnPasswordFieldLeave(object sender = null, System.EventArgs e = null)
+		private void OnLoginPasswordLeave(object sender = null, System.EventArgs e = null)
 		{
 			loginPasswordBox.BackColor = Color.White;
 		}
 		//-
-		private void OnNameFieldLeave(object sender = null, System.EventArgs e = null)
+		private void OnPasswordBoxLeave(object sender = null, System.EventArgs e = null)
 		{
 			passwordBox.BackColor = Color.White;
 			toolTip.Hide(passwordBox);
 		}
 		//-
-		private void OnNameFieldEnter(object sender = null, System.EventArgs e = null)
+		private void OnPasswordBoxEnter(object sender = null, System.EventArgs e = null)
 		{
 			toolTip.Show("Use A-Z, a-z, 0-9 and special characters like @#$%&*.", passwordBox, -45, -25);
 			passwordBox.BackColor = Color.Ivory;
 		}
 		//-
-		private void OnConfirmFieldLeave(object sender = null, System.EventArgs e = null)
+		private void OnUnlockPasswordEnter(object sender = null, System.EventArgs e = null)
 		{
 			unlockPasswordBox.BackColor = Color.White;
 		}
 		//-
-		private void OnConfirmFieldChanged(object sender = null, System.EventArgs e = null)
+		private void OnUnlockPasswordLeave(object sender = null, System.EventArgs e = null)
 		{
 			unlockPasswordBox.BackColor = Color.White;
 		}
@@ -640,12 +640,12 @@ namespace a
 			hintBox.BackColor = Color.Ivory;
 		}
 		//-
-		private void OnSearchBoxEnter(object sender = null, System.EventArgs e = null)
+		private void OnEmailBoxTextChanged(object sender = null, System.EventArgs e = null)
 		{
 			emailBox.BackColor = Color.Ivory;
 		}
 		//-
-		private void OnNameFieldChanged(object sender = null, System.EventArgs e = null)
+		private void OnPasswordBoxTextChanged(object sender = null, System.EventArgs e = null)
 		{
 			passwordBox.BackColor = Color.Ivory;
 			// The box turns MistyRose when the text reaches MaxLength, warning that no more
@@ -656,12 +656,12 @@ namespace a
 			}
 		}
 		//-
-		private void OnSearchBoxFocus(object sender = null, System.EventArgs e = null)
+		private void OnEmailBoxEnter(object sender = null, System.EventArgs e = null)
 		{
 			emailBox.BackColor = Color.Ivory;
 		}
 		//-
-		private void OnSearchBoxLeave(object sender = null, System.EventArgs e = null)
+		private void OnEmailBoxLeave(object sender = null, System.EventArgs e = null)
 		{
 			emailBox.BackColor = Color.White;
 		}
@@ -682,7 +682,7 @@ namespace a
 			}
 		}
 		//-
-		private void OnCursorMoveTick(object sender = null, System.EventArgs e = null)
+		private void OnFormLoad(object sender = null, System.EventArgs e = null)
 		{
 			switch (currentMode)
 			{
@@ -714,7 +714,7 @@ namespace a
 			powerSwitchMenuItem.Visible = File.Exists(Path.Combine(Application.StartupPath, "PowerSwitch.exe"));
 		}
 		//-
-		private void OnFormLoad(object sender = null, System.EventArgs e = null)
+		private void OnFormShown(object sender = null, System.EventArgs e = null)
 		{
 			// A MODE value that does not parse as an integer falls back to mode 3.
 			if (!int.TryParse(Program.Data.Tables["SETTINGS"].Rows[0]["MODE"].ToString(), out securityMode))
@@ -731,7 +731,7 @@ namespace a
 
 			folderList.GridLines = (string.Compare(Program.Data.Tables["SETTINGS"].Rows[0]["GRID"].ToString(), "1") == 0);
 
-			isQuickMode = (string.Compare(Program.Data.Tables["SETTINGS"].Rows[0]["DEFAULT-ICON"].ToString(), "1") == 0);
+			useDefaultIcon = (string.Compare(Program.Data.Tables["SETTINGS"].Rows[0]["DEFAULT-ICON"].ToString(), "1") == 0);
 			try
 			{
 				// TOPMOST is stored as "True"/"False"; an unparsable value throws and resets it to
@@ -748,7 +748,7 @@ namespace a
 			Visible = true;
 
 			// Settings are saved when the application exits through the handler attached here.
-			Application.ApplicationExit += new EventHandler(OnSettingsChanged);
+			Application.ApplicationExit += new EventHandler(OnApplicationExit);
 		}
 		#endregion
 
@@ -768,7 +768,7 @@ namespace a
 			}
 		}
 		//-
-		private void OnRecentChanged(object sender = null, System.EventArgs e = null)
+		private void OnCleanUpChanged(object sender = null, System.EventArgs e = null)
 		{
 			// save user preference
 
@@ -820,7 +820,7 @@ namespace a
 			}
 		}
 		//-
-		private void OnAddFolderNamedClick(object sender = null, System.EventArgs e = null)
+		private void OnAddMenuItemClick(object sender = null, System.EventArgs e = null)
 		{
 			//  SECURE menu
 			if (!Program.TrialExpired)
@@ -918,10 +918,10 @@ namespace a
 				args.OpenFolder = false;
 
 				// The worker is started before the timer counters are reset, but both run on the
-				// UI thread so the first tick still sees progressStep 1.
+				// UI thread so the first tick still sees elapsedSeconds 1.
 				lockWorker.RunWorkerAsync(args);
 
-				progressStep = 1;
+				elapsedSeconds = 1;
 
 				timeLabel.Text = "Time : 1 sec.";
 				elapsedTimer.Start();
@@ -961,7 +961,7 @@ namespace a
 
 			RefreshFolderList();
 			statusIdleTimer.Start();
-			progressStep = 0;
+			elapsedSeconds = 0;
 			progressBar.Value = 0;
 			totalFileCount = 0;
 
@@ -992,7 +992,7 @@ namespace a
 
 				removeWorker.RunWorkerAsync(args);
 
-				progressStep = 1;
+				elapsedSeconds = 1;
 
 				timeLabel.Text = "Time : 1 sec.";
 				progressPanel.Visible = true;
@@ -1037,7 +1037,7 @@ namespace a
 			addButton.Enabled = progressStatusLabel.Visible = mainMenu.Enabled = folderList.Visible = addMenuItem.Enabled = refreshButton.Enabled = removeButton.Enabled = secureButton.Enabled = insecureButton.Enabled = true;
 			progressPanel.Visible = false;
 
-			progressStep = 0;
+			elapsedSeconds = 0;
 			progressBar.Value = 0;
 			totalFileCount = 0;
 
@@ -1097,7 +1097,7 @@ namespace a
 			ClientSize = new Size(697, 415);
 			mainMenu.Enabled = statusBar.Enabled = folderList.Enabled = addButton.Enabled = addMenuItem.Enabled = true;
 			topMostCheckBox.Visible = selectAllCheckBox.Visible = loginButton.Visible = isSessionActive = true;
-			// The trial label blinks (BlinkLinkStatus) while the main window is open.
+			// The trial label blinks (BlinkTrialStatus) while the main window is open.
 			trialBlinkTimer.Start();
 			RefreshFolderList();
 		}
@@ -1194,7 +1194,7 @@ namespace a
 			progressPanel.Visible = skipButton.Visible = true;
 			progressTimer.Start();
 			worker.RunWorkerAsync(new Arguments { Folder = folderList.CheckedItems[0].Text, AddMode = addMode, CleanEntry = cleanEntry, OpenFolder = openFolder });
-			progressStep = 1;
+			elapsedSeconds = 1;
 			timeLabel.Text = "Time : 1 sec.";
 			elapsedTimer.Start();
 			selectAllCheckBox.Checked = false;
@@ -1230,7 +1230,7 @@ namespace a
 		private void OnPanelWorkCompleted(object sender = null, RunWorkerCompletedEventArgs e = null)
 		{
 			panelProgressTimer.Stop();
-			OnStatusProgressTick();
+			OnPanelProgressTick();
 			Program.Data.AcceptChanges();
 			Program.Data.WriteXml(Program.ConfigPath);
 			exitTimer.Start();
@@ -1238,8 +1238,8 @@ namespace a
 		//-
 		private void OnForgotPasswordClick(object sender = null, LinkLabelLinkClickedEventArgs e = null)
 		{
-			lastSelectedPath = Program.Data.Tables["SETTINGS"].Rows[0]["EMAIL"].ToString();
-			if (lastSelectedPath.Length == 0)
+			recoveryEmail = Program.Data.Tables["SETTINGS"].Rows[0]["EMAIL"].ToString();
+			if (recoveryEmail.Length == 0)
 			{
 				_ = MessageBox.Show("No password recovery email was set.", Program.AppTitle, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 				return;
@@ -1249,8 +1249,8 @@ namespace a
 		}
 		//-
 		/// <summary>
-		/// Mails the password to lastSelectedPath through the SMTP server of the program's
-		/// configuration file (system.net/mailSettings); isExiting tells RecoveryMailCompleted
+		/// Mails the password to recoveryEmail through the SMTP server of the program's
+		/// configuration file (system.net/mailSettings); mailSent tells OnRecoveryMailCompleted
 		/// whether it went out.
 		/// </summary>
 		private void OnRecoveryMailWork(object sender = null, DoWorkEventArgs e = null)
@@ -1260,16 +1260,16 @@ namespace a
 				using (SmtpClient client = new SmtpClient())
 				using (MailMessage mail = new MailMessage())
 				{
-					mail.To.Add(lastSelectedPath);
+					mail.To.Add(recoveryEmail);
 					mail.Subject = Program.AppTitle + " password recovery";
 					mail.Body = "Your " + Program.AppTitle + " password is: " + StoredPassword();
 					client.Send(mail);
 				}
-				isExiting = true;
+				mailSent = true;
 			}
 			catch (Exception)
 			{
-				isExiting = false;
+				mailSent = false;
 			}
 		}
 		#endregion

@@ -247,7 +247,7 @@ namespace a
             addMenuItem.Size = new Size(275, 22);
             addMenuItem.Text = "&Add...";
             addMenuItem.ToolTipText = "Secure a folder.";
-            addMenuItem.Click += new System.EventHandler(OnAddFolderNamedClick);
+            addMenuItem.Click += new System.EventHandler(OnAddMenuItemClick);
             // TSChangePass
             changePasswordMenuItem.BackColor = Color.Transparent;
             changePasswordMenuItem.DisplayStyle = ToolStripItemDisplayStyle.Text;
@@ -276,7 +276,7 @@ namespace a
             lockAndExitMenuItem.Size = new Size(275, 22);
             lockAndExitMenuItem.Text = "Lock && &Exit";
             lockAndExitMenuItem.ToolTipText = "Lock all unsecured folders and exit.";
-            lockAndExitMenuItem.Click += new System.EventHandler(OnHideToBackgroundClick);
+            lockAndExitMenuItem.Click += new System.EventHandler(OnLockAndExitClick);
             // TSExit
             exitMenuItem.BackColor = Color.Transparent;
             exitMenuItem.DisplayStyle = ToolStripItemDisplayStyle.Text;
@@ -318,7 +318,7 @@ namespace a
             driveManagerMenuItem.Size = new Size(193, 22);
             driveManagerMenuItem.Text = "&Drive Manager";
             driveManagerMenuItem.ToolTipText = "Manage drives on your system.";
-            driveManagerMenuItem.Click += new System.EventHandler(OnSettingsClick);
+            driveManagerMenuItem.Click += new System.EventHandler(OnDriveManagerClick);
             // powerSwitchToolStripMenuItem
             powerSwitchMenuItem.Image = Properties.Resources.PowerSwitch;
             powerSwitchMenuItem.Name = "powerSwitchToolStripMenuItem";
@@ -332,7 +332,7 @@ namespace a
             privacySweepMenuItem.Size = new Size(193, 22);
             privacySweepMenuItem.Text = "&Privacy Sweep";
             privacySweepMenuItem.ToolTipText = "Clears records of recently accessed documents and junks.";
-            privacySweepMenuItem.Click += new System.EventHandler(OnHelpClick);
+            privacySweepMenuItem.Click += new System.EventHandler(OnPrivacySweepClick);
             // TSScreenShot
             screenCaptureMenuItem.Image = (Image)resources.GetObject("TSScreenShot.Image");
             screenCaptureMenuItem.Name = "TSScreenShot";
@@ -360,7 +360,7 @@ namespace a
             websiteBlockerMenuItem.Size = new Size(193, 22);
             websiteBlockerMenuItem.Text = "Website Blocker";
             websiteBlockerMenuItem.ToolTipText = "Prevent access to websites.";
-            websiteBlockerMenuItem.Click += new System.EventHandler(ShowQuickTips);
+            websiteBlockerMenuItem.Click += new System.EventHandler(ShowWebBlocker);
             // copyProtectToolStripMenuItem
             writeProtectMenuItem.Image = Properties.Resources.WriteProtectUsb;
             writeProtectMenuItem.Name = "copyProtectToolStripMenuItem";
@@ -377,7 +377,7 @@ namespace a
             recoverFolderMenuItem.Size = new Size(193, 22);
             recoverFolderMenuItem.Text = "&Recover Locked Folder";
             recoverFolderMenuItem.ToolTipText = "Click to Recover Locked Folder.";
-            recoverFolderMenuItem.Click += new System.EventHandler(OnFolderSelectClick);
+            recoverFolderMenuItem.Click += new System.EventHandler(OnRecoverFolderClick);
             // toolStripSeparator4
             menuSeparator4.Name = "toolStripSeparator4";
             menuSeparator4.Size = new Size(190, 6);
@@ -408,7 +408,7 @@ namespace a
             checkUpdatesMenuItem.Size = new Size(196, 22);
             checkUpdatesMenuItem.Text = "Check for &Updates";
             checkUpdatesMenuItem.ToolTipText = "Check for Updates.";
-            checkUpdatesMenuItem.Click += new System.EventHandler(OnSaveClick);
+            checkUpdatesMenuItem.Click += new System.EventHandler(OnCheckUpdatesClick);
             // howToUseToolStripMenuItem
             howToUseMenuItem.Name = "howToUseToolStripMenuItem";
             howToUseMenuItem.Size = new Size(196, 22);
@@ -448,7 +448,7 @@ namespace a
             aboutMenuItem.Tag = "";
             aboutMenuItem.Text = "&About";
             aboutMenuItem.ToolTipText = "About Secure Folder";
-            aboutMenuItem.Click += new System.EventHandler(OnContextMenuSetupClick);
+            aboutMenuItem.Click += new System.EventHandler(OnAboutClick);
             // tableLayoutPanel1
             mainLayout.CellBorderStyle = TableLayoutPanelCellBorderStyle.Single;
             mainLayout.ColumnCount = 1;
@@ -556,7 +556,7 @@ namespace a
             progressPanel.Size = new Size(363, 322);
             progressPanel.TabIndex = 33;
             progressPanel.Visible = false;
-            progressPanel.VisibleChanged += new System.EventHandler(OnPanelVisibleCheck);
+            progressPanel.VisibleChanged += new System.EventHandler(OnProgressPanelVisibleChanged);
             // lblProgressIMG
             progressImageLabel.Image = Properties.Resources.ProgressImage;
             progressImageLabel.Location = new Point(5, 17);
@@ -654,7 +654,7 @@ namespace a
             skipButton.TextImageRelation = TextImageRelation.ImageBeforeText;
             toolTip.SetToolTip(skipButton, "Skip encryption of remaining files of selected folder.");
             skipButton.UseVisualStyleBackColor = true;
-            skipButton.Click += new System.EventHandler(OnClearListClick);
+            skipButton.Click += new System.EventHandler(OnSkipClick);
             // chkShutDown
             shutdownCheckBox.AutoSize = true;
             shutdownCheckBox.ForeColor = Color.Black;
@@ -698,8 +698,8 @@ namespace a
             folderList.ItemMouseHover += new ListViewItemMouseHoverEventHandler(OnListItemHover);
             folderList.ItemSelectionChanged += new ListViewItemSelectionChangedEventHandler(OnListItemSelected);
             folderList.DragDrop += new DragEventHandler(OnDragDrop);
-            folderList.DragEnter += new DragEventHandler(OnDragOver);
-            folderList.DoubleClick += new System.EventHandler(OnLockButtonClick);
+            folderList.DragEnter += new DragEventHandler(OnDragEnter);
+            folderList.DoubleClick += new System.EventHandler(OnFolderListDoubleClick);
             folderList.ContextMenuStrip = folderContextMenu;
             // folderColumnHeader
             folderColumn.Text = "Folders";
@@ -825,8 +825,8 @@ namespace a
             showNewPasswordLabel.TabIndex = 54;
             showNewPasswordLabel.TextAlign = ContentAlignment.MiddleCenter;
             toolTip.SetToolTip(showNewPasswordLabel, "Show password");
-            showNewPasswordLabel.MouseDown += new MouseEventHandler(RevealPassword);
-            showNewPasswordLabel.MouseUp += new MouseEventHandler(HidePassword);
+            showNewPasswordLabel.MouseDown += new MouseEventHandler(RevealNewPassword);
+            showNewPasswordLabel.MouseUp += new MouseEventHandler(HideNewPassword);
             // lblLogo
             passwordLogoLabel.Image = Properties.Resources.Logo;
             passwordLogoLabel.Location = new Point(4, 7);
@@ -871,9 +871,9 @@ namespace a
             emailBox.Size = new Size(164, 21);
             emailBox.TabIndex = 3;
             toolTip.SetToolTip(emailBox, "Your password recovery email address.");
-            emailBox.TextChanged += new System.EventHandler(OnSearchBoxEnter);
-            emailBox.Enter += new System.EventHandler(OnSearchBoxFocus);
-            emailBox.Leave += new System.EventHandler(OnSearchBoxLeave);
+            emailBox.TextChanged += new System.EventHandler(OnEmailBoxTextChanged);
+            emailBox.Enter += new System.EventHandler(OnEmailBoxEnter);
+            emailBox.Leave += new System.EventHandler(OnEmailBoxLeave);
             // ContextMenuNull
             emptyContextMenu.Name = "ContextMenuNull";
             emptyContextMenu.Size = new Size(61, 4);
@@ -914,9 +914,9 @@ namespace a
             passwordBox.TabIndex = 2;
             toolTip.SetToolTip(passwordBox, "Enter new password.");
             passwordBox.UseSystemPasswordChar = true;
-            passwordBox.TextChanged += new System.EventHandler(OnNameFieldChanged);
-            passwordBox.Enter += new System.EventHandler(OnNameFieldEnter);
-            passwordBox.Leave += new System.EventHandler(OnNameFieldLeave);
+            passwordBox.TextChanged += new System.EventHandler(OnPasswordBoxTextChanged);
+            passwordBox.Enter += new System.EventHandler(OnPasswordBoxEnter);
+            passwordBox.Leave += new System.EventHandler(OnPasswordBoxLeave);
             // label4
             passwordLabel.ForeColor = Color.FromArgb(41, 41, 41);
             passwordLabel.Location = new Point(6, 68);
@@ -1031,8 +1031,8 @@ namespace a
             showUnlockPasswordLabel.TabIndex = 49;
             showUnlockPasswordLabel.TextAlign = ContentAlignment.MiddleCenter;
             toolTip.SetToolTip(showUnlockPasswordLabel, "Show password");
-            showUnlockPasswordLabel.MouseDown += new MouseEventHandler(RevealConfirmPassword);
-            showUnlockPasswordLabel.MouseUp += new MouseEventHandler(HideConfirmPassword);
+            showUnlockPasswordLabel.MouseDown += new MouseEventHandler(RevealUnlockPassword);
+            showUnlockPasswordLabel.MouseUp += new MouseEventHandler(HideUnlockPassword);
             // label6
             unlockPasswordLabel.AutoSize = true;
             unlockPasswordLabel.ForeColor = Color.FromArgb(41, 41, 41);
@@ -1051,9 +1051,9 @@ namespace a
             unlockPasswordBox.Size = new Size(159, 21);
             unlockPasswordBox.TabIndex = 2;
             unlockPasswordBox.UseSystemPasswordChar = true;
-            unlockPasswordBox.Enter += new System.EventHandler(OnConfirmFieldLeave);
+            unlockPasswordBox.Enter += new System.EventHandler(OnUnlockPasswordEnter);
             unlockPasswordBox.KeyDown += new KeyEventHandler(OnUnlockPasswordKeyDown);
-            unlockPasswordBox.Leave += new System.EventHandler(OnConfirmFieldChanged);
+            unlockPasswordBox.Leave += new System.EventHandler(OnUnlockPasswordLeave);
             // tableLayoutPanel3
             decryptingLayout.BackColor = Color.WhiteSmoke;
             decryptingLayout.CellBorderStyle = TableLayoutPanelCellBorderStyle.Single;
@@ -1189,7 +1189,7 @@ namespace a
             trayDriveManagerItem.Name = "driveManagerToolStripMenuItem";
             trayDriveManagerItem.Size = new Size(186, 22);
             trayDriveManagerItem.Text = "Drive Manager";
-            trayDriveManagerItem.Click += new System.EventHandler(OpenSettingsCentered);
+            trayDriveManagerItem.Click += new System.EventHandler(OpenDriveManagerCentered);
             // fixSystemErrorsToolStripMenuItem
             trayTroubleshootItem.Image = Properties.Resources.TroubleshootSystem;
             trayTroubleshootItem.Name = "fixSystemErrorsToolStripMenuItem";
@@ -1201,7 +1201,7 @@ namespace a
             trayPrivacySweepItem.Name = "privacySweepToolStripMenuItem";
             trayPrivacySweepItem.Size = new Size(186, 22);
             trayPrivacySweepItem.Text = "Privacy Sweep";
-            trayPrivacySweepItem.Click += new System.EventHandler(OpenHelpCentered);
+            trayPrivacySweepItem.Click += new System.EventHandler(OpenPrivacySweepCentered);
             // screenCaptureToolStripMenuItem
             trayScreenCaptureItem.Image = (Image)resources.GetObject("screenCaptureToolStripMenuItem.Image");
             trayScreenCaptureItem.Name = "screenCaptureToolStripMenuItem";
@@ -1220,7 +1220,7 @@ namespace a
             trayWebsiteBlockerItem.Size = new Size(186, 22);
             trayWebsiteBlockerItem.Text = "&Website Blocker";
             trayWebsiteBlockerItem.ToolTipText = "Prevent access to websites.";
-            trayWebsiteBlockerItem.Click += new System.EventHandler(OpenQuickTipsCentered);
+            trayWebsiteBlockerItem.Click += new System.EventHandler(OpenWebBlockerCentered);
             // writeProtectUSBToolStripMenuItem
             trayWriteProtectItem.Image = Properties.Resources.WriteProtectUsb;
             trayWriteProtectItem.Name = "writeProtectUSBToolStripMenuItem";
@@ -1237,10 +1237,10 @@ namespace a
             trayLockAndExitItem.ShowShortcutKeys = false;
             trayLockAndExitItem.Size = new Size(186, 22);
             trayLockAndExitItem.Text = "Lock && Exit";
-            trayLockAndExitItem.Click += new System.EventHandler(HideToTray);
+            trayLockAndExitItem.Click += new System.EventHandler(OnTrayLockAndExitClick);
             // timer1
             panelProgressTimer.Interval = 50;
-            panelProgressTimer.Tick += new System.EventHandler(OnStatusProgressTick);
+            panelProgressTimer.Tick += new System.EventHandler(OnPanelProgressTick);
             // timer2
             exitTimer.Interval = 2000;
             exitTimer.Tick += new System.EventHandler(OnForceExit);
@@ -1313,9 +1313,9 @@ namespace a
             loginPasswordBox.TabIndex = 1;
             toolTip.SetToolTip(loginPasswordBox, "Enter your password.");
             loginPasswordBox.UseSystemPasswordChar = true;
-            loginPasswordBox.Enter += new System.EventHandler(OnLoginPasswordFocus);
+            loginPasswordBox.Enter += new System.EventHandler(OnLoginPasswordEnter);
             loginPasswordBox.KeyDown += new KeyEventHandler(OnLoginPasswordKeyDown);
-            loginPasswordBox.Leave += new System.EventHandler(OnPasswordFieldLeave);
+            loginPasswordBox.Leave += new System.EventHandler(OnLoginPasswordLeave);
             // chkTopMost
             topMostCheckBox.AutoSize = true;
             topMostCheckBox.BackColor = Color.Transparent;
@@ -1372,11 +1372,11 @@ namespace a
             showLoginPasswordLabel.TabIndex = 48;
             showLoginPasswordLabel.TextAlign = ContentAlignment.MiddleCenter;
             toolTip.SetToolTip(showLoginPasswordLabel, "Show password");
-            showLoginPasswordLabel.MouseDown += new MouseEventHandler(RevealNewPassword);
-            showLoginPasswordLabel.MouseUp += new MouseEventHandler(HideNewPassword);
+            showLoginPasswordLabel.MouseDown += new MouseEventHandler(RevealLoginPassword);
+            showLoginPasswordLabel.MouseUp += new MouseEventHandler(HideLoginPassword);
             // backgroundWorker1
-            updateWorker.DoWork += new DoWorkEventHandler(OnBackgroundSaveWork);
-            updateWorker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(OnSaveCompleted);
+            updateWorker.DoWork += new DoWorkEventHandler(OnUpdateCheckWork);
+            updateWorker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(OnUpdateCheckCompleted);
             // tableLayoutPanel4
             encryptingLayout.BackColor = Color.WhiteSmoke;
             encryptingLayout.CellBorderStyle = TableLayoutPanelCellBorderStyle.Single;
@@ -1516,7 +1516,7 @@ namespace a
             stopButton.Text = "&Stop";
             stopButton.UseVisualStyleBackColor = true;
             stopButton.Visible = false;
-            stopButton.Click += new System.EventHandler(OnClearAndDisableClick);
+            stopButton.Click += new System.EventHandler(OnStopClick);
             // shProgSecure
             lockProgressBar.ForeColor = Color.LimeGreen;
             lockProgressBar.Location = new Point(7, 117);
@@ -1538,7 +1538,7 @@ namespace a
             cleanUpCheckBox.TabIndex = 44;
             cleanUpCheckBox.Text = "Run System Cleanup";
             cleanUpCheckBox.UseVisualStyleBackColor = true;
-            cleanUpCheckBox.CheckedChanged += new System.EventHandler(OnRecentChanged);
+            cleanUpCheckBox.CheckedChanged += new System.EventHandler(OnCleanUpChanged);
             // lblLockProgress
             lockProgressLabel.Image = Properties.Resources.Loading;
             lockProgressLabel.ImageAlign = ContentAlignment.BottomCenter;
@@ -1584,31 +1584,31 @@ namespace a
             panelSecureWorker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(OnPanelWorkCompleted);
             // backgroundWorker7
             dropWorker.WorkerSupportsCancellation = true;
-            dropWorker.DoWork += new DoWorkEventHandler(OnLockWork2);
-            dropWorker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(OnLockWorkCompleted);
+            dropWorker.DoWork += new DoWorkEventHandler(OnDropWork);
+            dropWorker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(OnDropWorkCompleted);
             // backgroundWorker8
             panelInsecureWorker.DoWork += new DoWorkEventHandler(OnRemoveWork);
             panelInsecureWorker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(OnPanelWorkCompleted);
             // backgroundWorker9
-            exitWorker.DoWork += new DoWorkEventHandler(UnlockAllWork);
+            exitWorker.DoWork += new DoWorkEventHandler(OnExitWork);
             exitWorker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(OnExitCompleted);
             // timer3
             unlockResetTimer.Interval = 1000;
-            unlockResetTimer.Tick += new System.EventHandler(OnPasswordBoxEnter);
+            unlockResetTimer.Tick += new System.EventHandler(OnUnlockResetTick);
             // timer4
             loginResetTimer.Interval = 1000;
-            loginResetTimer.Tick += new System.EventHandler(OnPasswordBoxLeave);
+            loginResetTimer.Tick += new System.EventHandler(OnLoginResetTick);
             // timer5
             progressTimer.Interval = 250;
             progressTimer.Tick += new System.EventHandler(OnProgressTick);
             // timer6
             statusIdleTimer.Interval = 2000;
-            statusIdleTimer.Tick += new System.EventHandler(OnSpinnerTick);
+            statusIdleTimer.Tick += new System.EventHandler(OnStatusIdleTick);
             // openFileDialog1
             openFileDialog.FileName = "FolderList";
             // backgroundWorker10
             recoveryMailWorker.DoWork += new DoWorkEventHandler(OnRecoveryMailWork);
-            recoveryMailWorker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(RecoveryMailCompleted);
+            recoveryMailWorker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(OnRecoveryMailCompleted);
             // toolTip2
             helpToolTip.BackColor = Color.White;
             helpToolTip.ForeColor = Color.Black;
@@ -1667,7 +1667,7 @@ namespace a
             loginLogoLabel.Size = new Size(49, 48);
             loginLogoLabel.TabIndex = 47;
             loginLogoLabel.MouseLeave += new System.EventHandler(OnLogoMouseLeave);
-            loginLogoLabel.MouseHover += new System.EventHandler(OnLogoMouseEnter);
+            loginLogoLabel.MouseHover += new System.EventHandler(OnLogoMouseHover);
             // contextMenuStrip2
             folderContextMenu.BackColor = Color.White;
             folderContextMenu.Items.AddRange(new ToolStripItem[] {
@@ -1682,22 +1682,22 @@ namespace a
             openInExplorerItem.Name = "openToolStripMenuItem";
             openInExplorerItem.Size = new Size(103, 22);
             openInExplorerItem.Text = "&Open";
-            openInExplorerItem.Click += new System.EventHandler(StartEncryptAll);
+            openInExplorerItem.Click += new System.EventHandler(OnOpenClick);
             // backgroundWorker11
-            openWorker.DoWork += new DoWorkEventHandler(OnLockWork);
-            openWorker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(OnLockCompleted);
+            openWorker.DoWork += new DoWorkEventHandler(OnOpenWork);
+            openWorker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(OnOpenWorkCompleted);
             // timer7
             logoTimer.Interval = 1500;
-            logoTimer.Tick += new System.EventHandler(OnAnimationTimerTick);
+            logoTimer.Tick += new System.EventHandler(OnLogoTimerTick);
             // timer8
             elapsedTimer.Interval = 1000;
             elapsedTimer.Tick += new System.EventHandler(OnElapsedTick);
             // backgroundWorker12
-            unlockWorker.DoWork += new DoWorkEventHandler(OnWorkerDoWork);
-            unlockWorker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(OnWorkerCompleted);
+            unlockWorker.DoWork += new DoWorkEventHandler(OnUnlockWork);
+            unlockWorker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(OnUnlockWorkCompleted);
             // timer9
             trialBlinkTimer.Interval = 1500;
-            trialBlinkTimer.Tick += new System.EventHandler(BlinkLinkStatus);
+            trialBlinkTimer.Tick += new System.EventHandler(BlinkTrialStatus);
             // SecureFolder
             AutoScaleDimensions = new SizeF(6f, 13f);
             AutoScaleMode = AutoScaleMode.Font;
@@ -1730,8 +1730,8 @@ namespace a
             StartPosition = FormStartPosition.CenterScreen;
             Text = "CaltaLix Secure Folder";
             FormClosing += new FormClosingEventHandler(OnFormClosing);
-            Load += new System.EventHandler(OnCursorMoveTick);
-            Shown += new System.EventHandler(OnFormLoad);
+            Load += new System.EventHandler(OnFormLoad);
+            Shown += new System.EventHandler(OnFormShown);
             mainMenu.ResumeLayout(false);
             mainMenu.PerformLayout();
             mainLayout.ResumeLayout(false);

@@ -21,8 +21,8 @@ namespace a
         private bool isPanelVisible = false;
         private int currentMode = 0;
         private bool isSessionActive = false;
-        internal static bool isQuickMode = false;
-        private int progressStep = 1;
+        internal static bool useDefaultIcon = false;
+        private int elapsedSeconds = 1;
         private static int processedCount = 0;
         private int totalFileCount = 0;
         private volatile Queue<string> pendingFiles;
@@ -32,10 +32,10 @@ namespace a
         internal static string windowTitle;
         internal static string currentFileName;
         internal static string encryptionKey = null;
-        private string lastSelectedPath;
-        internal static string startupFolder;
-        internal static string userPassword;
-        private bool isExiting = false;
+        private string recoveryEmail;
+        internal static string selectedFolder;
+        internal static string selectedFolderState;
+        private bool mailSent = false;
 
         private IContainer components;
         private MenuStrip mainMenu;
@@ -212,13 +212,13 @@ namespace a
         private ToolStripMenuItem trayWriteProtectItem;
 
         /// <summary>
-        /// Undoes then applies protection on one folder. lck (1..7) selects what to remove and hde
-        /// (1..7) what to add; 0 skips that half. Values read as bit flags as seen in the code: 1 =
+        /// Undoes then applies protection on one folder. removeMode (1..7) selects what to remove
+        /// and addMode (1..7) what to add; 0 skips that half. The values are bit flags: 1 =
         /// unprotect/protect, 2 = unlock/lock, 4 = decrypt/encrypt, so 3 = 1+2, 5 = 1+4, 6 = 2+4, 7
         /// = all three. A folder that does not exist is skipped, but the shared counters are still
         /// reset.
         /// </summary>
-        public void ProcessFolder(string folder, int lck, int hde, bool play, bool open)
+        public void ProcessFolder(string folder, int removeMode, int addMode, bool cleanEntry, bool openFolder)
         {
             // Stored before the existence check, so it reflects the last requested folder even
             // when nothing was done.
@@ -227,11 +227,11 @@ namespace a
 
             if (Directory.Exists(folder))
             {
-                if (lck != 0)
+                if (removeMode != 0)
                 {
                     // Removal runs attribute changes before decryption so the files can be listed
                     // and rewritten; reordering may leave the enumeration empty.
-                    switch (lck)
+                    switch (removeMode)
                     {
                         case 1:
                             FolderHelper.UnprotectFolder(folder);
@@ -363,18 +363,18 @@ namespace a
                     RemoveLockedFolder(folder);
                     AddUnlockedFolder(folder);
                 }
-                if (hde > 0)
+                if (addMode > 0)
                 {
                     // The folder is recorded as locked with its mode number before any protection
                     // is applied, so a failure during protection still leaves it listed as locked.
                     // The mode string is later read back by RefreshFolderList.
-                    AddLockedFolder(folder, hde.ToString());
+                    AddLockedFolder(folder, addMode.ToString());
                     // The folder's desktop.ini customisation is skipped in quick mode.
-                    if (!isQuickMode)
+                    if (!useDefaultIcon)
                         FolderHelper.SetDesktopIni(folder, true);
                     // Encryption runs before lock or protect in cases 5 to 7, so the files are
                     // still writable while being rewritten.
-                    switch (hde)
+                    switch (addMode)
                     {
                         case 1:
                             FolderHelper.ProtectFolder(folder);
@@ -484,13 +484,13 @@ namespace a
                         MessageBox.Show("Some files in \"" + folder + "\" could not be encrypted.", Program.AppTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                 }
-                // play removes the folder from the unlocked list without adding it anywhere else;
-                // callers that secure a folder pass true.
-                if (play)
+                // cleanEntry removes the folder from the unlocked list without adding it anywhere
+                // else; callers that secure a folder pass true.
+                if (cleanEntry)
                 {
                     RemoveUnlockedFolder(folder);
                 }
-                if (open)
+                if (openFolder)
                 {
                     try
                     {
@@ -564,7 +564,7 @@ namespace a
         /// Copies the folder names first because ProcessFolder deletes rows from this same table,
         /// and changing a DataRowCollection while iterating it throws.
         /// </summary>
-        private void UnlockAllFolders()
+        private void LockUnlockedFolders()
         {
             List<string> lstFolders = new List<string>();
             foreach (DataRow r in Program.Data.Tables["UNLOCKED-FOLDER"].Rows)
@@ -616,8 +616,8 @@ namespace a
         }
 
         /// <summary>
-        /// Rebuilds the list and status counts from the two tables. The Lock/Unlock All buttons
-        /// stay enabled as long as either table has rows; each "selected" button needs at least one
+        /// Rebuilds the list and status counts from the two tables. The Refresh and Remove buttons
+        /// stay enabled as long as either table has rows; Secure and Insecure each need at least one
         /// row in the table it acts on.
         /// </summary>
         private void RefreshFolderList()
@@ -712,12 +712,12 @@ namespace a
                     {
                         if (MessageBox.Show("Do you want Secure Folder to secure [Lock + Hide] unlocked folders?", Program.AppTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.Yes)
                         {
-                            this.UnlockAllFolders();
+                            this.LockUnlockedFolders();
                         }
                     }
                     else if (option2 == 1)
                     {
-                        this.UnlockAllFolders();
+                        this.LockUnlockedFolders();
                     }
                 }
 
@@ -886,7 +886,7 @@ namespace a
             }
         }
 
-        private void LockFolder2(string folder)
+        private void RelockFolder(string folder)
         {
             // TopMost is turned off so the dialogs below are not hidden behind this form, then
             // restored at the end.
@@ -950,7 +950,7 @@ namespace a
                     this.lockWorker.RunWorkerAsync(new Arguments { Folder = folder, AddMode = securityMode, CleanEntry = true });
                     // Timer and label are reset after the worker starts; the elapsed count begins
                     // at 1 second.
-                    progressStep = 1;
+                    elapsedSeconds = 1;
                     timeLabel.Text = "Time : 1 sec.";
                     elapsedTimer.Start();
                 }
@@ -965,8 +965,8 @@ namespace a
         }
 
         /// <summary>
-        /// mode selects which single panel fills the window: 1 password, 2 login, 3 setup, 4
-        /// register. The client size is shrunk to that panel. Any other value skips
+        /// mode selects which single panel fills the window: 1 password, 2 login, 3 lock, 4
+        /// unlock. The client size is shrunk to that panel. Any other value skips
         /// InitializeComponent and leaves every control null.
         /// </summary>
         internal MainForm(int mode)
@@ -1041,21 +1041,21 @@ namespace a
         /// <summary>
         /// The icon is hidden before the worker starts; OnExitCompleted then ends the application.
         /// </summary>
-        private void HideToTray(object sender, EventArgs e)
+        private void OnTrayLockAndExitClick(object sender, EventArgs e)
         {
             this.trayIcon.Visible = false;
             base.Hide();
             this.exitWorker.RunWorkerAsync();
         }
 
-        private void OnSettingsChanged(object sender, EventArgs e)
+        private void OnApplicationExit(object sender, EventArgs e)
         {
             this.ApplyCloseAction();
         }
 
-        private void UnlockAllWork(object sender, DoWorkEventArgs e)
+        private void OnExitWork(object sender, DoWorkEventArgs e)
         {
-            this.UnlockAllFolders();
+            this.LockUnlockedFolders();
         }
 
         private void OnExitCompleted(object sender, RunWorkerCompletedEventArgs e)
@@ -1064,24 +1064,24 @@ namespace a
         }
 
         /// <summary>
-        /// Runs on the worker thread with startupFolder, not the argument passed to RunWorkerAsync.
+        /// Runs on the worker thread with selectedFolder, not the argument passed to RunWorkerAsync.
         /// Mode 7 undoes everything and opens the folder in Explorer.
         /// </summary>
-        private void OnLockWork(object sender, DoWorkEventArgs e)
+        private void OnOpenWork(object sender, DoWorkEventArgs e)
         {
-            this.ProcessFolder(startupFolder, 7, 0, false, true);
+            this.ProcessFolder(selectedFolder, 7, 0, false, true);
         }
 
         /// <summary>
         /// Runs back on the UI thread, so the list controls can be touched here.
         /// </summary>
-        private void OnLockCompleted(object sender, RunWorkerCompletedEventArgs e)
+        private void OnOpenWorkCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             this.RefreshFolderList();
             progressStatusLabel.Visible = false;
         }
 
-        private void OnLogoMouseEnter(object sender, EventArgs e)
+        private void OnLogoMouseHover(object sender, EventArgs e)
         {
             loginLogoLabel.Image = Properties.Resources.LogoHoverImage;
         }

@@ -159,12 +159,12 @@ namespace a
 			if (iconCheckBox.Checked)
 			{
 				// An unchecked box turns quick mode on, meaning the default icon is kept.
-				MainForm.isQuickMode = false;
+				MainForm.useDefaultIcon = false;
 				Program.Data.Tables["SETTINGS"].Rows[0]["DEFAULT-ICON"] = "0";
 			}
 			else
 			{
-				MainForm.isQuickMode = true;
+				MainForm.useDefaultIcon = true;
 				Program.Data.Tables["SETTINGS"].Rows[0]["DEFAULT-ICON"] = "1";
 			}
 		}

@@ -42,7 +42,7 @@ namespace SecureFolder.Tests
                 box.Text = "wrong";
                 Ui.Call(form, "OnUnlockPasswordKeyDown", new KeyEventArgs(Keys.Enter));
                 refused = box.Text;
-                Ui.Call(form, "OnPasswordBoxEnter");
+                Ui.Call(form, "OnUnlockResetTick");
                 box.Text = "pw";
                 Ui.Call(form, "OnPanelInsecureClick");
                 return true;

@@ -91,10 +91,10 @@ namespace SecureFolder.Tests
         {
             MainForm main = LoggedIn();
             string folder = Secured(main);
-            Run(main, folder, "OnLockButtonClick", "unlockWorker");
+            Run(main, folder, "OnFolderListDoubleClick", "unlockWorker");
             Assert.Equal("Unlocked", State(main, folder));
             Assert.Equal("content of a.txt", File.ReadAllText(Path.Combine(folder, "a.txt")));
-            Run(main, folder, "OnLockButtonClick", "lockWorker");
+            Run(main, folder, "OnFolderListDoubleClick", "lockWorker");
             Assert.Equal("E", State(main, folder));
             Assert.True(File.Exists(Path.Combine(folder, "a.txt.xxx")));
         }
@@ -104,11 +104,11 @@ namespace SecureFolder.Tests
         {
             MainForm main = LoggedIn();
             string folder = Secured(main);
-            Run(main, folder, "OnLockButtonClick", "unlockWorker");
+            Run(main, folder, "OnFolderListDoubleClick", "unlockWorker");
             Check(main, folder);
             // Secured meanwhile by another start of the program, while still selected as unlocked.
             new MainForm().ProcessFolder(folder, 0, 3, true, false);
-            Ui.Call(main, "OnLockButtonClick");
+            Ui.Call(main, "OnFolderListDoubleClick");
             Assert.Contains(Ui.Messages, m => m.StartsWith("Selected folder \"" + folder.ToLower() + "\" is already locked."));
             Assert.True(Ui.Get<MenuStrip>(main, "mainMenu").Enabled);
             Assert.True(Ui.Get<ListView>(main, "folderList").Visible);
@@ -189,12 +189,12 @@ namespace SecureFolder.Tests
         {
             MainForm main = LoggedIn();
             string folder = Secured(main);
-            Run(main, folder, "OnLockButtonClick", "unlockWorker");
+            Run(main, folder, "OnFolderListDoubleClick", "unlockWorker");
             // Lock & Exit from the tray menu, inside the program's own message loop, which the
             // exit ends; a timer ends it too if the program never exits.
             bool exited = true;
             Timer start = new Timer { Interval = 100 };
-            start.Tick += (s, e) => { start.Stop(); Ui.Call(main, "HideToTray"); };
+            start.Tick += (s, e) => { start.Stop(); Ui.Call(main, "OnTrayLockAndExitClick"); };
             Timer limit = new Timer { Interval = 10000 };
             limit.Tick += (s, e) => { exited = false; Application.ExitThread(); };
             start.Start();

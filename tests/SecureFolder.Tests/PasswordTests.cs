@@ -30,7 +30,7 @@ namespace SecureFolder.Tests
             Assert.False(Ui.Get<Button>(login, "loginButton").Enabled);
             Assert.False(Ui.Get<MenuStrip>(login, "mainMenu").Enabled);
 
-            Ui.Call(login, "OnPasswordBoxLeave");
+            Ui.Call(login, "OnLoginResetTick");
             Assert.Equal("", box.Text);
             box.Text = "s3cret";
             Ui.Call(login, "OnLoginClick");
