@@ -18,7 +18,7 @@ namespace a
 	{
 		#region Event Handlers
 		//-
-		#region View QUICK Sub-Menu
+		#region Progress Panel
 		private void OnProgressPanelVisibleChanged(object sender, System.EventArgs e)
 		{
 			if (!progressPanel.Visible)
@@ -103,7 +103,7 @@ namespace a
 		#endregion
 		#endregion
 
-		#region Tool Menu
+		#region File Menu
 		private void OnChangePasswordClick(object sender = null, System.EventArgs e = null)
 		{
 			//  change password
@@ -139,7 +139,7 @@ namespace a
 		}
 		#endregion
 
-		#region Configure Menu
+		#region Tools and Help Menus
 		private void OnAboutClick(object sender = null, System.EventArgs e = null)
 		{
 			string iconLibrary;
@@ -294,7 +294,7 @@ namespace a
 		}
 		#endregion
 
-		#region Different Drive related events
+		#region Update Check
 		//-
 		private void OnCheckUpdatesClick(object sender = null, System.EventArgs e = null)
 		{
@@ -442,7 +442,7 @@ namespace a
 			}
 		}
 		#endregion
-		#region Radio|Check button events
+		#region List Selection
 		//-
 		private void OnListItemSelected(object sender = null, ListViewItemSelectionChangedEventArgs e = null)
 		{
@@ -452,7 +452,7 @@ namespace a
 		}
 		#endregion
 
-		#region Some THREAD functions
+		#region Drop Worker
 		//-  thread
 		private void OnDropWork(object sender = null, DoWorkEventArgs e = null)
 		{
@@ -505,7 +505,7 @@ namespace a
 		}
 		#endregion
 
-		#region Password mouse and leave events
+		#region Password Reset
 		//-
 		private void OnLoginResetTick(object sender = null, System.EventArgs e = null)
 		{
@@ -752,7 +752,7 @@ namespace a
 		}
 		#endregion
 
-		#region othe top level event
+		#region Check Box Events
 		//-
 		private void OnTopMostChanged(object sender = null, System.EventArgs e = null)
 		{
@@ -776,7 +776,7 @@ namespace a
 		}
 		#endregion
 
-		#region Popup Menu Events
+		#region Add and Remove
 		//-
 		private void OnAddFolderClick(object sender = null, System.EventArgs e = null)
 		{
