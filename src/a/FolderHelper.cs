@@ -47,7 +47,7 @@ namespace a
                     AppBlockerList.Items.Add(keyValue);
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
             }
         }
@@ -99,7 +99,7 @@ namespace a
             for (int i = 0; i < text.Length; i++)
             {
                 c = text[i];
-                userEntryReverse.Push((int)c);
+                userEntryReverse.Push(c);
             }
             foreach (int sChar in userEntryReverse)
             {
@@ -127,17 +127,17 @@ namespace a
             return plainText.ToString();
         }
 
-        internal static String HashString(String sInputString)
+        internal static String HashString(String text)
         {
-            SHA512Managed sMan = new SHA512Managed();
-            StringBuilder sha512hash = new StringBuilder();
-            byte[] shash = sMan.ComputeHash(Encoding.Default.GetBytes(sInputString + "ebin"));
-            for (int i = 0; i < shash.Length; i++)
+            SHA512Managed sha512 = new SHA512Managed();
+            StringBuilder hexHash = new StringBuilder();
+            byte[] hash = sha512.ComputeHash(Encoding.Default.GetBytes(text + "ebin"));
+            for (int i = 0; i < hash.Length; i++)
             {
-                sha512hash.Append(shash[i].ToString("x2"));
+                hexHash.Append(hash[i].ToString("x2"));
             }
-            sMan.Clear();
-            return sha512hash.ToString();
+            sha512.Clear();
+            return hexHash.ToString();
         }
 
         static bool IsWebAddress(String url)
@@ -150,19 +150,18 @@ namespace a
         {
             try
             {
-                XmlReader objXML = XmlReader.Create(@"http://updates.securefolder.example/ProdInfo.xml");
-                objXML.ReadStartElement("Secure-Folder");
-                String pID = objXML.ReadElementString("ProductID");
-                String pVer = objXML.ReadElementString("ProductVersion");
-                String pSize = objXML.ReadElementString("Size");
-                String pMsg = objXML.ReadElementString("Message");
-                String pURL = objXML.ReadElementString("DownloadURL");
-                String pWhatsNew = objXML.ReadElementString("WhatsNew");
-                String pDate = objXML.ReadElementString("Date");                                
-                string prodv = pVer;
+                XmlReader reader = XmlReader.Create(@"http://updates.securefolder.example/ProdInfo.xml");
+                reader.ReadStartElement("Secure-Folder");
+                String pID = reader.ReadElementString("ProductID");
+                String pVer = reader.ReadElementString("ProductVersion");
+                String pSize = reader.ReadElementString("Size");
+                String pMsg = reader.ReadElementString("Message");
+                String pURL = reader.ReadElementString("DownloadURL");
+                String pWhatsNew = reader.ReadElementString("WhatsNew");
+                String pDate = reader.ReadElementString("Date");                                
                 if (Convert.ToInt32(pID) > Convert.ToInt32(Application.ProductVersion.Replace(".", ""))) 
                 {
-                    if (MessageBox.Show("New version of Secure Folder " + prodv + " is available. \n" + "\n" + "Version " + prodv + " (" + pDate + ")" + "\n" + "Size: " + pSize + "KB." + "\n\nWhats new in this version?\n" + pWhatsNew + " \n\nClick \"Yes\" to download latest version(" + prodv + ").", Application.ProductName + " Update", MessageBoxButtons.YesNo) == System.Windows.Forms.DialogResult.Yes)
+                    if (MessageBox.Show("New version of Secure Folder " + pVer + " is available. \n" + "\n" + "Version " + pVer + " (" + pDate + ")" + "\n" + "Size: " + pSize + "KB." + "\n\nWhats new in this version?\n" + pWhatsNew + " \n\nClick \"Yes\" to download latest version(" + pVer + ").", Application.ProductName + " Update", MessageBoxButtons.YesNo) == DialogResult.Yes)
                     {
                         if (File.Exists(Path.Combine(Application.StartupPath, "Update.exe")))
                         {
@@ -174,9 +173,9 @@ namespace a
                         }
                     }
                 }
-                objXML.Close();
+                reader.Close();
             }
-            catch (Exception ex)
+            catch (Exception)
             {
             }
         }
@@ -185,19 +184,19 @@ namespace a
         {
             try
             {
-                XmlReader objXML = XmlReader.Create(@"http://updates.securefolder.example/ProdInfo.xml");
-                objXML.ReadStartElement("Secure-Folder");
-                String pID = objXML.ReadElementString("ProductID");
-                String pVer = objXML.ReadElementString("ProductVersion");
-                String pSize = objXML.ReadElementString("Size");
-                String pMsg = objXML.ReadElementString("Message");
-                String pURL = objXML.ReadElementString("DownloadURL");
-                String pWhatsNew = objXML.ReadElementString("WhatsNew");
-                String pDate = objXML.ReadElementString("Date");
-                string prodv = pVer.Substring(0, 3);
+                XmlReader reader = XmlReader.Create(@"http://updates.securefolder.example/ProdInfo.xml");
+                reader.ReadStartElement("Secure-Folder");
+                String pID = reader.ReadElementString("ProductID");
+                String pVer = reader.ReadElementString("ProductVersion");
+                String pSize = reader.ReadElementString("Size");
+                String pMsg = reader.ReadElementString("Message");
+                String pURL = reader.ReadElementString("DownloadURL");
+                String pWhatsNew = reader.ReadElementString("WhatsNew");
+                String pDate = reader.ReadElementString("Date");
+                string shortVersion = pVer.Substring(0, 3);
                 if (Convert.ToInt32(pID) > Convert.ToInt32(Application.ProductVersion.Replace(".", "")))
                 {
-                    if (MessageBox.Show("Secure Folder " + prodv + " is available. \n" + "\n" + "Version " + pVer + " (" + pDate + ")" + "\n" + "Size: " + pSize + "KB." + "\n\nWhats new in this version?\n" + pWhatsNew + " \n\nClick \"Yes\" to download latest version(" + pVer + ").", Application.ProductName + " Update", MessageBoxButtons.YesNo) == System.Windows.Forms.DialogResult.Yes)
+                    if (MessageBox.Show("Secure Folder " + shortVersion + " is available. \n" + "\n" + "Version " + pVer + " (" + pDate + ")" + "\n" + "Size: " + pSize + "KB." + "\n\nWhats new in this version?\n" + pWhatsNew + " \n\nClick \"Yes\" to download latest version(" + pVer + ").", Application.ProductName + " Update", MessageBoxButtons.YesNo) == DialogResult.Yes)
                     {
                         if (File.Exists(Path.Combine(Application.StartupPath, "Update.exe")))
                         {
@@ -213,7 +212,7 @@ namespace a
                                     Process.Start(pURL);
                                 }
                             }
-                            catch (Exception ex)
+                            catch (Exception)
                             {
                             }
                         }
@@ -223,15 +222,15 @@ namespace a
                 {
                     MessageBox.Show("You are using " + Program.AppTitle + ", this is the latest version!", Program.AppTitle, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
-                objXML.Close();
+                reader.Close();
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 MessageBox.Show("WebException: Please check your internet connection and firewall settings.", Program.AppTitle, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }
 
-        static void RemoveAttributes1(string path)
+        static void HideFiles(string path)
         {
             foreach (string filename in Directory.GetFiles(path, "*.*", SearchOption.TopDirectoryOnly))
             {
@@ -251,7 +250,7 @@ namespace a
             try
             {
                 File.SetAttributes(path, FileAttributes.Normal);
-                RemoveAttributes1(path);
+                HideFiles(path);
                 foreach (string folder in Directory.GetDirectories(path))
                 {
                     LockFolder(folder);
@@ -262,7 +261,7 @@ namespace a
             { }
         }
 
-        static void NrmlAttributes1(string path)
+        static void ResetFileAttributes(string path)
         {
             foreach (string filename in Directory.GetFiles(path, "*.*", SearchOption.TopDirectoryOnly))
             {
@@ -281,7 +280,7 @@ namespace a
             try
             {
                 File.SetAttributes(path, FileAttributes.Normal);
-                NrmlAttributes1(path);
+                ResetFileAttributes(path);
                 foreach (string folder in Directory.GetDirectories(path))
                 {
                     UnlockFolder(folder);
@@ -305,10 +304,10 @@ namespace a
             }
             try
             {
-                DirectoryInfo FileDelete = new DirectoryInfo(path);
-                DirectorySecurity ACLSecurity = FileDelete.GetAccessControl();
-                ACLSecurity.AddAccessRule(new FileSystemAccessRule("Everyone", FileSystemRights.Delete | FileSystemRights.ReadData | FileSystemRights.DeleteSubdirectoriesAndFiles, AccessControlType.Deny));
-                FileDelete.SetAccessControl(ACLSecurity);
+                DirectoryInfo folderInfo = new DirectoryInfo(path);
+                DirectorySecurity security = folderInfo.GetAccessControl();
+                security.AddAccessRule(new FileSystemAccessRule("Everyone", FileSystemRights.Delete | FileSystemRights.ReadData | FileSystemRights.DeleteSubdirectoriesAndFiles, AccessControlType.Deny));
+                folderInfo.SetAccessControl(security);
             }
             catch
             {
@@ -318,49 +317,49 @@ namespace a
         //Used to set on a drive in file format NTFS.
         internal static void ProtectFolder(String path)
         {
-            DriveInfo DeleteSettin = new DriveInfo(Directory.GetDirectoryRoot(path));
-            if (DeleteSettin.DriveFormat == "NTFS")
+            DriveInfo drive = new DriveInfo(Directory.GetDirectoryRoot(path));
+            if (drive.DriveFormat == "NTFS")
             {
                 DenyDeleteRight(path);
             }
         }
 
-        static void DenyDeleteRight2(String path)
+        static void AllowDeleteRight(String path)
         {            
             try
             {
-                DirectoryInfo FileDelete = new DirectoryInfo(path);
-                DirectorySecurity ACLSecurity = FileDelete.GetAccessControl();
-                ACLSecurity.RemoveAccessRule(new FileSystemAccessRule("Everyone", FileSystemRights.Delete | FileSystemRights.ReadData | FileSystemRights.DeleteSubdirectoriesAndFiles, AccessControlType.Deny));
-                FileDelete.SetAccessControl(ACLSecurity);
+                DirectoryInfo folderInfo = new DirectoryInfo(path);
+                DirectorySecurity security = folderInfo.GetAccessControl();
+                security.RemoveAccessRule(new FileSystemAccessRule("Everyone", FileSystemRights.Delete | FileSystemRights.ReadData | FileSystemRights.DeleteSubdirectoriesAndFiles, AccessControlType.Deny));
+                folderInfo.SetAccessControl(security);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 try
                 {
-                    Process ACLSecure = new Process();
-                    ProcessStartInfo ACLSecureSI = new ProcessStartInfo("CACLS", @"""" + path + @""" /E /R everyone");
-                    ACLSecureSI.WindowStyle = ProcessWindowStyle.Hidden;
-                    ACLSecureSI.UseShellExecute = true;
-                    ACLSecure.StartInfo = ACLSecureSI;
-                    ACLSecure.Start();
-                    ACLSecure.WaitForExit();
+                    Process cacls = new Process();
+                    ProcessStartInfo caclsInfo = new ProcessStartInfo("CACLS", @"""" + path + @""" /E /R everyone");
+                    caclsInfo.WindowStyle = ProcessWindowStyle.Hidden;
+                    caclsInfo.UseShellExecute = true;
+                    cacls.StartInfo = caclsInfo;
+                    cacls.Start();
+                    cacls.WaitForExit();
                 }
-                catch(Exception exx)
+                catch (Exception)
                 {
                 }
                
             }
         }
 
-        static void DenyDeleteRight22(String path)
+        static void AllowDeleteRightRecursive(String path)
         {
-            DenyDeleteRight2(path);
+            AllowDeleteRight(path);
             try
             {
                 foreach (string folder in Directory.GetDirectories(path))
                 {
-                    DenyDeleteRight22(folder);
+                    AllowDeleteRightRecursive(folder);
                 }
             }
             catch
@@ -371,25 +370,25 @@ namespace a
         //Used to remove the "deny" from a drive in file format NTFS.
         internal static void UnprotectFolder(String path)
         {
-            DriveInfo DeleteSettin = new DriveInfo(Directory.GetDirectoryRoot(path));
-            if (DeleteSettin.DriveFormat == "NTFS")
+            DriveInfo drive = new DriveInfo(Directory.GetDirectoryRoot(path));
+            if (drive.DriveFormat == "NTFS")
             {
-                DenyDeleteRight22(path);
+                AllowDeleteRightRecursive(path);
             }
         }
         
         /// <summary>False when the file could not be encrypted; the plain file then stays.</summary>
-        internal static bool EncryptFile(String inputFile, String outputFile, String SymKey)
+        internal static bool EncryptFile(String inputFile, String outputFile, String key)
         {
             if ((String.Compare(Path.GetFileName(inputFile), "desktop.ini", true) != 0) && (String.Compare(Path.GetExtension(inputFile), ".xxx", true) != 0))
             {
-                File.SetAttributes(inputFile, System.IO.FileAttributes.Normal);
+                File.SetAttributes(inputFile, FileAttributes.Normal);
                 try
                 {
-                    SharpAESCrypt.SharpAESCrypt.Encrypt(SymKey, inputFile, outputFile);
+                    SharpAESCrypt.SharpAESCrypt.Encrypt(key, inputFile, outputFile);
                     File.Delete(inputFile);
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
                     return false;
                 }
@@ -398,14 +397,14 @@ namespace a
         }
 
         /// <summary>False when the file could not be decrypted (wrong key, damaged file); the encrypted file then stays.</summary>
-        internal static bool DecryptFile(String inputFile, String outputFile, String SymKey)
+        internal static bool DecryptFile(String inputFile, String outputFile, String key)
         {
             try
             {
-                SharpAESCrypt.SharpAESCrypt.Decrypt(SymKey, inputFile, outputFile);
+                SharpAESCrypt.SharpAESCrypt.Decrypt(key, inputFile, outputFile);
                 File.Delete(inputFile);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 return false;
             }
@@ -414,7 +413,7 @@ namespace a
 
         internal static void SetShowSuperHidden(Boolean hideFiles)
         {
-            if (hideFiles == true)
+            if (hideFiles)
             {
                 Registry.CurrentUser.CreateSubKey(@"Software\Microsoft\Windows\CurrentVersion\Explorer\Advanced")
                    .SetValue("ShowSuperHidden", 0, RegistryValueKind.DWord);
@@ -438,53 +437,53 @@ namespace a
 
         internal static void SetDesktopIni(String path, Boolean setIcon)
         {
-            String Desktopini = Path.Combine(path, "Desktop.ini");
-            if (setIcon == true)
+            String desktopIni = Path.Combine(path, "Desktop.ini");
+            if (setIcon)
             {
                 try
                 {
-                    if (File.Exists(Desktopini))
+                    if (File.Exists(desktopIni))
                     {
-                        File.SetAttributes(Desktopini, FileAttributes.Normal);
-                        File.Move(Desktopini, Path.Combine(path, "Desktop.ini.bak"));
+                        File.SetAttributes(desktopIni, FileAttributes.Normal);
+                        File.Move(desktopIni, Path.Combine(path, "Desktop.ini.bak"));
                     }
-                    FileStream Fs = new FileStream(Desktopini, FileMode.Create, FileAccess.Write);
-                    StreamWriter Sw = new StreamWriter(Fs);
-                    Sw.WriteLine(";Secure Folder - Peltatro Zendalin");
-                    Sw.WriteLine("[.ShellClassInfo]");
-                    String fpath = Application.ExecutablePath;
+                    FileStream stream = new FileStream(desktopIni, FileMode.Create, FileAccess.Write);
+                    StreamWriter writer = new StreamWriter(stream);
+                    writer.WriteLine(";Secure Folder - Peltatro Zendalin");
+                    writer.WriteLine("[.ShellClassInfo]");
+                    String iconFile = Application.ExecutablePath;
                     switch (Modes.IconStyle)
                     {
                         case 1:
-                            fpath = Application.ExecutablePath;
+                            iconFile = Application.ExecutablePath;
                             break;
                         case 2:
                             if (File.Exists(Path.Combine(Application.StartupPath, "blue.ico")))
                             {
-                                fpath = Path.Combine(Application.StartupPath, "blue.ico");
+                                iconFile = Path.Combine(Application.StartupPath, "blue.ico");
                             }
                             break;
                         case 3:
                             if (File.Exists(Path.Combine(Application.StartupPath, "green.ico")))
                             {
-                                fpath = Path.Combine(Application.StartupPath, "green.ico");
+                                iconFile = Path.Combine(Application.StartupPath, "green.ico");
                             }
                             break;
                         case 4:
                             if (File.Exists(Path.Combine(Application.StartupPath, "gray.ico")))
                             {
-                                fpath = Path.Combine(Application.StartupPath, "gray.ico");
+                                iconFile = Path.Combine(Application.StartupPath, "gray.ico");
                             }
                             break;
                     }
-                    Sw.WriteLine("IconFile=" + fpath);
-                    Sw.WriteLine("IconIndex=0");
-                    Sw.Close();
-                    Fs.Close();
-                    File.SetAttributes(Desktopini, FileAttributes.ReadOnly | FileAttributes.System | FileAttributes.Hidden);
-                    File.SetAttributes(path, System.IO.FileAttributes.System);
+                    writer.WriteLine("IconFile=" + iconFile);
+                    writer.WriteLine("IconIndex=0");
+                    writer.Close();
+                    stream.Close();
+                    File.SetAttributes(desktopIni, FileAttributes.ReadOnly | FileAttributes.System | FileAttributes.Hidden);
+                    File.SetAttributes(path, FileAttributes.System);
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
                 }
             }
@@ -492,17 +491,17 @@ namespace a
             {
                 try
                 {
-                    if (File.Exists(Desktopini))
+                    if (File.Exists(desktopIni))
                     {
-                        File.SetAttributes(Desktopini, FileAttributes.Normal);
-                        File.Delete(Desktopini);
-                        File.SetAttributes(path, System.IO.FileAttributes.Normal);
+                        File.SetAttributes(desktopIni, FileAttributes.Normal);
+                        File.Delete(desktopIni);
+                        File.SetAttributes(path, FileAttributes.Normal);
                         File.Move(Path.Combine(path, "Desktop.ini.bak"), Path.Combine(path, "Desktop.ini"));
                         File.SetAttributes(Path.Combine(path, "Desktop.ini"), FileAttributes.Hidden | FileAttributes.System);
-                        File.SetAttributes(path, System.IO.FileAttributes.System);
+                        File.SetAttributes(path, FileAttributes.System);
                     }
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
                 }
             }
