@@ -40,9 +40,9 @@ internal class Modes : Form
 
 	private Label label1;
 
-	private Label lblLogo;
+	private Label lblFolderIcon;
 
-	private TrackBar trackBar1;
+	private TrackBar iconTrackBar;
 
 	private GroupBox groupBox1;
 
@@ -64,29 +64,28 @@ internal class Modes : Form
 	/// </summary>
 	private int GetSelectedMode()
 	{
-		int num = 0;
+		int mode = 0;
 		if (chkLock.Checked && chkLock.Enabled)
 		{
-			num++;
+			mode++;
 		}
 		if (chkHide.Checked)
 		{
-			num += 2;
+			mode += 2;
 		}
 		if (chkEncrypt.Checked)
 		{
-			num += 4;
+			mode += 4;
 		}
-		return num;
+		return mode;
 	}
 
 	private void Modes_Load(object sender, EventArgs e)
 	{
-		Point location = Location;
 		// Puts the mouse cursor over the Secure button.
-		System.Windows.Forms.Cursor.Position = new Point(location.X + btnSecure.Location.X + 30, Location.Y + btnSecure.Location.Y + 25);
+		Cursor.Position = new Point(Location.X + btnSecure.Location.X + 30, Location.Y + btnSecure.Location.Y + 25);
 		btnSecure.Select();
-		trackBar1.Value = 1;
+		iconTrackBar.Value = 1;
 		switch (MainForm.securityMode)
 		{
 		case 1:
@@ -139,28 +138,28 @@ internal class Modes : Form
 	{
 		MainForm.securityMode = GetSelectedMode();
 		// The trackbar runs from 1 to 4, one value per FolderIcon resource.
-		IconStyle = trackBar1.Value;
+		IconStyle = iconTrackBar.Value;
 		Close();
 	}
 
-	private void trackBar1_Scroll(object sender, EventArgs e)
+	private void iconTrackBar_Scroll(object sender, EventArgs e)
 	{
-		switch (trackBar1.Value)
+		switch (iconTrackBar.Value)
 		{
 		case 1:
-			lblLogo.Image = Properties.Resources.FolderIcon1;
+			lblFolderIcon.Image = Properties.Resources.FolderIcon1;
 			break;
 		case 2:
-			lblLogo.Image = Properties.Resources.FolderIcon2;
+			lblFolderIcon.Image = Properties.Resources.FolderIcon2;
 			break;
 		case 3:
-			lblLogo.Image = Properties.Resources.FolderIcon3;
+			lblFolderIcon.Image = Properties.Resources.FolderIcon3;
 			break;
 		case 4:
-			lblLogo.Image = Properties.Resources.FolderIcon4;
+			lblFolderIcon.Image = Properties.Resources.FolderIcon4;
 			break;
 		}
-		IconStyle = trackBar1.Value;
+		IconStyle = iconTrackBar.Value;
 	}
 
 	protected override void Dispose(bool disposing)
@@ -181,9 +180,9 @@ internal class Modes : Form
 		panel2 = new System.Windows.Forms.Panel();
 		groupBox1 = new System.Windows.Forms.GroupBox();
 		chkLock = new System.Windows.Forms.CheckBox();
-		lblLogo = new System.Windows.Forms.Label();
+		lblFolderIcon = new System.Windows.Forms.Label();
 		label10 = new System.Windows.Forms.Label();
-		trackBar1 = new System.Windows.Forms.TrackBar();
+		iconTrackBar = new System.Windows.Forms.TrackBar();
 		chkHide = new System.Windows.Forms.CheckBox();
 		label1 = new System.Windows.Forms.Label();
 		chkEncrypt = new System.Windows.Forms.CheckBox();
@@ -195,7 +194,7 @@ internal class Modes : Form
 		tableLayoutPanel2.SuspendLayout();
 		panel2.SuspendLayout();
 		groupBox1.SuspendLayout();
-		((System.ComponentModel.ISupportInitialize)trackBar1).BeginInit();
+		((System.ComponentModel.ISupportInitialize)iconTrackBar).BeginInit();
 		SuspendLayout();
 		tableLayoutPanel1.BackColor = System.Drawing.Color.LightSkyBlue;
 		tableLayoutPanel1.CellBorderStyle = System.Windows.Forms.TableLayoutPanelCellBorderStyle.Single;
@@ -238,9 +237,9 @@ internal class Modes : Form
 		panel2.Size = new System.Drawing.Size(247, 104);
 		panel2.TabIndex = 0;
 		groupBox1.Controls.Add(chkLock);
-		groupBox1.Controls.Add(lblLogo);
+		groupBox1.Controls.Add(lblFolderIcon);
 		groupBox1.Controls.Add(label10);
-		groupBox1.Controls.Add(trackBar1);
+		groupBox1.Controls.Add(iconTrackBar);
 		groupBox1.Controls.Add(chkHide);
 		groupBox1.Controls.Add(label1);
 		groupBox1.Controls.Add(chkEncrypt);
@@ -262,11 +261,11 @@ internal class Modes : Form
 		chkLock.Text = "&Lock";
 		toolTip.SetToolTip(chkLock, "Lock a folder.");
 		chkLock.UseVisualStyleBackColor = false;
-		lblLogo.Image = Properties.Resources.FolderIcon1;
-		lblLogo.Location = new System.Drawing.Point(197, 38);
-		lblLogo.Name = "lblLogo";
-		lblLogo.Size = new System.Drawing.Size(30, 28);
-		lblLogo.TabIndex = 40;
+		lblFolderIcon.Image = Properties.Resources.FolderIcon1;
+		lblFolderIcon.Location = new System.Drawing.Point(197, 38);
+		lblFolderIcon.Name = "lblLogo";
+		lblFolderIcon.Size = new System.Drawing.Size(30, 28);
+		lblFolderIcon.TabIndex = 40;
 		label10.AutoSize = true;
 		label10.BackColor = System.Drawing.Color.Transparent;
 		label10.Font = new System.Drawing.Font("Arial", 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
@@ -276,17 +275,17 @@ internal class Modes : Form
 		label10.Size = new System.Drawing.Size(41, 14);
 		label10.TabIndex = 37;
 		label10.Text = "Mode:";
-		trackBar1.AutoSize = false;
-		trackBar1.LargeChange = 1;
-		trackBar1.Location = new System.Drawing.Point(46, 41);
-		trackBar1.Maximum = 4;
-		trackBar1.Minimum = 1;
-		trackBar1.Name = "trackBar1";
-		trackBar1.Size = new System.Drawing.Size(138, 23);
-		trackBar1.TabIndex = 39;
-		trackBar1.TickStyle = System.Windows.Forms.TickStyle.None;
-		trackBar1.Value = 1;
-		trackBar1.Scroll += new System.EventHandler(trackBar1_Scroll);
+		iconTrackBar.AutoSize = false;
+		iconTrackBar.LargeChange = 1;
+		iconTrackBar.Location = new System.Drawing.Point(46, 41);
+		iconTrackBar.Maximum = 4;
+		iconTrackBar.Minimum = 1;
+		iconTrackBar.Name = "trackBar1";
+		iconTrackBar.Size = new System.Drawing.Size(138, 23);
+		iconTrackBar.TabIndex = 39;
+		iconTrackBar.TickStyle = System.Windows.Forms.TickStyle.None;
+		iconTrackBar.Value = 1;
+		iconTrackBar.Scroll += new System.EventHandler(iconTrackBar_Scroll);
 		chkHide.AutoSize = true;
 		chkHide.BackColor = System.Drawing.Color.Transparent;
 		chkHide.Checked = true;
@@ -357,7 +356,7 @@ internal class Modes : Form
 		panel2.ResumeLayout(false);
 		groupBox1.ResumeLayout(false);
 		groupBox1.PerformLayout();
-		((System.ComponentModel.ISupportInitialize)trackBar1).EndInit();
+		((System.ComponentModel.ISupportInitialize)iconTrackBar).EndInit();
 		ResumeLayout(false);
 	}
 }

@@ -16,7 +16,6 @@ namespace a
 	internal sealed class Program
 	{
 
-		// Methods
 		[DllImport("user32.dll", EntryPoint = "SwitchToThisWindow")]
 		public static extern void SwitchToThisWindow(IntPtr hWnd, bool fAltTab);
 
@@ -26,45 +25,45 @@ namespace a
 		{
 			Application.EnableVisualStyles();
 			Application.SetCompatibleTextRenderingDefault(false);
-			DataTable table = new DataTable("LOCKED-FOLDER");
-			table.Columns.Add(new DataColumn("FOLDER"));
-			table.Columns.Add(new DataColumn("MODE"));
-			Data.Tables.Add(table);
+			DataTable lockedFolders = new DataTable("LOCKED-FOLDER");
+			lockedFolders.Columns.Add(new DataColumn("FOLDER"));
+			lockedFolders.Columns.Add(new DataColumn("MODE"));
+			Data.Tables.Add(lockedFolders);
 			// FOLDER is the key that Rows.Contains relies on when a folder path is passed on the
 			// command line.
 			Data.Tables["LOCKED-FOLDER"].PrimaryKey = new DataColumn[] { Data.Tables["LOCKED-FOLDER"].Columns["FOLDER"] };
-			DataTable table2 = new DataTable("UNLOCKED-FOLDER");
-			table2.Columns.Add(new DataColumn("FOLDER"));
-			Data.Tables.Add(table2);
+			DataTable unlockedFolders = new DataTable("UNLOCKED-FOLDER");
+			unlockedFolders.Columns.Add(new DataColumn("FOLDER"));
+			Data.Tables.Add(unlockedFolders);
 			Data.Tables["UNLOCKED-FOLDER"].PrimaryKey = new DataColumn[] { Data.Tables["UNLOCKED-FOLDER"].Columns["FOLDER"] };
-			DataTable table3 = new DataTable("VIRTUAL-DRIVE");
-			table3.Columns.Add(new DataColumn("DRIVE"));
-			table3.Columns.Add(new DataColumn("PATH"));
-			Data.Tables.Add(table3);
+			DataTable virtualDrives = new DataTable("VIRTUAL-DRIVE");
+			virtualDrives.Columns.Add(new DataColumn("DRIVE"));
+			virtualDrives.Columns.Add(new DataColumn("PATH"));
+			Data.Tables.Add(virtualDrives);
 			Data.Tables["VIRTUAL-DRIVE"].PrimaryKey = new DataColumn[] { Data.Tables["VIRTUAL-DRIVE"].Columns["DRIVE"] };
-			DataTable table4 = new DataTable("SETTINGS");
-			table4.Columns.Add(new DataColumn("VALUE"));
-			table4.Columns.Add(new DataColumn("CONTEXT-MENU"));
-			table4.Columns.Add(new DataColumn("RECENT"));
-			table4.Columns.Add(new DataColumn("MODE"));
-			table4.Columns.Add(new DataColumn("COLOR"));
-			table4.Columns.Add(new DataColumn("VERSION"));
-			table4.Columns.Add(new DataColumn("USERNAME"));
-			table4.Columns.Add(new DataColumn("EXECUTION-COUNT"));
-			table4.Columns.Add(new DataColumn("HINT"));
-			table4.Columns.Add(new DataColumn("OS"));
-			table4.Columns.Add(new DataColumn("CLOSE-ACTION"));
-			table4.Columns.Add(new DataColumn("EMAIL"));
-			table4.Columns.Add(new DataColumn("DEFAULT-ICON"));
-			table4.Columns.Add(new DataColumn("HIDE-OPTION"));
-			table4.Columns.Add(new DataColumn("AUTO-LOCK"));
-			table4.Columns.Add(new DataColumn("SECURITY"));
-			table4.Columns.Add(new DataColumn("AUTO-UPDATE"));
-			table4.Columns.Add(new DataColumn("TOPMOST"));
-			table4.Columns.Add(new DataColumn("REGISTERED-USER"));
-			table4.Columns.Add(new DataColumn("UPDATE"));
-			table4.Columns.Add(new DataColumn("GRID"));
-			Data.Tables.Add(table4);
+			DataTable settings = new DataTable("SETTINGS");
+			settings.Columns.Add(new DataColumn("VALUE"));
+			settings.Columns.Add(new DataColumn("CONTEXT-MENU"));
+			settings.Columns.Add(new DataColumn("RECENT"));
+			settings.Columns.Add(new DataColumn("MODE"));
+			settings.Columns.Add(new DataColumn("COLOR"));
+			settings.Columns.Add(new DataColumn("VERSION"));
+			settings.Columns.Add(new DataColumn("USERNAME"));
+			settings.Columns.Add(new DataColumn("EXECUTION-COUNT"));
+			settings.Columns.Add(new DataColumn("HINT"));
+			settings.Columns.Add(new DataColumn("OS"));
+			settings.Columns.Add(new DataColumn("CLOSE-ACTION"));
+			settings.Columns.Add(new DataColumn("EMAIL"));
+			settings.Columns.Add(new DataColumn("DEFAULT-ICON"));
+			settings.Columns.Add(new DataColumn("HIDE-OPTION"));
+			settings.Columns.Add(new DataColumn("AUTO-LOCK"));
+			settings.Columns.Add(new DataColumn("SECURITY"));
+			settings.Columns.Add(new DataColumn("AUTO-UPDATE"));
+			settings.Columns.Add(new DataColumn("TOPMOST"));
+			settings.Columns.Add(new DataColumn("REGISTERED-USER"));
+			settings.Columns.Add(new DataColumn("UPDATE"));
+			settings.Columns.Add(new DataColumn("GRID"));
+			Data.Tables.Add(settings);
 			// The schema is built and committed before ReadXml, so the loaded file fills these
 			// tables rather than inferring new ones.
 			Data.AcceptChanges();
@@ -157,18 +156,18 @@ namespace a
 				{
 					if (Data.Tables.Contains("UNLOCKED-FOLDER"))
 					{
-						bool flag = false;
+						bool useDefaultIcon = false;
 						// A configuration without a DEFAULT-ICON column counts as "use default
 						// icon", so no desktop.ini is written for the folder.
 						if (!Data.Tables["SETTINGS"].Columns.Contains("DEFAULT-ICON") || (Data.Tables["SETTINGS"].Rows[0]["DEFAULT-ICON"].ToString() == "1"))
 						{
-							flag = true;
+							useDefaultIcon = true;
 						}
 						while (Data.Tables["UNLOCKED-FOLDER"].Rows.Count > 0)
 						{
 							// Each unlocked row in turn is relocked and moved to the locked rows.
 							string path = Data.Tables["UNLOCKED-FOLDER"].Rows[0]["FOLDER"].ToString();
-							if (!flag)
+							if (!useDefaultIcon)
 							{
 								FolderHelper.SetDesktopIni(path, true);
 							}
@@ -180,10 +179,10 @@ namespace a
 								// that is already locked throws. The empty catch swallows that, so
 								// the unlocked row is dropped either way.
 								Data.Tables["UNLOCKED-FOLDER"].Rows.RemoveAt(0);
-								DataRow row2 = Data.Tables["LOCKED-FOLDER"].NewRow();
-								row2["FOLDER"] = path;
-								row2["MODE"] = "3";
-								Data.Tables["LOCKED-FOLDER"].Rows.Add(row2);
+								DataRow lockedRow = Data.Tables["LOCKED-FOLDER"].NewRow();
+								lockedRow["FOLDER"] = path;
+								lockedRow["MODE"] = "3";
+								Data.Tables["LOCKED-FOLDER"].Rows.Add(lockedRow);
 							}
 							catch (Exception)
 							{
@@ -268,7 +267,6 @@ namespace a
 			Data.WriteXml(ConfigPath);
 		}
 
-		// Fields
 		internal static string SelectedFolder;
 		internal static string ConfigPath;
 		internal static string RegistryKeyPath;

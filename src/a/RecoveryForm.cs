@@ -18,7 +18,7 @@ namespace a
 		private IContainer components;
 		private Label folderLabel;
 		private FolderBrowserDialog folderBrowserDialog;
-		private System.ComponentModel.BackgroundWorker backgroundWorker;
+		private BackgroundWorker backgroundWorker;
 		private Label statusLabel;
 		private System.Windows.Forms.Timer closeTimer;
 		private TextBox txtFolder;
@@ -37,13 +37,13 @@ namespace a
 
 		private void btnRecoveryBrowse_Click(object sender, EventArgs e)
 		{
-			RegistryKey advanced = Microsoft.Win32.Registry.CurrentUser.CreateSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Explorer\\Advanced");
+			RegistryKey advanced = Registry.CurrentUser.CreateSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Explorer\\Advanced");
 			object showSuperHidden = advanced.GetValue("ShowSuperHidden", 0), hidden = advanced.GetValue("Hidden", 2);
 			// 隠しフォルダより下が見えない（隠す）の非表示を解除
-			Microsoft.Win32.Registry.CurrentUser.CreateSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Explorer\\Advanced").SetValue(
+			Registry.CurrentUser.CreateSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Explorer\\Advanced").SetValue(
 				"ShowSuperHidden", 1, RegistryValueKind.DWord);
 			// 隠しフォルダの表示を可能にする
-			Microsoft.Win32.Registry.CurrentUser.CreateSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Explorer\\Advanced").SetValue(
+			Registry.CurrentUser.CreateSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Explorer\\Advanced").SetValue(
 				"Hidden", 1, RegistryValueKind.DWord);
 
 			// The two Explorer settings are switched on before the picker opens so hidden and
@@ -56,10 +56,10 @@ namespace a
 			}
 
 			// 隠しフォルダより下が見えないの非表示を復活
-			Microsoft.Win32.Registry.CurrentUser.CreateSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Explorer\\Advanced").SetValue(
+			Registry.CurrentUser.CreateSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Explorer\\Advanced").SetValue(
 				"ShowSuperHidden", showSuperHidden, RegistryValueKind.DWord);
 			// 隠しフォルダの表示を戻す
-			Microsoft.Win32.Registry.CurrentUser.CreateSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Explorer\\Advanced").SetValue(
+			Registry.CurrentUser.CreateSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Explorer\\Advanced").SetValue(
 				"Hidden", hidden, RegistryValueKind.DWord);
 		}
 
@@ -76,7 +76,7 @@ namespace a
 			}
 			else
 			{
-				MessageBox.Show(@selectedFolder + " does not exists.", MainForm.WindowTitle);
+				MessageBox.Show(selectedFolder + " does not exists.", MainForm.WindowTitle);
 				// The path is cleared so the next Unlock click checks it again. Directory.Exists
 				// returns false for an empty or null path.
 				txtFolder.Text = selectedFolder = string.Empty;
@@ -87,7 +87,7 @@ namespace a
 		{
 			try
 			{
-				var directory = new DirectoryInfo(@folderPath);
+				var directory = new DirectoryInfo(folderPath);
 				var security = directory.GetAccessControl();
 
 				// This removes only a Deny rule for Everyone that matches these rights.
@@ -102,7 +102,7 @@ namespace a
 					var process = new Process();
 					// If the .NET ACL call fails, CACLS is run instead: /E edits the existing ACL
 					// and /R revokes Everyone's entries.
-					var startInfo = new ProcessStartInfo("CACLS", "\"" + @folderPath + "\" /E /R EVERYONE")
+					var startInfo = new ProcessStartInfo("CACLS", "\"" + folderPath + "\" /E /R EVERYONE")
 					{
 						WindowStyle = ProcessWindowStyle.Hidden,
 						UseShellExecute = true
@@ -122,15 +122,15 @@ namespace a
 		{
 			try
 			{
-				RemoveDenyRule(@folderPath);
+				RemoveDenyRule(folderPath);
 
 				// A failure anywhere in this block is swallowed, so it stops only that folder's
 				// branch of the walk.
-				ProcessedPaths.Add(@folderPath);
+				ProcessedPaths.Add(folderPath);
 
-				System.IO.File.SetAttributes(@folderPath, FileAttributes.Normal);
+				File.SetAttributes(folderPath, FileAttributes.Normal);
 
-				foreach (string subFolder in Directory.GetDirectories(@folderPath))
+				foreach (string subFolder in Directory.GetDirectories(folderPath))
 				{
 					UnlockRecursive(subFolder);
 				}
@@ -140,7 +140,7 @@ namespace a
 			}
 		}
 
-		private void backgroundWorker_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
+		private void backgroundWorker_DoWork(object sender, DoWorkEventArgs e)
 		{
 			var locker = new MainForm();
 
@@ -150,7 +150,7 @@ namespace a
 			locker.ProcessFolder(selectedFolder, 7, 0, true, true);
 		}
 
-		private void backgroundWorker_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
+		private void backgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
 		{
 			// RunWorkerCompleted runs on the UI thread, so controls can be updated here.
 			if (e.Error != null)
@@ -190,7 +190,7 @@ namespace a
 			this.btnRecoveryUnlock = new Button();
 			this.statusLabel = new Label();
 			this.folderBrowserDialog = new FolderBrowserDialog();
-			this.backgroundWorker = new System.ComponentModel.BackgroundWorker();
+			this.backgroundWorker = new BackgroundWorker();
 			this.closeTimer = new System.Windows.Forms.Timer(this.components);
 			this.descriptionLabel = new Label();
 			this.SuspendLayout();

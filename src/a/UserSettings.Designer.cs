@@ -1,7 +1,3 @@
-using System.CodeDom.Compiler;
-using System.Configuration;
-using System.Diagnostics;
-
 namespace a
 {
 	using System.CodeDom.Compiler;
@@ -11,7 +7,6 @@ namespace a
 	[GeneratedCode("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "11.0.0.0")]
 	internal sealed class UserSettings : ApplicationSettingsBase
 	{
-		// Properties
 		public static UserSettings Default
 		{
 			get
@@ -46,7 +41,6 @@ namespace a
 			}
 		}
 
-		// Fields
 		private static UserSettings defaultInstance = (UserSettings)SettingsBase.Synchronized(new UserSettings());
 	}
 }
