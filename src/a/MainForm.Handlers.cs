@@ -213,13 +213,11 @@ namespace a
 
 			TopMost = wasTopMost;
 
-			string folder;
 			// Folders handled by the recovery dialog are dropped from the locked list before it is
 			// redrawn.
 			foreach (string processedPath in RecoveryForm.ProcessedPaths)
 			{
-				folder = processedPath;
-				RemoveLockedFolder(folder);
+				RemoveLockedFolder(processedPath);
 			}
 
 			RefreshFolderList();
@@ -257,9 +255,7 @@ namespace a
 		//-
 		private void OnOptionsClick(object sender = null, System.EventArgs e = null)
 		{
-			bool wasTopMost;
-
-			wasTopMost = TopMost;
+			bool wasTopMost = TopMost;
 			TopMost = false;
 
 			(new OptionsForm()).ShowDialog();
@@ -524,10 +520,8 @@ namespace a
 		//-
 		private void OnElapsedTick(object sender = null, System.EventArgs e = null)
 		{
-			Label label = timeLabel;
 			// Pre-increment so the first tick after the start value of 1 shows 2 seconds.
-			int seconds = ++elapsedSeconds;
-			label.Text = "Time :  " + seconds + " sec.";
+			timeLabel.Text = "Time :  " + ++elapsedSeconds + " sec.";
 		}
 		//-
 		private void OnForceExit(object sender = null, System.EventArgs e = null)
@@ -588,9 +582,7 @@ namespace a
 		//-
 		private void OnLogoTimerTick(object sender = null, System.EventArgs e = null)
 		{
-			Image logo;
-
-			logo = Properties.Resources.Logo;
+			Image logo = Properties.Resources.Logo;
 
 			loginLogoLabel.Image = logo;
 			unlockLogoLabel.Image = lockLogoLabel.Image = passwordLogoLabel.Image = logo;
@@ -698,7 +690,7 @@ namespace a
 					DriveInfo drive = new DriveInfo(Path.GetPathRoot(Program.SelectedFolder));
 					// The lock check box is enabled only when the current path is on an NTFS
 					// drive.
-					lockCheckBox.Enabled = ((string.Compare(drive.DriveFormat, "NTFS") != 0) ? false : true);
+					lockCheckBox.Enabled = string.Compare(drive.DriveFormat, "NTFS") == 0;
 					break;
 				case 4:
 					Cursor.Position = new Point(Location.X + panelInsecureButton.Location.X + 50, Location.Y + panelInsecureButton.Location.Y + 45);
@@ -757,7 +749,7 @@ namespace a
 		private void OnTopMostChanged(object sender = null, System.EventArgs e = null)
 		{
 			// Stores a bool in the row, while other settings columns hold "0"/"1" strings.
-			Program.Data.Tables["SETTINGS"].Rows[0]["TOPMOST"] = (TopMost = topMostCheckBox.Checked) ? true : false;
+			Program.Data.Tables["SETTINGS"].Rows[0]["TOPMOST"] = TopMost = topMostCheckBox.Checked;
 		}
 		//-
 		private void OnSelectAllChanged(object sender = null, System.EventArgs e = null)
@@ -910,8 +902,7 @@ namespace a
 
 				progressTimer.Start();
 
-				MainForm.Arguments args;
-				args = default(MainForm.Arguments);
+				Arguments args = default(Arguments);
 				args.Folder = folder;
 				args.AddMode = securityMode;
 				args.CleanEntry = true;
@@ -937,7 +928,7 @@ namespace a
 
 		private void OnAddModeWork(object sender = null, DoWorkEventArgs e = null)
 		{
-			MainForm.Arguments args = (MainForm.Arguments)e.Argument;
+			Arguments args = (Arguments)e.Argument;
 
 			// A mode of 0 means nothing to apply, so the worker returns without touching the
 			// folder.
@@ -982,8 +973,7 @@ namespace a
 				progressTextLabel.Image = Properties.Resources.DecryptionText;
 				progressTimer.Start();
 
-				MainForm.Arguments args;
-				args = default(MainForm.Arguments);
+				Arguments args = default(Arguments);
 				// Only the first checked folder is removed per click.
 				args.Folder = folderList.CheckedItems[0].Text;
 				args.AddMode = 0;
@@ -1010,7 +1000,7 @@ namespace a
 		{
 			// lock/unlock-thread
 
-			MainForm.Arguments args = (MainForm.Arguments)e.Argument;
+			Arguments args = (Arguments)e.Argument;
 
 			try
 			{

@@ -566,13 +566,13 @@ namespace a
         /// </summary>
         private void LockUnlockedFolders()
         {
-            List<string> lstFolders = new List<string>();
+            List<string> folders = new List<string>();
             foreach (DataRow r in Program.Data.Tables["UNLOCKED-FOLDER"].Rows)
             {
-                lstFolders.Add(r["FOLDER"].ToString());
+                folders.Add(r["FOLDER"].ToString());
             }
 
-            foreach (string folder in lstFolders)
+            foreach (string folder in folders)
             {
                 // Mode 3 locks and protects each folder; true removes it from the unlocked list.
                 this.ProcessFolder(folder, 0, 3, true, false);
@@ -622,26 +622,22 @@ namespace a
         /// </summary>
         private void RefreshFolderList()
         {
-            int lockFC = 0;
-            int unlockFC = 0;
             // Keeps its value between rows, so a mode outside 1..7 shows the label of the previous
             // row.
             string mode = "L";
             DataRowCollection unlockedFolders = Program.Data.Tables["UNLOCKED-FOLDER"].Rows;
             insecureStatusLabel.Text = " Insecured: " + (unlockedFolders.Count) + "  ";
-            unlockFC = unlockedFolders.Count;
 
             DataRowCollection lockedFolders = Program.Data.Tables["LOCKED-FOLDER"].Rows;
             securedStatusLabel.Text = " Secured: " + (lockedFolders.Count);
-            lockFC = lockedFolders.Count;
 
-            if ((lockFC + unlockFC) == 0)
+            if ((lockedFolders.Count + unlockedFolders.Count) == 0)
                 removeButton.Enabled = secureButton.Enabled = insecureButton.Enabled = refreshButton.Enabled = false;
             else
             {
                 removeButton.Enabled = refreshButton.Enabled = true;
-                secureButton.Enabled = (unlockFC == 0 ? false : true);
-                insecureButton.Enabled = (lockFC == 0 ? false : true);
+                secureButton.Enabled = unlockedFolders.Count != 0;
+                insecureButton.Enabled = lockedFolders.Count != 0;
             }
 
             folderList.BeginUpdate();
@@ -722,8 +718,8 @@ namespace a
                 }
 
                 // Settings are stored as the string "1" for on; any other value is off.
-                FolderHelper.SetShowSuperHidden((Program.Data.Tables["SETTINGS"].Rows[0]["HIDE-OPTION"].ToString() == "1" ? true : false));
-                FolderHelper.SetNoSecurityTab((Program.Data.Tables["SETTINGS"].Rows[0]["SECURITY"].ToString() == "1" ? true : false));
+                FolderHelper.SetShowSuperHidden((Program.Data.Tables["SETTINGS"].Rows[0]["HIDE-OPTION"].ToString() == "1"));
+                FolderHelper.SetNoSecurityTab((Program.Data.Tables["SETTINGS"].Rows[0]["SECURITY"].ToString() == "1"));
                 // The current mode is stored so the next start can restore the checkboxes.
                 Program.Data.Tables["SETTINGS"].Rows[0]["MODE"] = securityMode.ToString();
 
