@@ -14,59 +14,59 @@ namespace ns0
 	internal sealed partial class SecureFolder : Form
 	{
 		/// <summary>
-		/// int_5 selects which panel the form opens with. 1 sets a password, 2 logs in, 3 locks and
+		/// mode selects which panel the form opens with. 1 sets a password, 2 logs in, 3 locks and
 		/// 4 unlocks from the Explorer context menu. Any other value skips InitializeComponent, so
 		/// no controls are created.
 		/// </summary>
-		internal SecureFolder(int int_5)
+		internal SecureFolder(int mode)
 		{
-			// The folder path passed on the command line is kept in string_2 before the panel is
+			// The folder path passed on the command line is kept in commandLineFolder before the panel is
 			// chosen.
-			string_2 = Class2.string_0;
-			switch (int_5)
+			commandLineFolder = Class2.string_0;
+			switch (mode)
 			{
 			case 1:
 				InitializeComponent();
 				panelSetPassword.Visible = true;
-				// bool_0 is false for the two password panels and true for the two context-menu
+				// isPanelVisible is false for the two password panels and true for the two context-menu
 				// panels.
-				chkSelectAll.Visible = (this.bool_0 = false);
+				chkSelectAll.Visible = (this.isPanelVisible = false);
 				panelSetPassword.Size = new Size(260, 166);
 				panelSetPassword.Location = new Point(0, 0);
 				ClientSize = new Size(260, 166);
 				label4.Text = "Password:";
 				txtNewPass.Clear();
-				// int_2 keeps the mode so SecureFolder_Load can place the cursor over the matching
+				// currentMode keeps the mode so SecureFolder_Load can place the cursor over the matching
 				// button.
-				int_2 = int_5;
+				currentMode = mode;
 				break;
 			case 2:
 				InitializeComponent();
-				chkSelectAll.Visible = (this.bool_0 = false);
-				notifyIcon_0.Visible = false;
+				chkSelectAll.Visible = (this.isPanelVisible = false);
+				notifyIcon1.Visible = false;
 				panelLogin.Visible = true;
 				panelLogin.Location = new Point(0, 0);
 				panelLogin.Size = new Size(260, 109);
 				ClientSize = new Size(260, 109);
 				txtPassword.Select();
-				int_2 = int_5;
+				currentMode = mode;
 				break;
 			case 3:
 				InitializeComponent();
-				panelSHLock.Visible = (this.bool_0 = true);
+				panelSHLock.Visible = (this.isPanelVisible = true);
 				panelSHLock.Location = new Point(0, 0);
 				panelSHLock.Size = new Size(299, 139);
 				ClientSize = new Size(299, 139);
-				int_2 = int_5;
+				currentMode = mode;
 				break;
 			case 4:
 				InitializeComponent();
-				panelSHUnlock.Visible = (this.bool_0 = true);
+				panelSHUnlock.Visible = (this.isPanelVisible = true);
 				panelSHUnlock.Location = new Point(0, 0);
 				panelSHUnlock.Size = new Size(299, 139);
 				ClientSize = new Size(299, 139);
 				txtShPass.Select();
-				int_2 = int_5;
+				currentMode = mode;
 				break;
 			}
 		}
@@ -76,7 +76,7 @@ namespace ns0
 			// Restoring from the tray also commits and saves the settings XML.
 			base.Show();
 			WindowState = FormWindowState.Normal;
-			notifyIcon_0.Visible = false;
+			notifyIcon1.Visible = false;
 			Class2.dataSet_0.AcceptChanges();
 			Class2.dataSet_0.WriteXml(Class2.string_1);
 		}
@@ -85,43 +85,43 @@ namespace ns0
 		{
 			base.Show();
 			WindowState = FormWindowState.Normal;
-			notifyIcon_0.Visible = false;
+			notifyIcon1.Visible = false;
 		}
 
 		/// <summary>
-		/// The window is hidden first. method_4 then runs on a worker, and the application exits
+		/// The window is hidden first. LockUnlockedFolders then runs on a worker, and the application exits
 		/// only when that worker completes.
 		/// </summary>
 		private void CMLocknExit_Click(object sender, EventArgs e)
 		{
-			notifyIcon_0.Visible = false;
+			notifyIcon1.Visible = false;
 			Hide();
-			backgroundWorker_8.RunWorkerAsync();
+			exitWorker.RunWorkerAsync();
 		}
 
 		private void OnApplicationExit(object sender, EventArgs e)
 		{
-			method_6();
+			ApplyCloseAction();
 		}
 
-		private void backgroundWorker_8_DoWork(object sender, DoWorkEventArgs e)
+		private void exitWorker_DoWork(object sender, DoWorkEventArgs e)
 		{
-			method_4();
+			LockUnlockedFolders();
 		}
 
-		private void backgroundWorker_8_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+		private void exitWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
 		{
 			Application.Exit();
 		}
 
-		private void backgroundWorker_10_DoWork(object sender, DoWorkEventArgs e)
+		private void openWorker_DoWork(object sender, DoWorkEventArgs e)
 		{
-			method_3(string_5, 7, 0, false, true);
+			ProcessFolder(selectedFolder, 7, 0, false, true);
 		}
 
-		private void backgroundWorker_10_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+		private void openWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
 		{
-			method_5();
+			RefreshFolderList();
 			SSProgress.Visible = false;
 		}
 
@@ -135,33 +135,33 @@ namespace ns0
 			lblLogo1.Image = Class1.Bitmap_32;
 		}
 
-		private void method_10(object sender, EventArgs e)
+		private void OnProgressPanelVisibleChanged(object sender, EventArgs e)
 		{
 			if (!ribbonGroup1.Visible)
 			{
-				method_0();
+				ApplyExitAction();
 			}
 		}
 
 		private void btnStop_Click(object sender, EventArgs e)
 		{
-			// Clearing queue_0 stops the remaining queued work. Whatever item is currently being
+			// Clearing pendingFiles stops the remaining queued work. Whatever item is currently being
 			// processed is not interrupted here.
-			queue_0.Clear();
+			pendingFiles.Clear();
 			btnStop.Visible = false;
 		}
 
 		private void FolderListView_DoubleClick(object sender, EventArgs e)
 		{
-			// string_6 is the status column of the last selected item. An "Unlocked" folder is
-			// handed to method_8. Any other status starts a background run of method_3 with code
+			// selectedFolderState is the status column of the last selected item. An "Unlocked" folder is
+			// handed to RelockFolder. Any other status starts a background run of ProcessFolder with code
 			// 7.
-			if (string_6 == "Unlocked")
+			if (selectedFolderState == "Unlocked")
 			{
 				lblProgressIMG.Image = Class1.Bitmap_14;
 				lblProgressText.Image = Class1.Bitmap_15;
 				btnStop.Visible = true;
-				method_8(string_5);
+				RelockFolder(selectedFolder);
 				return;
 			}
 			// Controls that could start a second operation are disabled while the worker runs, and
@@ -169,35 +169,35 @@ namespace ns0
 			secureButton.Enabled = (insecureButton.Enabled = (removeButton.Enabled = (refreshButton.Enabled = (TSAdd.Enabled = (FolderListView.Visible = (menuStrip1.Enabled = (addButton.Enabled = (btnStop.Visible = false))))))));
 			ribbonGroup1.Visible = true;
 			ribbonGroup1.Dock = DockStyle.Fill;
-			timer_4.Start();
-			backgroundWorker_11.RunWorkerAsync();
+			progressTimer.Start();
+			unlockWorker.RunWorkerAsync();
 			lblProgressIMG.Image = Class1.Bitmap_8;
 			lblProgressText.Image = Class1.Bitmap_9;
 		}
 
-		private void backgroundWorker_11_DoWork(object sender, DoWorkEventArgs e)
+		private void unlockWorker_DoWork(object sender, DoWorkEventArgs e)
 		{
-			method_3(string_5, 7, 0, false, true);
+			ProcessFolder(selectedFolder, 7, 0, false, true);
 		}
 
-		private void backgroundWorker_11_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+		private void unlockWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
 		{
-			timer_4.Stop();
+			progressTimer.Stop();
 			addButton.Enabled = (SSProgress.Visible = (menuStrip1.Enabled = (FolderListView.Visible = (TSAdd.Enabled = (refreshButton.Enabled = (removeButton.Enabled = (secureButton.Enabled = (insecureButton.Enabled = true))))))));
 			SSProgress.Image = Class1.Bitmap_11;
 			ribbonGroup1.Visible = false;
-			method_5();
-			timer_5.Start();
+			RefreshFolderList();
+			statusIdleTimer.Start();
 			// Counters are reset so the next operation starts from 0, and the folder list is saved
 			// to the XML file.
-			progressBar1.Value = (int_3 = (int_1 = 0));
+			progressBar1.Value = (totalFileCount = (elapsedSeconds = 0));
 			Class2.dataSet_0.WriteXml(Class2.string_1);
-			timer_7.Stop();
+			elapsedTimer.Stop();
 		}
 
 		private void btnSHStop_Click(object sender, EventArgs e)
 		{
-			queue_0.Clear();
+			pendingFiles.Clear();
 			btnSHStop.Enabled = false;
 		}
 
@@ -219,7 +219,7 @@ namespace ns0
 			panelSetPassword.Size = new Size(260, 166);
 			panelSetPassword.Location = new Point(0, 0);
 			ClientSize = new Size(260, 166);
-			timer_6.Start();
+			logoTimer.Start();
 		}
 
 		private void TSExit_Click(object sender, EventArgs e)
@@ -290,12 +290,12 @@ namespace ns0
 			new Recovery().ShowDialog();
 			TopMost = topMost;
 			// Recovery.arrayList_0 is filled by the Recovery dialog, and each entry is passed to
-			// smethod_1 once the dialog closes.
+			// RemoveLockedFolder once the dialog closes.
 			foreach (string value in Recovery.arrayList_0)
 			{
-				smethod_1(value);
+				RemoveLockedFolder(value);
 			}
-			method_5();
+			RefreshFolderList();
 		}
 
 		private void TSReportBug_Click(object sender, EventArgs e)
@@ -311,8 +311,8 @@ namespace ns0
 		private void TSLocknExit_Click(object sender, EventArgs e)
 		{
 			Hide();
-			notifyIcon_0.Visible = false;
-			backgroundWorker_8.RunWorkerAsync();
+			notifyIcon1.Visible = false;
+			exitWorker.RunWorkerAsync();
 		}
 
 		private void TSScreenShot_Click(object sender, EventArgs e)
@@ -365,15 +365,15 @@ namespace ns0
 			TopMost = (chkTopMost.Checked = false);
 			// The update check is skipped if one is already running. The trial label is swapped
 			// for the updating label until it finishes.
-			if (!backgroundWorker_0.IsBusy)
+			if (!updateWorker.IsBusy)
 			{
 				TSSTrial.Visible = false;
 				SSUpdating.Visible = true;
-				backgroundWorker_0.RunWorkerAsync();
+				updateWorker.RunWorkerAsync();
 			}
 		}
 
-		private void backgroundWorker_0_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+		private void updateWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
 		{
 			Class2.dataSet_0.AcceptChanges();
 			Class2.dataSet_0.WriteXml(Class2.string_1);
@@ -381,7 +381,7 @@ namespace ns0
 			TSSTrial.Visible = true;
 		}
 
-		private void backgroundWorker_0_DoWork(object sender, DoWorkEventArgs e)
+		private void updateWorker_DoWork(object sender, DoWorkEventArgs e)
 		{
 			Class0.smethod_4();
 		}
@@ -417,7 +417,7 @@ namespace ns0
 					{
 						lockedFolder = source;
 					}
-					else if (!smethod_4(source))
+					else if (!IsProtectedFolder(source))
 					{
 						if (askMode)
 						{
@@ -444,25 +444,25 @@ namespace ns0
 					ArrayList arrayList = new ArrayList();
 					arrayList.Add(newFolder);
 					arrayList.Add(lockedFolder);
-					// int_4 is the mode from settings (3 if unparsable), possibly changed by the
+					// securityMode is the mode from settings (3 if unparsable), possibly changed by the
 					// Modes dialog through shared state.
-					arrayList.Add(int_4);
+					arrayList.Add(securityMode);
 					addButton.Enabled = (FolderListView.Visible = (menuStrip1.Enabled = (TSAdd.Visible = (FolderListView.Visible = (refreshButton.Enabled = (insecureButton.Enabled = (removeButton.Enabled = (secureButton.Enabled = false))))))));
 					ribbonGroup1.Visible = true;
 					ribbonGroup1.Dock = DockStyle.Fill;
-					timer_4.Start();
-					int_1 = 1;
+					progressTimer.Start();
+					elapsedSeconds = 1;
 					lblTimer.Text = "Time : 1 sec.";
-					timer_7.Start();
-					backgroundWorker_6.RunWorkerAsync(arrayList);
+					elapsedTimer.Start();
+					dropWorker.RunWorkerAsync(arrayList);
 				}
 			}
 		}
 
 		private void FolderListView_ItemSelectionChanged(object sender, ListViewItemSelectionChangedEventArgs e)
 		{
-			string_5 = e.Item.Text;
-			string_6 = e.Item.SubItems[1].Text;
+			selectedFolder = e.Item.Text;
+			selectedFolderState = e.Item.SubItems[1].Text;
 		}
 
 		/// <summary>
@@ -470,7 +470,7 @@ namespace ns0
 		/// the unlock step always run, even when reading the stored mode fails and lockedMode stays
 		/// 0. Only then is the new folder locked.
 		/// </summary>
-		private void backgroundWorker_6_DoWork(object sender, DoWorkEventArgs e)
+		private void dropWorker_DoWork(object sender, DoWorkEventArgs e)
 		{
 			ArrayList arrayList = (ArrayList)e.Argument;
 			int mode = Convert.ToInt32(arrayList[2].ToString());
@@ -487,36 +487,36 @@ namespace ns0
 			}
 			finally
 			{
-				method_3(arrayList[1].ToString(), lockedMode, 0, false, false);
+				ProcessFolder(arrayList[1].ToString(), lockedMode, 0, false, false);
 			}
 			// Locking always runs after the unlock above, never at the same time as it.
-			method_3(arrayList[0].ToString(), 0, mode, false, false);
+			ProcessFolder(arrayList[0].ToString(), 0, mode, false, false);
 		}
 
-		private void backgroundWorker_6_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+		private void dropWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
 		{
-			timer_4.Stop();
+			progressTimer.Stop();
 			SSProgress.Image = Class1.Bitmap_11;
 			ribbonGroup1.Visible = false;
 			addButton.Enabled = (SSProgress.Visible = (FolderListView.Visible = (menuStrip1.Enabled = (TSAdd.Visible = (FolderListView.Visible = (refreshButton.Enabled = (insecureButton.Enabled = (removeButton.Enabled = (secureButton.Enabled = true)))))))));
-			method_5();
-			timer_5.Start();
-			int_1 = 0;
-			timer_7.Stop();
+			RefreshFolderList();
+			statusIdleTimer.Start();
+			elapsedSeconds = 0;
+			elapsedTimer.Stop();
 		}
 
 		private void FolderListView_ItemMouseHover(object sender, ListViewItemMouseHoverEventArgs e)
 		{
 			// The tooltip shows only the last path segment. If there is no separator, LastIndexOf
 			// returns -1 and the whole text is shown. For example, "c:\a\docs" gives "docs".
-			toolTip_0.Show(e.Item.Text.Substring(e.Item.Text.LastIndexOf(Path.DirectorySeparatorChar) + 1, e.Item.Text.Length - e.Item.Text.LastIndexOf(Path.DirectorySeparatorChar) - 1).Trim(), FolderListView, e.Item.Position.X + 225, e.Item.Position.Y + 10, 3000);
+			toolTip1.Show(e.Item.Text.Substring(e.Item.Text.LastIndexOf(Path.DirectorySeparatorChar) + 1, e.Item.Text.Length - e.Item.Text.LastIndexOf(Path.DirectorySeparatorChar) - 1).Trim(), FolderListView, e.Item.Position.X + 225, e.Item.Position.Y + 10, 3000);
 		}
 
 		/// <summary>
 		/// This clears and re-enables the login box after a failed attempt, and runs once per start
-		/// of timer_3.
+		/// of loginResetTimer.
 		/// </summary>
-		private void timer_3_Tick(object sender, EventArgs e)
+		private void loginResetTimer_Tick(object sender, EventArgs e)
 		{
 			txtPassword.Text = string.Empty;
 			txtPassword.UseSystemPasswordChar = true;
@@ -524,33 +524,33 @@ namespace ns0
 			txtPassword.Select();
 			txtPassword.ForeColor = Color.Black;
 			txtPassword.BackColor = Color.White;
-			timer_3.Stop();
+			loginResetTimer.Stop();
 			loginButton.Enabled = true;
 		}
 
-		private void timer_7_Tick(object sender, EventArgs e)
+		private void elapsedTimer_Tick(object sender, EventArgs e)
 		{
-			int_1++;
-			lblTimer.Text = "Time :  " + int_1.ToString() + " sec.";
+			elapsedSeconds++;
+			lblTimer.Text = "Time :  " + elapsedSeconds.ToString() + " sec.";
 		}
 
 		/// <summary>
-		/// timer_1 stops itself and then ends the application.
+		/// exitTimer stops itself and then ends the application.
 		/// </summary>
-		private void timer_1_Tick(object sender, EventArgs e)
+		private void exitTimer_Tick(object sender, EventArgs e)
 		{
-			timer_1.Stop();
+			exitTimer.Stop();
 			Application.Exit();
 		}
 
-		private void timer_5_Tick(object sender, EventArgs e)
+		private void statusIdleTimer_Tick(object sender, EventArgs e)
 		{
 			SSProgress.Visible = false;
 			SSProgress.Image = Class1.Bitmap_37;
-			timer_5.Stop();
+			statusIdleTimer.Stop();
 		}
 
-		private void timer_2_Tick(object sender, EventArgs e)
+		private void unlockResetTimer_Tick(object sender, EventArgs e)
 		{
 			txtShPass.Text = string.Empty;
 			txtShPass.Focus();
@@ -558,44 +558,44 @@ namespace ns0
 			txtShPass.ForeColor = Color.Black;
 			txtShPass.BackColor = Color.FromArgb(241, 241, 241);
 			txtShPass.TextAlign = HorizontalAlignment.Left;
-			timer_2.Stop();
+			unlockResetTimer.Stop();
 			shInsecure.Enabled = true;
 		}
 
-		private void timer_4_Tick(object sender, EventArgs e)
+		private void progressTimer_Tick(object sender, EventArgs e)
 		{
 			try
 			{
 				// Maximum is set before Value because Value must stay within 0..Maximum. If the
 				// worker's counters are briefly out of range, the exception is swallowed and the
 				// next tick tries again.
-				progressBar1.Maximum = int_3;
-				progressBar1.Value = int_0;
-				lblFile.Text = string_3;
-				lblCurrentFolder.Text = string_0;
-				lblCounter.Text = int_0 + "/" + int_3;
+				progressBar1.Maximum = totalFileCount;
+				progressBar1.Value = processedCount;
+				lblFile.Text = currentFileName;
+				lblCurrentFolder.Text = currentFolder;
+				lblCounter.Text = processedCount + "/" + totalFileCount;
 			}
 			catch (Exception)
 			{
 			}
 		}
 
-		private void timer_0_Tick(object sender, EventArgs e)
+		private void panelProgressTimer_Tick(object sender, EventArgs e)
 		{
-			label15.Text = "Decrypting files: " + int_0 + "/" + int_3;
-			label14.Text = "Encrypting files: " + int_0 + "/" + int_3;
-			label16.Text = (label17.Text = string_3);
-			// The two progress bars share int_0/int_3, and Maximum is assigned before Value for
+			label15.Text = "Decrypting files: " + processedCount + "/" + totalFileCount;
+			label14.Text = "Encrypting files: " + processedCount + "/" + totalFileCount;
+			label16.Text = (label17.Text = currentFileName);
+			// The two progress bars share processedCount/totalFileCount, and Maximum is assigned before Value for
 			// the same range rule.
-			shProgSecure.Maximum = (shProgInSecure.Maximum = int_3);
-			shProgSecure.Value = (shProgInSecure.Value = int_0);
+			shProgSecure.Maximum = (shProgInSecure.Maximum = totalFileCount);
+			shProgSecure.Value = (shProgInSecure.Value = processedCount);
 		}
 
-		private void timer_6_Tick(object sender, EventArgs e)
+		private void logoTimer_Tick(object sender, EventArgs e)
 		{
 			Image image = lblLogo1.Image = Class1.Bitmap_32;
 			label8.Image = (label13.Image = (lblLogo.Image = image));
-			timer_6.Stop();
+			logoTimer.Stop();
 		}
 
 		private void txtPassword_Enter(object sender, EventArgs e)
@@ -611,12 +611,12 @@ namespace ns0
 		private void txtNewPass_Leave(object sender, EventArgs e)
 		{
 			txtNewPass.BackColor = Color.White;
-			toolTip_0.Hide(txtNewPass);
+			toolTip1.Hide(txtNewPass);
 		}
 
 		private void txtNewPass_Enter(object sender, EventArgs e)
 		{
-			toolTip_0.Show("Use A-Z, a-z, 0-9 and special characters like @#$%&*.", txtNewPass, -45, -25);
+			toolTip1.Show("Use A-Z, a-z, 0-9 and special characters like @#$%&*.", txtNewPass, -45, -25);
 			txtNewPass.BackColor = Color.Ivory;
 		}
 
@@ -625,7 +625,7 @@ namespace ns0
 			txtShPass.BackColor = Color.White;
 		}
 
-		private void method_11(object sender, EventArgs e)
+		private void OnUnlockPasswordLeave(object sender, EventArgs e)
 		{
 			txtShPass.BackColor = Color.White;
 		}
@@ -668,20 +668,20 @@ namespace ns0
 
 		private void SecureFolder_FormClosing(object sender, FormClosingEventArgs e)
 		{
-			// On a Windows shutdown the pending shutdown is aborted, method_6 runs, and then
-			// shutdown is requested again. The order matters, because method_6 has to finish
+			// On a Windows shutdown the pending shutdown is aborted, ApplyCloseAction runs, and then
+			// shutdown is requested again. The order matters, because ApplyCloseAction has to finish
 			// before the system goes down.
 			if (e.CloseReason == CloseReason.WindowsShutDown)
 			{
 				Process.Start("shutdown", "-a");
-				method_6();
+				ApplyCloseAction();
 				Process.Start("shutdown", "-s");
 			}
 		}
 
 		private void SecureFolder_Load(object sender, EventArgs e)
 		{
-			switch (int_2)
+			switch (currentMode)
 			{
 			case 1:
 				// The cursor is moved onto the default button of the active panel. The offsets 50
@@ -708,7 +708,7 @@ namespace ns0
 			}
 			}
 			txtPassword.Select(txtPassword.Text.Length, 0);
-			timer_6.Start();
+			logoTimer.Start();
 			// The trial lasts 21 days. For example, Class2.int_0 = 5 shows "16 days left!".
 			TSSTrial.Text = (Class2.bool_0 ? "Trial expired!" : (21 - Class2.int_0).ToString() + " days left!");
 			powerSwitchToolStripMenuItem.Visible = File.Exists(Path.Combine(Application.StartupPath, "PowerSwitch.exe"));
@@ -717,14 +717,14 @@ namespace ns0
 		private void SecureFolder_Shown(object sender, EventArgs e)
 		{
 			// If the stored MODE is not a number, mode 3 is used.
-			if (!int.TryParse(Class2.dataSet_0.Tables["SETTINGS"].Rows[0]["MODE"].ToString(), out int_4))
+			if (!int.TryParse(Class2.dataSet_0.Tables["SETTINGS"].Rows[0]["MODE"].ToString(), out securityMode))
 			{
-				int_4 = 3;
+				securityMode = 3;
 			}
-			method_7();
+			UpdateModeCheckBoxes();
 			chkCleanUp.Checked = (Class2.dataSet_0.Tables["SETTINGS"].Rows[0]["RECENT"].ToString() == "1");
 			FolderListView.GridLines = (Class2.dataSet_0.Tables["SETTINGS"].Rows[0]["GRID"].ToString() == "1");
-			bool_2 = (Class2.dataSet_0.Tables["SETTINGS"].Rows[0]["DEFAULT-ICON"].ToString() == "1");
+			useDefaultIcon = (Class2.dataSet_0.Tables["SETTINGS"].Rows[0]["DEFAULT-ICON"].ToString() == "1");
 			try
 			{
 				// An unparsable TOPMOST value falls back to true, and "True" is written back so
@@ -737,7 +737,7 @@ namespace ns0
 				Class2.dataSet_0.Tables["SETTINGS"].Rows[0]["TOPMOST"] = "True";
 			}
 			Visible = true;
-			// The exit handler is attached only after the form is shown, so method_6 runs on
+			// The exit handler is attached only after the form is shown, so ApplyCloseAction runs on
 			// application exit only from then on.
 			Application.ApplicationExit += OnApplicationExit;
 		}
@@ -770,27 +770,27 @@ namespace ns0
 			{
 				try
 				{
-					if (folderBrowserDialog_0.ShowDialog() == DialogResult.OK)
+					if (folderBrowserDialog1.ShowDialog() == DialogResult.OK)
 					{
-						// The system-folder check and method_12 both receive the lowercased path,
+						// The system-folder check and LockFolder both receive the lowercased path,
 						// keeping it consistent with the stored keys.
-						if (!smethod_4(folderBrowserDialog_0.SelectedPath.ToLowerInvariant()))
+						if (!IsProtectedFolder(folderBrowserDialog1.SelectedPath.ToLowerInvariant()))
 						{
 							// A selected path of three characters or fewer is a drive root, and it
 							// is rejected.
-							if (folderBrowserDialog_0.SelectedPath.Length > 3)
+							if (folderBrowserDialog1.SelectedPath.Length > 3)
 							{
 								chkSelectAll.Checked = false;
-								method_12(folderBrowserDialog_0.SelectedPath.ToLowerInvariant());
+								LockFolder(folderBrowserDialog1.SelectedPath.ToLowerInvariant());
 							}
 							else
 							{
-								MessageBox.Show(folderBrowserDialog_0.SelectedPath + " is not a folder.", Class2.string_4, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+								MessageBox.Show(folderBrowserDialog1.SelectedPath + " is not a folder.", Class2.string_4, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 							}
 						}
 						else
 						{
-							MessageBox.Show("System folder \"" + folderBrowserDialog_0.SelectedPath + "\" cannot be locked!", Class2.string_4, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+							MessageBox.Show("System folder \"" + folderBrowserDialog1.SelectedPath + "\" cannot be locked!", Class2.string_4, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 						}
 					}
 				}

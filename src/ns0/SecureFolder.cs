@@ -14,26 +14,26 @@ namespace ns0
 {
 	internal sealed partial class SecureFolder:Form
 	{
-		private volatile Queue<string> queue_0;
+		private volatile Queue<string> pendingFiles;
 
-		private volatile bool bool_6;
-		private static int int_0;
-		private int int_1 = 1;
-		private int int_2;
-		private int int_3;
-		private bool bool_0;
-		private bool bool_1;
-		internal static bool bool_2;
-		private string string_0;
-		private string string_1;
-		internal static int int_4;
-		internal static string string_2;
-		internal static string string_3;
-		internal static string string_4;
-		internal static string string_5;
-		internal static string string_6;
-		private bool bool_3;
-		private IContainer icontainer_0;
+		private volatile bool fileFailed;
+		private static int processedCount;
+		private int elapsedSeconds = 1;
+		private int currentMode;
+		private int totalFileCount;
+		private bool isPanelVisible;
+		private bool isSessionActive;
+		internal static bool useDefaultIcon;
+		private string currentFolder;
+		private string recoveryEmail;
+		internal static int securityMode;
+		internal static string commandLineFolder;
+		internal static string currentFileName;
+		internal static string encryptionKey;
+		internal static string selectedFolder;
+		internal static string selectedFolderState;
+		private bool mailSent;
+		private IContainer components;
 		private MenuStrip menuStrip1;
 		private ToolStripMenuItem fileToolStripMenuItem;
 		private ToolStripMenuItem TSAdd;
@@ -47,13 +47,13 @@ namespace ns0
 		private Panel panelSetPassword;
 		private TextBox txtNewPass;
 		private Label label4;
-		private FolderBrowserDialog folderBrowserDialog_0;
+		private FolderBrowserDialog folderBrowserDialog1;
 		private ToolStripStatusLabel lblSecuredCount;
 		private ToolStripMenuItem aboutToolStripMenuItem;
 		private Panel panelSHUnlock;
 		private Label label8;
 		private ToolStripStatusLabel lblInSecuredCount;
-		private NotifyIcon notifyIcon_0;
+		private NotifyIcon notifyIcon1;
 		private ContextMenuStrip contextMenuStrip1;
 		private ToolStripMenuItem CMOpen;
 		private ToolStripMenuItem CMLocknExit;
@@ -63,31 +63,31 @@ namespace ns0
 		private ToolStripSeparator toolStripMenuItem2;
 		private ToolStripMenuItem TSAbout;
 		private ToolStripStatusLabel SSUpdating;
-		private System.Windows.Forms.Timer timer_0;
+		private System.Windows.Forms.Timer panelProgressTimer;
 		private Label lblUnlockProgress;
 		private ToolStripStatusLabel TSSTrial;
 		private ToolStripStatusLabel SSProgress;
-		private System.Windows.Forms.Timer timer_1;
+		private System.Windows.Forms.Timer exitTimer;
 		private TableLayoutPanel tableLayoutPanel3;
-		private ToolTip toolTip_0;
+		private ToolTip toolTip1;
 		private TableLayoutPanel tableLayoutPanel5;
-		private BackgroundWorker backgroundWorker_0;
+		private BackgroundWorker updateWorker;
 		private Label lblLockProgress;
 		private TableLayoutPanel tableLayoutPanel4;
 		private TableLayoutPanel tableLayoutPanel2;
 		private Panel panelSHLock;
-		private BackgroundWorker backgroundWorker_1;
-		private BackgroundWorker backgroundWorker_2;
-		private BackgroundWorker backgroundWorker_3;
-		private BackgroundWorker backgroundWorker_4;
-		private BackgroundWorker backgroundWorker_5;
+		private BackgroundWorker lockWorker;
+		private BackgroundWorker removeWorker;
+		private BackgroundWorker secureWorker;
+		private BackgroundWorker insecureWorker;
+		private BackgroundWorker panelSecureWorker;
 		private CheckBox chkCleanUp;
-		private BackgroundWorker backgroundWorker_6;
-		private BackgroundWorker backgroundWorker_7;
+		private BackgroundWorker dropWorker;
+		private BackgroundWorker panelInsecureWorker;
 		private Label lblTitle;
 		private ToolStripMenuItem TSRecoverFolder;
 		private ToolStripMenuItem TSReportBug;
-		private BackgroundWorker backgroundWorker_8;
+		private BackgroundWorker exitWorker;
 		private ToolStripMenuItem TSLocknExit;
 		private ToolStripSeparator toolStripSeparator2;
 		private ToolStripMenuItem TSScreenShot;
@@ -96,8 +96,8 @@ namespace ns0
 		private ToolStripMenuItem TSHideDrive;
 		private Label lblLogo;
 		private Label label18;
-		private System.Windows.Forms.Timer timer_2;
-		private System.Windows.Forms.Timer timer_3;
+		private System.Windows.Forms.Timer unlockResetTimer;
+		private System.Windows.Forms.Timer loginResetTimer;
 		private LinkLabel lnkForgotPass;
 		private TextBox txtPassHint;
 		private Label label19;
@@ -105,9 +105,9 @@ namespace ns0
 		private CheckBox chkSelectAll;
 		private Panel panel7;
 		private ListView FolderListView;
-		private ColumnHeader columnHeader_0;
-		private ColumnHeader columnHeader_1;
-		private System.Windows.Forms.Timer timer_4;
+		private ColumnHeader folderColumnHeader;
+		private ColumnHeader modeColumnHeader;
+		private System.Windows.Forms.Timer progressTimer;
 		private TableLayoutPanel tableLayoutPanel7;
 		private Panel panel9;
 		private Label label10;
@@ -134,10 +134,10 @@ namespace ns0
 		private Label label20;
 		private Label label21;
 		private Label label12;
-		private System.Windows.Forms.Timer timer_5;
-		private OpenFileDialog openFileDialog_0;
-		private BackgroundWorker backgroundWorker_9;
-		private ToolTip toolTip_1;
+		private System.Windows.Forms.Timer statusIdleTimer;
+		private OpenFileDialog openFileDialog1;
+		private BackgroundWorker recoveryMailWorker;
+		private ToolTip toolTip2;
 		private Panel panelLogin;
 		private Label label22;
 		private Label lblLogo1;
@@ -148,15 +148,15 @@ namespace ns0
 		private TextBox txtPassword;
 		private ContextMenuStrip contextMenuStrip2;
 		private ToolStripMenuItem openToolStripMenuItem;
-		private BackgroundWorker backgroundWorker_10;
-		private System.Windows.Forms.Timer timer_6;
-		private System.Windows.Forms.Timer timer_7;
+		private BackgroundWorker openWorker;
+		private System.Windows.Forms.Timer logoTimer;
+		private System.Windows.Forms.Timer elapsedTimer;
 		private ToolStripMenuItem systemToolStripMenuItem;
 		private ToolStripSeparator toolStripSeparator4;
 		private ToolStripMenuItem startUpManagerToolStripMenuItem;
 		private LinkLabel lnkRegister;
 		private ToolStripMenuItem TSRegister;
-		private ImageList imageList_0;
+		private ImageList imageList1;
 		private ToolStripMenuItem TSPurchase;
 		private Button loginButton;
 		private Button setPassButton;
@@ -197,21 +197,21 @@ namespace ns0
 		private Button btnStop;
 		private CheckBox chkShutDown;
 		private CheckBox chkClose;
-		private BackgroundWorker backgroundWorker_11;
+		private BackgroundWorker unlockWorker;
 		private Button btnSHStop;
 		private Label lblShowPass;
 		private Label lblSHShowPass;
 		private Label lblShowNewPass;
 		private ToolStripMenuItem powerSwitchToolStripMenuItem;
 		private ToolStripMenuItem copyProtectToolStripMenuItem;
-		private System.Windows.Forms.Timer timer_8;
+		private System.Windows.Forms.Timer trialBlinkTimer;
 		private ToolStripMenuItem writeProtectUSBToolStripMenuItem;
 
 		internal SecureFolder()
 		{
 		}
 
-		private void method_0()
+		private void ApplyExitAction()
 		{
 			// Bit 1 means exit and bit 2 means shutdown. Any value above 1 (2 or 3) shuts down,
 			// because shutting down also requires the app to exit.
@@ -245,82 +245,82 @@ namespace ns0
 			}
 		}
 
-		private void LockFolder1()
+		private void EncryptQueuedFiles()
 		{
-			// Three threads share queue_0. Count and Dequeue must happen under the same lock, or
+			// Three threads share pendingFiles. Count and Dequeue must happen under the same lock, or
 			// two workers could both see one item left and one would dequeue from an empty queue.
 			while (true)
 			{
 				string text;
-				lock (this.queue_0)
+				lock (this.pendingFiles)
 				{
-					if (this.queue_0.Count == 0)
+					if (this.pendingFiles.Count == 0)
 					{
 						break;
 					}
-					text = this.queue_0.Dequeue();
+					text = this.pendingFiles.Dequeue();
 				}
-				// int_0 is static and is incremented outside the lock by three threads, so it is
+				// processedCount is static and is incremented outside the lock by three threads, so it is
 				// only an approximate progress count.
-				int_0++;
-				string_3 = Path.GetFileName(text).ToLower();
-				// Each file is written to name + ".xxx" using the key in string_4. The decrypt
+				processedCount++;
+				currentFileName = Path.GetFileName(text).ToLower();
+				// Each file is written to name + ".xxx" using the key in encryptionKey. The decrypt
 				// pass finds files by that suffix, so the two must stay the same.
-				Class0.smethod_14(text, text + ".xxx", string_4);
+				Class0.smethod_14(text, text + ".xxx", encryptionKey);
 			}
 		}
 
-		private void method_2()
+		private void DecryptQueuedFiles()
 		{
 			while (true)
 			{
 				string text;
-				lock (this.queue_0)
+				lock (this.pendingFiles)
 				{
-					if (this.queue_0.Count == 0)
+					if (this.pendingFiles.Count == 0)
 					{
 						break;
 					}
-					text = this.queue_0.Dequeue();
+					text = this.pendingFiles.Dequeue();
 				}
-				int_0++;
-				string_3 = Path.GetFileName(text).ToLower();
+				processedCount++;
+				currentFileName = Path.GetFileName(text).ToLower();
 				// Only the trailing ".xxx" is stripped, so a folder or file name that contains
 				// ".xxx" elsewhere stays as it is.
-				Class0.smethod_15(text, text.Substring(0, text.Length - 4), string_4);
+				Class0.smethod_15(text, text.Substring(0, text.Length - 4), encryptionKey);
 			}
 		}
 
 		/// <summary>
-		/// Applies one folder operation. int_5 is the mode being removed: bit 1 lock, bit 2 hide,
-		/// bit 4 encrypt, so 5 means lock plus encrypt. A non-zero int_5 moves the folder from
-		/// LOCKED-FOLDER to UNLOCKED-FOLDER. A non-zero int_6 is the mode to apply and records the
-		/// folder as locked with that mode. Both can be given in one call. bool_4 drops the folder
-		/// from the unlocked list, and bool_5 opens it in Explorer afterwards. Nothing runs if the
+		/// Applies one folder operation. removeMode is the mode being removed: bit 1 lock, bit 2 hide,
+		/// bit 4 encrypt, so 5 means lock plus encrypt. A non-zero removeMode moves the folder from
+		/// LOCKED-FOLDER to UNLOCKED-FOLDER. A non-zero addMode is the mode to apply and records the
+		/// folder as locked with that mode. Both can be given in one call. cleanEntry drops the folder
+		/// from the unlocked list, and openFolder opens it in Explorer afterwards. Nothing runs if the
 		/// directory does not exist, but the counters are still reset.
 		/// </summary>
-		public void method_3(string string_8, int int_5, int int_6, bool bool_4, bool bool_5)
+		public void ProcessFolder(string folder, int removeMode, int addMode, bool cleanEntry, bool openFolder)
 		{
-			this.string_0 = string_8;
-			this.bool_6 = false;
-			if (Directory.Exists(string_8))
+			this.currentFolder = folder;
+			this.fileFailed = false;
+			if (Directory.Exists(folder))
 			{
-				if (int_5 != 0)
+				if (removeMode != 0)
 				{
 					// The lock and hide steps are undone before decryption. While lock is still in
 					// place, the file enumeration could fail, and the catch would then skip
 					// decryption; the folder then stays listed as locked.
-					switch (int_5)
+					switch (removeMode)
 					{
 						case 1:
-							Class0.smethod_13(string_8);
+							Class0.smethod_13(folder);
 							break;
 						case 2:
-							Class0.smethod_8(string_8);
+							Class0.smethod_8(folder);
 							break;
 						case 3:
-							Class0.smethod_13(string_8);
-							Class0.smethod_8(string_8);
+							Class0.smethod_13(folder);
+							Class0.smethod_8(folder);
 							break;
 						case 4:
 						try
@@ -329,13 +329,13 @@ namespace ns0
 							// encrypted are left alone. The caller's thread works as the third
 							// consumer next to the two new threads, and both Joins make the switch
 							// wait until the queue is drained.
-							this.queue_0 = new Queue<string>(Directory.GetFiles(string_8, "*.xxx", SearchOption.AllDirectories));
-							this.int_3 = this.queue_0.Count;
-							Thread thread = new Thread(this.method_2);
-							Thread thread2 = new Thread(this.method_2);
+							this.pendingFiles = new Queue<string>(Directory.GetFiles(folder, "*.xxx", SearchOption.AllDirectories));
+							this.totalFileCount = this.pendingFiles.Count;
+							Thread thread = new Thread(this.DecryptQueuedFiles);
+							Thread thread2 = new Thread(this.DecryptQueuedFiles);
 							thread.Start();
 							thread2.Start();
-							this.method_2();
+							this.DecryptQueuedFiles();
 							thread.Join();
 							thread2.Join();
 							// break sits inside both try and catch because a case section cannot
@@ -345,210 +345,210 @@ namespace ns0
 						}
 						catch (Exception)
 						{
-							this.bool_6 = true;
+							this.fileFailed = true;
 							break;
 						}
 						case 5:
-						Class0.smethod_13(string_8);
+						Class0.smethod_13(folder);
 						try
 						{
-							this.queue_0 = new Queue<string>(Directory.GetFiles(string_8, "*.xxx", SearchOption.AllDirectories));
-							this.int_3 = this.queue_0.Count;
-							Thread thread3 = new Thread(this.method_2);
-							Thread thread4 = new Thread(this.method_2);
+							this.pendingFiles = new Queue<string>(Directory.GetFiles(folder, "*.xxx", SearchOption.AllDirectories));
+							this.totalFileCount = this.pendingFiles.Count;
+							Thread thread3 = new Thread(this.DecryptQueuedFiles);
+							Thread thread4 = new Thread(this.DecryptQueuedFiles);
 							thread3.Start();
 							thread4.Start();
-							this.method_2();
+							this.DecryptQueuedFiles();
 							thread3.Join();
 							thread4.Join();
 							break;
 						}
 						catch (Exception)
 						{
-							this.bool_6 = true;
+							this.fileFailed = true;
 							break;
 						}
 						case 6:
-							Class0.smethod_8(string_8);
+							Class0.smethod_8(folder);
 							try
 							{
-								this.queue_0 = new Queue<string>(Directory.GetFiles(string_8, "*.xxx", SearchOption.AllDirectories));
-								this.int_3 = this.queue_0.Count;
-								Thread thread5 = new Thread(this.method_2);
-								Thread thread6 = new Thread(this.method_2);
+								this.pendingFiles = new Queue<string>(Directory.GetFiles(folder, "*.xxx", SearchOption.AllDirectories));
+								this.totalFileCount = this.pendingFiles.Count;
+								Thread thread5 = new Thread(this.DecryptQueuedFiles);
+								Thread thread6 = new Thread(this.DecryptQueuedFiles);
 								thread5.Start();
 								thread6.Start();
-								this.method_2();
+								this.DecryptQueuedFiles();
 								thread5.Join();
 								thread6.Join();
 							}
 							catch (Exception)
 							{
-								this.bool_6 = true;
+								this.fileFailed = true;
 							}
 							break;
 						case 7:
-							Class0.smethod_13(string_8);
-							Class0.smethod_8(string_8);
+							Class0.smethod_13(folder);
+							Class0.smethod_8(folder);
 							try
 							{
-								this.queue_0 = new Queue<string>(Directory.GetFiles(string_8, "*.xxx", SearchOption.AllDirectories));
-								this.int_3 = this.queue_0.Count;
-								Thread thread7 = new Thread(this.method_2);
-								Thread thread8 = new Thread(this.method_2);
+								this.pendingFiles = new Queue<string>(Directory.GetFiles(folder, "*.xxx", SearchOption.AllDirectories));
+								this.totalFileCount = this.pendingFiles.Count;
+								Thread thread7 = new Thread(this.DecryptQueuedFiles);
+								Thread thread8 = new Thread(this.DecryptQueuedFiles);
 								thread7.Start();
 								thread8.Start();
-								this.method_2();
+								this.DecryptQueuedFiles();
 								thread7.Join();
 								thread8.Join();
 							}
 							catch (Exception)
 							{
-								this.bool_6 = true;
+								this.fileFailed = true;
 							}
 							break;
 							default:
 							break;
 					}
 					// The counters are reset before the folder is re-listed, so a progress display
-					// reading int_0 or int_3 returns to zero once an unlock completes.
-					this.int_3 = 0;
-					int_0 = 0;
-					if (this.bool_6)
+					// reading processedCount or totalFileCount returns to zero once an unlock completes.
+					this.totalFileCount = 0;
+					processedCount = 0;
+					if (this.fileFailed)
 					{
-						MessageBox.Show("Some files in \"" + string_8 + "\" could not be decrypted.", Class2.string_4, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+						MessageBox.Show("Some files in \"" + folder + "\" could not be decrypted.", Class2.string_4, MessageBoxButtons.OK, MessageBoxIcon.Hand);
 						return;
 					}
-					Class0.smethod_18(string_8, false);
+					Class0.smethod_18(folder, false);
 					Class2.dataSet_0.AcceptChanges();
-					ns0.SecureFolder.smethod_1(string_8);
-					ns0.SecureFolder.smethod_2(string_8);
+					ns0.SecureFolder.RemoveLockedFolder(folder);
+					ns0.SecureFolder.AddUnlockedFolder(folder);
 				}
 
 				// The folder is recorded in LOCKED-FOLDER before any file is touched. A crash part
 				// way through still leaves it listed for recovery.
-				if (int_6 > 0)
+				if (addMode > 0)
 				{
-					ns0.SecureFolder.smethod_0(string_8, int_6.ToString());
+					ns0.SecureFolder.AddLockedFolder(folder, addMode.ToString());
 
-					// smethod_18 is called with true only when bool_2 is false. The unlock path
+					// smethod_18 is called with true only when useDefaultIcon is false. The unlock path
 					// above always calls it with false.
-					if (bool_2==false)
+					if (useDefaultIcon==false)
 					{
-						Class0.smethod_18(string_8, true);
+						Class0.smethod_18(folder, true);
 					}
 				
 					// Encryption runs before lock and hide, the reverse of the unlock order, so
 					// the files can still be enumerated and rewritten.
-					switch (int_6)
+					switch (addMode)
 					{
 						case 1:
-							Class0.smethod_10(string_8);
+							Class0.smethod_10(folder);
 							break;
 						case 2:
-							Class0.smethod_6(string_8);
+							Class0.smethod_6(folder);
 							break;
 						case 3:
-							Class0.smethod_6(string_8);
-							Class0.smethod_10(string_8);
+							Class0.smethod_6(folder);
+							Class0.smethod_10(folder);
 							break;
 						case 4:
 						try
 						{
 							// "*.*" matches every file, including any that already end in ".xxx",
 							// and each one gets a further ".xxx" suffix.
-							this.queue_0 = new Queue<string>(Directory.GetFiles(string_8, "*.*", SearchOption.AllDirectories));
-							this.int_3 = this.queue_0.Count;
-							Thread thread9 = new Thread(this.LockFolder1);
-							Thread thread10 = new Thread(this.LockFolder1);
+							this.pendingFiles = new Queue<string>(Directory.GetFiles(folder, "*.*", SearchOption.AllDirectories));
+							this.totalFileCount = this.pendingFiles.Count;
+							Thread thread9 = new Thread(this.EncryptQueuedFiles);
+							Thread thread10 = new Thread(this.EncryptQueuedFiles);
 							thread9.Start();
 							thread10.Start();
-							this.LockFolder1();
+							this.EncryptQueuedFiles();
 							thread9.Join();
 							thread10.Join();
 							break;
 						}
 						catch (Exception)
 						{
-							this.bool_6 = true;
+							this.fileFailed = true;
 							break;
 						}
 						case 5:
 							try
 							{
-								this.queue_0 = new Queue<string>(Directory.GetFiles(string_8, "*.*", SearchOption.AllDirectories));
-								this.int_3 = this.queue_0.Count;
-								Thread thread11 = new Thread(this.LockFolder1);
-								Thread thread12 = new Thread(this.LockFolder1);
+								this.pendingFiles = new Queue<string>(Directory.GetFiles(folder, "*.*", SearchOption.AllDirectories));
+								this.totalFileCount = this.pendingFiles.Count;
+								Thread thread11 = new Thread(this.EncryptQueuedFiles);
+								Thread thread12 = new Thread(this.EncryptQueuedFiles);
 								thread11.Start();
 								thread12.Start();
-								this.LockFolder1();
+								this.EncryptQueuedFiles();
 								thread11.Join();
 								thread12.Join();
 							}
 							catch (Exception)
 							{
-								this.bool_6 = true;
+								this.fileFailed = true;
 							}
-							Class0.smethod_10(string_8);
+							Class0.smethod_10(folder);
 							break;
 						case 6:
 							try
 							{
-								this.queue_0 = new Queue<string>(Directory.GetFiles(string_8, "*.*", SearchOption.AllDirectories));
-								this.int_3 = this.queue_0.Count;
-								Thread thread13 = new Thread(this.LockFolder1);
-								Thread thread14 = new Thread(this.LockFolder1);
+								this.pendingFiles = new Queue<string>(Directory.GetFiles(folder, "*.*", SearchOption.AllDirectories));
+								this.totalFileCount = this.pendingFiles.Count;
+								Thread thread13 = new Thread(this.EncryptQueuedFiles);
+								Thread thread14 = new Thread(this.EncryptQueuedFiles);
 								thread13.Start();
 								thread14.Start();
-								this.LockFolder1();
+								this.EncryptQueuedFiles();
 								thread13.Join();
 								thread14.Join();
 							}
 							catch (Exception)
 							{
-								this.bool_6 = true;
+								this.fileFailed = true;
 							}
-							Class0.smethod_6(string_8);
+							Class0.smethod_6(folder);
 							break;
 						case 7:
 							try
 							{
-								this.queue_0 = new Queue<string>(Directory.GetFiles(string_8, "*.*", SearchOption.AllDirectories));
-								this.int_3 = this.queue_0.Count;
-								Thread thread15 = new Thread(this.LockFolder1);
-								Thread thread16 = new Thread(this.LockFolder1);
+								this.pendingFiles = new Queue<string>(Directory.GetFiles(folder, "*.*", SearchOption.AllDirectories));
+								this.totalFileCount = this.pendingFiles.Count;
+								Thread thread15 = new Thread(this.EncryptQueuedFiles);
+								Thread thread16 = new Thread(this.EncryptQueuedFiles);
 								thread15.Start();
 								thread16.Start();
-								this.LockFolder1();
+								this.EncryptQueuedFiles();
 								thread15.Join();
 								thread16.Join();
 							}
 							catch (Exception)
 							{
-								this.bool_6 = true;
+								this.fileFailed = true;
 							}
-							Class0.smethod_6(string_8);
-							Class0.smethod_10(string_8);
+							Class0.smethod_6(folder);
+							Class0.smethod_10(folder);
 							break;
 						
 						default:
 							break;
 					}
-					if (this.bool_6)
+					if (this.fileFailed)
 					{
-						MessageBox.Show("Some files in \"" + string_8 + "\" could not be encrypted.", Class2.string_4, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+						MessageBox.Show("Some files in \"" + folder + "\" could not be encrypted.", Class2.string_4, MessageBoxButtons.OK, MessageBoxIcon.Hand);
 					}
 				}
-				if (bool_4)
+				if (cleanEntry)
 				{
-					ns0.SecureFolder.smethod_3(string_8);
+					ns0.SecureFolder.RemoveUnlockedFolder(folder);
 				}
-				if (bool_5)
+				if (openFolder)
 				{
 					try
 					{
-						ProcessStartInfo pStartInfo = new ProcessStartInfo("Explorer", "/e,\"" + string_8 + "\"");
+						ProcessStartInfo pStartInfo = new ProcessStartInfo("Explorer", "/e,\"" + folder + "\"");
 						Process.Start(pStartInfo);
 					}
 					catch (Exception)
@@ -556,15 +556,15 @@ namespace ns0
 					}
 				}
 			}
-			int_0 = 0;
-			this.int_3 = 0;
+			processedCount = 0;
+			this.totalFileCount = 0;
 		}
 
 		/// <summary>
-		/// Rows are copied into a list first. method_3 deletes rows from UNLOCKED-FOLDER, and
+		/// Rows are copied into a list first. ProcessFolder deletes rows from UNLOCKED-FOLDER, and
 		/// changing that collection while looping over it would throw.
 		/// </summary>
-		private void method_4()
+		private void LockUnlockedFolders()
 		{
 			List<string> list = new List<string>();
 			DataRowCollection rows = Class2.dataSet_0.Tables["UNLOCKED-FOLDER"].Rows;
@@ -576,11 +576,11 @@ namespace ns0
 			{
 				// Mode 3 is lock plus hide, with nothing to undo beforehand. This matches the
 				// "[Lock + Hide]" wording in the close prompt.
-				this.method_3(text, 0, 3, true, false);
+				this.ProcessFolder(text, 0, 3, true, false);
 			}
 		}
 
-		private void method_5()
+		private void RefreshFolderList()
 		{
 			int num = 0;
 			int num2 = 0;
@@ -657,11 +657,11 @@ namespace ns0
 			this.FolderListView.EndUpdate();
 		}
 
-		private void method_6()
+		private void ApplyCloseAction()
 		{
-			// The close action runs only if an unlocked folder exists and the bool_1 and bool_0
+			// The close action runs only if an unlocked folder exists and the isSessionActive and isPanelVisible
 			// checks pass. The settings file is written in every case.
-			if (!this.bool_0 && this.bool_1 && Class2.dataSet_0.Tables["UNLOCKED-FOLDER"].Rows.Count > 0)
+			if (!this.isPanelVisible && this.isSessionActive && Class2.dataSet_0.Tables["UNLOCKED-FOLDER"].Rows.Count > 0)
 			{
 				// CLOSE-ACTION 0 asks first, 1 secures without asking, and any other value, or a
 				// value that does not parse, does nothing.
@@ -672,17 +672,17 @@ namespace ns0
 					{
 						if (MessageBox.Show("Do you want Secure Folder to secure [Lock + Hide] unlocked folders?", Class2.string_4, MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.Yes)
 						{
-							this.method_4();
+							this.LockUnlockedFolders();
 						}
 					}
 					else if (num == 1)
 					{
-						this.method_4();
+						this.LockUnlockedFolders();
 					}
 				}
 				Class0.smethod_16(Class2.dataSet_0.Tables["SETTINGS"].Rows[0]["HIDE-OPTION"].ToString() == "1");
 				Class0.smethod_17(Class2.dataSet_0.Tables["SETTINGS"].Rows[0]["SECURITY"].ToString() == "1");
-				Class2.dataSet_0.Tables["SETTINGS"].Rows[0]["MODE"] = ns0.SecureFolder.int_4.ToString();
+				Class2.dataSet_0.Tables["SETTINGS"].Rows[0]["MODE"] = ns0.SecureFolder.securityMode.ToString();
 				if (Class2.dataSet_0.Tables["SETTINGS"].Rows[0]["RECENT"].ToString() == "1")
 				{
 					ns0.PrivacySweep.smethod_1();
@@ -696,11 +696,11 @@ namespace ns0
 		/// The folder is removed from the unlocked list first, so it never shows in both lists. A
 		/// duplicate key or any other failure is ignored silently.
 		/// </summary>
-		private static void smethod_0(string folder, string mode)
+		private static void AddLockedFolder(string folder, string mode)
 		{
 			try
 			{
-				ns0.SecureFolder.smethod_3(folder);
+				ns0.SecureFolder.RemoveUnlockedFolder(folder);
 				DataRow row = Class2.dataSet_0.Tables["LOCKED-FOLDER"].NewRow();
 				// Folder keys are stored in lower case. Find and Contains calls have to pass
 				// lower-case paths, or they miss the row.
@@ -718,7 +718,7 @@ namespace ns0
 		/// Find returns null when there is no such key, and the null dereference is caught. A
 		/// folder that is not present is a silent no-op.
 		/// </summary>
-		private static void smethod_1(string folder)
+		private static void RemoveLockedFolder(string folder)
 		{
 			Class2.dataSet_0.AcceptChanges();
 			try
@@ -731,7 +731,7 @@ namespace ns0
 			Class2.dataSet_0.AcceptChanges();
 		}
 
-		private static void smethod_2(string folder)
+		private static void AddUnlockedFolder(string folder)
 		{
 			try
 			{
@@ -745,7 +745,7 @@ namespace ns0
 			}
 		}
 
-		private static void smethod_3(string folder)
+		private static void RemoveUnlockedFolder(string folder)
 		{
 			Class2.dataSet_0.AcceptChanges();
 			if (Class2.dataSet_0.Tables.Contains("UNLOCKED-FOLDER"))
@@ -766,7 +766,7 @@ namespace ns0
 		/// is exact, so the caller must pass a lower-case path with no trailing separator, and
 		/// subfolders do not match.
 		/// </summary>
-		private static bool smethod_4(string folder)
+		private static bool IsProtectedFolder(string folder)
 		{
 			List<string> list = new List<string>();
       list.Add(Application.StartupPath.ToLowerInvariant());
@@ -789,12 +789,12 @@ namespace ns0
 		}
 
 		/// <summary>
-		/// Sets the three mode checkboxes from int_4, using the same bit meaning (1 lock, 2 hide, 4
+		/// Sets the three mode checkboxes from securityMode, using the same bit meaning (1 lock, 2 hide, 4
 		/// encrypt). Other values leave them unchanged.
 		/// </summary>
-		private void method_7()
+		private void UpdateModeCheckBoxes()
 		{
-			switch (ns0.SecureFolder.int_4)
+			switch (ns0.SecureFolder.securityMode)
 			{
 				case 1:
 					this.chkSHLock.Checked = true;
@@ -836,7 +836,7 @@ namespace ns0
 			}
 		}
 
-		private void method_8(string folder)
+		private void RelockFolder(string folder)
 		{
 			bool topMost = base.TopMost;
 			base.TopMost = false;
@@ -852,7 +852,7 @@ namespace ns0
 			}
 			// Modes above 3 include encryption. These show the full progress panel, while the
 			// others only disable the list.
-			if (ns0.SecureFolder.int_4 > 3)
+			if (ns0.SecureFolder.securityMode > 3)
 			{
 				this.FolderListView.Visible = false;
 				this.lblProgressIMG.Image = ns1.Class1.Bitmap_14;
@@ -902,11 +902,11 @@ namespace ns0
 			}
 			else
 			{
-				this.timer_4.Start();
-				this.backgroundWorker_1.RunWorkerAsync(folder);
-				this.int_1 = 1;
+				this.progressTimer.Start();
+				this.lockWorker.RunWorkerAsync(folder);
+				this.elapsedSeconds = 1;
 				this.lblTimer.Text = "Time : 1 sec.";
-				this.timer_7.Start();
+				this.elapsedTimer.Start();
 			}
 			// This restores the TopMost value that was saved before the modal dialogs, and keeps
 			// the checkbox in step with it.
