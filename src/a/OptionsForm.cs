@@ -37,19 +37,19 @@ namespace a
 
 		/// <summary>
 		/// Every flag is stored as the string "1" or "0" in the single SETTINGS row; any other
-		/// value reads as "1" is false. Setting Checked here also fires the CheckedChanged
+		/// value reads as false. Setting Checked here also fires the CheckedChanged
 		/// handlers, which write the same value back and reapply registry changes.
 		/// </summary>
 		private void LoadSettings()
 		{
-			contextMenuCheckBox.Checked = (Program.Data.Tables["SETTINGS"].Rows[0]["CONTEXT-MENU"].ToString() == "1") ? true : false;
+			contextMenuCheckBox.Checked = (Program.Data.Tables["SETTINGS"].Rows[0]["CONTEXT-MENU"].ToString() == "1");
 			// DEFAULT-ICON is inverted: "1" means keep the default icon, so the box is unchecked.
-			iconCheckBox.Checked = (Program.Data.Tables["SETTINGS"].Rows[0]["DEFAULT-ICON"].ToString() == "1") ? false : true;
-			folderOptionsCheckBox.Checked = (Program.Data.Tables["SETTINGS"].Rows[0]["HIDE-OPTION"].ToString() == "1") ? true : false;
-			showGridCheckBox.Checked = (Program.Data.Tables["SETTINGS"].Rows[0]["GRID"].ToString() == "1") ? true : false;
-			securityCheckBox.Checked = (Program.Data.Tables["SETTINGS"].Rows[0]["SECURITY"].ToString() == "1") ? true : false;
-			cleanUpCheckBox.Checked = (Program.Data.Tables["SETTINGS"].Rows[0]["RECENT"].ToString() == "1") ? true : false;
-			updateCheckBox.Checked = (Program.Data.Tables["SETTINGS"].Rows[0]["AUTO-UPDATE"].ToString() == "1") ? true : false;
+			iconCheckBox.Checked = (Program.Data.Tables["SETTINGS"].Rows[0]["DEFAULT-ICON"].ToString() != "1");
+			folderOptionsCheckBox.Checked = (Program.Data.Tables["SETTINGS"].Rows[0]["HIDE-OPTION"].ToString() == "1");
+			showGridCheckBox.Checked = (Program.Data.Tables["SETTINGS"].Rows[0]["GRID"].ToString() == "1");
+			securityCheckBox.Checked = (Program.Data.Tables["SETTINGS"].Rows[0]["SECURITY"].ToString() == "1");
+			cleanUpCheckBox.Checked = (Program.Data.Tables["SETTINGS"].Rows[0]["RECENT"].ToString() == "1");
+			updateCheckBox.Checked = (Program.Data.Tables["SETTINGS"].Rows[0]["AUTO-UPDATE"].ToString() == "1");
 			hashCheckBox.Enabled = File.Exists(Path.Combine(Application.StartupPath, "ComputeHash.exe"));
 			// CreateSubKey opens the shell key, or creates it when absent, so GetSubKeyNames never
 			// runs on a null key.
@@ -98,11 +98,11 @@ namespace a
 						// current user and the quoted executable path; a fragment change must keep
 						// these two elements in their places.
 						writer = new StreamWriter(new FileStream(Path.Combine(Application.StartupPath, "SecureFolderAutoLockTask.xml"), FileMode.Create, FileAccess.Write));
-						writer.WriteLine(a.Properties.Resources.Job1);
+						writer.WriteLine(Properties.Resources.Job1);
 						writer.WriteLine("<UserId>" + Environment.UserDomainName + "\\" + Environment.UserName + "</UserId>");
-						writer.WriteLine(a.Properties.Resources.Job2);
+						writer.WriteLine(Properties.Resources.Job2);
 						writer.WriteLine("<Command>\"" + Application.ExecutablePath + "\"</Command>");
-						writer.WriteLine(a.Properties.Resources.Job3);
+						writer.WriteLine(Properties.Resources.Job3);
 						writer.Close();
 						createInfo = new ProcessStartInfo();
 						createInfo.FileName = "schtasks.exe";
@@ -158,7 +158,7 @@ namespace a
 		{
 			if (iconCheckBox.Checked)
 			{
-				// An unchecked box turns quick mode on, meaning the default icon is kept.
+				// A checked box writes the folder icon; an unchecked one keeps the default icon.
 				MainForm.useDefaultIcon = false;
 				Program.Data.Tables["SETTINGS"].Rows[0]["DEFAULT-ICON"] = "0";
 			}
@@ -173,12 +173,12 @@ namespace a
 		{
 			if (folderOptionsCheckBox.Checked)
 			{
-				a.FolderHelper.SetShowSuperHidden(true);
+				FolderHelper.SetShowSuperHidden(true);
 				Program.Data.Tables["SETTINGS"].Rows[0]["HIDE-OPTION"] = "1";
 			}
 			else
 			{
-				a.FolderHelper.SetShowSuperHidden(false);
+				FolderHelper.SetShowSuperHidden(false);
 				Program.Data.Tables["SETTINGS"].Rows[0]["HIDE-OPTION"] = "0";
 			}
 		}
@@ -187,12 +187,12 @@ namespace a
 		{
 			if (securityCheckBox.Checked)
 			{
-				a.FolderHelper.SetNoSecurityTab(true);
+				FolderHelper.SetNoSecurityTab(true);
 				Program.Data.Tables["SETTINGS"].Rows[0]["SECURITY"] = "1";
 			}
 			else
 			{
-				a.FolderHelper.SetNoSecurityTab(false);
+				FolderHelper.SetNoSecurityTab(false);
 				Program.Data.Tables["SETTINGS"].Rows[0]["SECURITY"] = "0";
 			}
 		}
@@ -219,11 +219,9 @@ namespace a
 				try
 				{
 					Registry.CurrentUser.DeleteSubKeyTree("Software\\Classes\\*\\shell\\Compute Hash");
-					return;
 				}
 				catch (Exception)
 				{
-					return;
 				}
 			}
 		}

@@ -26,7 +26,7 @@ namespace SF
 		private System.Windows.Forms.CheckBox chkContextMenu;
 		private System.Windows.Forms.CheckBox chkCleanUp;
 		private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
-		private ComboBox comboBox1;
+		private ComboBox closeActionComboBox;
 		private System.Windows.Forms.Label lblTitle;
 		private System.Windows.Forms.Label lblLogo;
 		private CheckBox chkIcon;
@@ -46,19 +46,19 @@ namespace SF
 		
 		void LoadSettings()
 		{
-			chkContextMenu.Checked = SettingsStore.Settings.Tables["SETTINGS"].Rows[0]["CONTEXT-MENU"].ToString() == "1" ? true : false;
+			chkContextMenu.Checked = SettingsStore.Settings.Tables["SETTINGS"].Rows[0]["CONTEXT-MENU"].ToString() == "1";
 			
-			chkIcon.Checked = SettingsStore.Settings.Tables["SETTINGS"].Rows[0]["DEFAULT-ICON"].ToString() == "1" ? false : true;
+			chkIcon.Checked = SettingsStore.Settings.Tables["SETTINGS"].Rows[0]["DEFAULT-ICON"].ToString() != "1";
 			
-			chkFolderOptions.Checked = SettingsStore.Settings.Tables["SETTINGS"].Rows[0]["HIDE-OPTION"].ToString() == "1" ? true : false;
+			chkFolderOptions.Checked = SettingsStore.Settings.Tables["SETTINGS"].Rows[0]["HIDE-OPTION"].ToString() == "1";
 			
-			chkShowGrid.Checked = SettingsStore.Settings.Tables["SETTINGS"].Rows[0]["GRID"].ToString() == "1" ? true : false;
+			chkShowGrid.Checked = SettingsStore.Settings.Tables["SETTINGS"].Rows[0]["GRID"].ToString() == "1";
 			
-			chkSecurity.Checked = SettingsStore.Settings.Tables["SETTINGS"].Rows[0]["SECURITY"].ToString() == "1" ? true : false;
+			chkSecurity.Checked = SettingsStore.Settings.Tables["SETTINGS"].Rows[0]["SECURITY"].ToString() == "1";
 			
-			chkCleanUp.Checked = SettingsStore.Settings.Tables["SETTINGS"].Rows[0]["RECENT"].ToString() == "1" ? true : false;
+			chkCleanUp.Checked = SettingsStore.Settings.Tables["SETTINGS"].Rows[0]["RECENT"].ToString() == "1";
 			
-			chkUpdate.Checked = SettingsStore.Settings.Tables["SETTINGS"].Rows[0]["AUTO-UPDATE"].ToString() == "1" ? true : false;
+			chkUpdate.Checked = SettingsStore.Settings.Tables["SETTINGS"].Rows[0]["AUTO-UPDATE"].ToString() == "1";
 			
 			chkHash.Enabled = File.Exists(Path.Combine(Application.StartupPath, "ComputeHash.exe"));
 			
@@ -68,11 +68,11 @@ namespace SF
 			
 			try
 			{
-				comboBox1.SelectedIndex = Convert.ToInt32(SettingsStore.Settings.Tables["SETTINGS"].Rows[0]["CLOSE-ACTION"].ToString());	
+				closeActionComboBox.SelectedIndex = Convert.ToInt32(SettingsStore.Settings.Tables["SETTINGS"].Rows[0]["CLOSE-ACTION"].ToString());	
 			}
 			catch(Exception ex) when (ex is ArgumentOutOfRangeException || ex is FormatException)
 			{			
-				comboBox1.SelectedIndex = 0;
+				closeActionComboBox.SelectedIndex = 0;
 			}
 
 
@@ -88,30 +88,30 @@ namespace SF
 			SettingsStore.Settings.AcceptChanges();
 		}
 
-		private void comboBox1_SelectedIndexChanged(object sender, System.EventArgs e)
+		private void closeActionComboBox_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			SettingsStore.Settings.Tables["SETTINGS"].Rows[0]["CLOSE-ACTION"] = comboBox1.SelectedIndex;
+			SettingsStore.Settings.Tables["SETTINGS"].Rows[0]["CLOSE-ACTION"] = closeActionComboBox.SelectedIndex;
 			if(Environment.OSVersion.Version.Major > 5)
 			{
-				if(comboBox1.SelectedIndex == 3)
+				if(closeActionComboBox.SelectedIndex == 3)
 				{
 					try
 					{
-						StreamWriter streamWriter0 = new StreamWriter(new FileStream(Path.Combine(Application.StartupPath, "SecureFolderAutoLockTask.xml"), FileMode.Create, FileAccess.Write));
-						streamWriter0.WriteLine(BitmapManager.AutoLockTaskXmlHead);
-						streamWriter0.WriteLine("<UserId>" + Environment.UserDomainName + @"\" + Environment.UserName + "</UserId>");
-						streamWriter0.WriteLine(BitmapManager.AutoLockTaskXmlMiddle);
-						streamWriter0.WriteLine("<Command>" + '"' + Application.ExecutablePath + '"' + "</Command>");
-						streamWriter0.WriteLine(BitmapManager.AutoLockTaskXmlTail);
-						streamWriter0.Close();
+						StreamWriter writer = new StreamWriter(new FileStream(Path.Combine(Application.StartupPath, "SecureFolderAutoLockTask.xml"), FileMode.Create, FileAccess.Write));
+						writer.WriteLine(BitmapManager.AutoLockTaskXmlHead);
+						writer.WriteLine("<UserId>" + Environment.UserDomainName + @"\" + Environment.UserName + "</UserId>");
+						writer.WriteLine(BitmapManager.AutoLockTaskXmlMiddle);
+						writer.WriteLine("<Command>" + '"' + Application.ExecutablePath + '"' + "</Command>");
+						writer.WriteLine(BitmapManager.AutoLockTaskXmlTail);
+						writer.Close();
 						
-						ProcessStartInfo processStartInfo0 = new ProcessStartInfo();
+						ProcessStartInfo createInfo = new ProcessStartInfo();
 						
-						processStartInfo0.FileName = "schtasks.exe";
+						createInfo.FileName = "schtasks.exe";
 						
-						processStartInfo0.Arguments = @"/CREATE /TN SecureFolderAutoLockTask /XML " + '"'  + Path.Combine(Application.StartupPath, "SecureFolderAutoLockTask.xml") + '"' + " /F";
-						processStartInfo0.WindowStyle = ProcessWindowStyle.Hidden;
-						Process.Start(processStartInfo0);
+						createInfo.Arguments = @"/CREATE /TN SecureFolderAutoLockTask /XML " + '"'  + Path.Combine(Application.StartupPath, "SecureFolderAutoLockTask.xml") + '"' + " /F";
+						createInfo.WindowStyle = ProcessWindowStyle.Hidden;
+						Process.Start(createInfo);
 					}
 					catch(Exception)
 					{
@@ -121,13 +121,13 @@ namespace SF
 				{
 					try
 					{
-						ProcessStartInfo processStartInfo1 = new ProcessStartInfo();
+						ProcessStartInfo deleteInfo = new ProcessStartInfo();
 						
-						processStartInfo1.FileName = "schtasks.exe";
+						deleteInfo.FileName = "schtasks.exe";
 						
-						processStartInfo1.Arguments =  @"/DELETE /TN SecureFolderAutoLockTask /F";
-						processStartInfo1.WindowStyle = ProcessWindowStyle.Hidden;
-						Process.Start(processStartInfo1);
+						deleteInfo.Arguments =  @"/DELETE /TN SecureFolderAutoLockTask /F";
+						deleteInfo.WindowStyle = ProcessWindowStyle.Hidden;
+						Process.Start(deleteInfo);
 					}
 					catch(Exception)
 					{
@@ -136,7 +136,7 @@ namespace SF
 			}
 			else
 			{
-				if(comboBox1.SelectedIndex == 3)
+				if(closeActionComboBox.SelectedIndex == 3)
 				{
 					try
 					{
@@ -280,7 +280,7 @@ namespace SF
 			this.chkContextMenu = new System.Windows.Forms.CheckBox();
 			this.chkCleanUp = new System.Windows.Forms.CheckBox();
 			this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
-			this.comboBox1 = new System.Windows.Forms.ComboBox();
+			this.closeActionComboBox = new System.Windows.Forms.ComboBox();
 			this.lblTitle = new System.Windows.Forms.Label();
 			this.lblLogo = new System.Windows.Forms.Label();
 			this.chkIcon = new System.Windows.Forms.CheckBox();
@@ -343,20 +343,20 @@ namespace SF
 			this.contextMenuStrip1.Name = "contextMenuStrip1";
 			this.contextMenuStrip1.Size = new System.Drawing.Size(61, 4);
 			// 
-			// comboBox1
+			// closeActionComboBox
 			// 
-			this.comboBox1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.comboBox1.FormattingEnabled = true;
-			this.comboBox1.Items.AddRange(new object[] {
+			this.closeActionComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.closeActionComboBox.FormattingEnabled = true;
+			this.closeActionComboBox.Items.AddRange(new object[] {
 									"Prompt User",
 									"Secure (L + H)",
 									"Leave insecured",
 									"Secure (L + H) on system startup"});
-			this.comboBox1.Location = new System.Drawing.Point(92, 192);
-			this.comboBox1.Name = "comboBox1";
-			this.comboBox1.Size = new System.Drawing.Size(264, 21);
-			this.comboBox1.TabIndex = 14;
-			this.comboBox1.SelectedIndexChanged += new System.EventHandler(this.comboBox1_SelectedIndexChanged);
+			this.closeActionComboBox.Location = new System.Drawing.Point(92, 192);
+			this.closeActionComboBox.Name = "comboBox1";
+			this.closeActionComboBox.Size = new System.Drawing.Size(264, 21);
+			this.closeActionComboBox.TabIndex = 14;
+			this.closeActionComboBox.SelectedIndexChanged += new System.EventHandler(this.closeActionComboBox_SelectedIndexChanged);
 			// 
 			// lblTitle
 			// 
@@ -493,7 +493,7 @@ namespace SF
 			this.panel1.Controls.Add(this.chkHash);
 			this.panel1.Controls.Add(this.chkUpdate);
 			this.panel1.Controls.Add(this.chkSecurity);
-			this.panel1.Controls.Add(this.comboBox1);
+			this.panel1.Controls.Add(this.closeActionComboBox);
 			this.panel1.Controls.Add(this.label1);
 			this.panel1.Controls.Add(this.chkCleanUp);
 			this.panel1.Controls.Add(this.chkFolderOptions);
