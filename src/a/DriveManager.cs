@@ -103,7 +103,7 @@ namespace a {
         {
             if (this.lstHideDrive.CheckedItems.Count > 0)
             {
-                int v = 0;
+                int mask = 0;
                 List<string> driveNames = new List<string>();
                 foreach (ListViewItem item in this.lstHideDrive.CheckedItems)
                 {
@@ -113,40 +113,40 @@ namespace a {
                 // Builds a bit mask with one bit per letter, where A is bit 0 and Z is bit 25. For
                 // example, checking C and E gives 4 + 16 = 20. Drives that are not checked are
                 // left out, so each Hide replaces the previous mask instead of adding to it.
-                foreach (string drv in driveNames.ToArray())
+                foreach (string letter in driveNames)
                 {
-                    if (drv == "A") { v += 1; }
-                    else if (drv == "B") { v += 2; }
-                    else if (drv == "C") { v += 4; }
-                    else if (drv == "D") { v += 8; }
-                    else if (drv == "E") { v += 16; }
-                    else if (drv == "F") { v += 32; }
-                    else if (drv == "G") { v += 64; }
-                    else if (drv == "H") { v += 128; }
-                    else if (drv == "I") { v += 256; }
-                    else if (drv == "J") { v += 512; }
-                    else if (drv == "K") { v += 1024; }
-                    else if (drv == "L") { v += 2048; }
-                    else if (drv == "M") { v += 4096; }
-                    else if (drv == "N") { v += 8192; }
-                    else if (drv == "O") { v += 16384; }
-                    else if (drv == "P") { v += 32768; }
-                    else if (drv == "Q") { v += 65536; }
-                    else if (drv == "R") { v += 131072; }
-                    else if (drv == "S") { v += 262144; }
-                    else if (drv == "T") { v += 524288; }
-                    else if (drv == "U") { v += 1048576; }
-                    else if (drv == "V") { v += 2097152; }
-                    else if (drv == "W") { v += 4194304; }
-                    else if (drv == "X") { v += 8388608; }
-                    else if (drv == "Y") { v += 16777216; }
-                    else if (drv == "Z") { v += 33554432; }
+                    if (letter == "A") { mask += 1; }
+                    else if (letter == "B") { mask += 2; }
+                    else if (letter == "C") { mask += 4; }
+                    else if (letter == "D") { mask += 8; }
+                    else if (letter == "E") { mask += 16; }
+                    else if (letter == "F") { mask += 32; }
+                    else if (letter == "G") { mask += 64; }
+                    else if (letter == "H") { mask += 128; }
+                    else if (letter == "I") { mask += 256; }
+                    else if (letter == "J") { mask += 512; }
+                    else if (letter == "K") { mask += 1024; }
+                    else if (letter == "L") { mask += 2048; }
+                    else if (letter == "M") { mask += 4096; }
+                    else if (letter == "N") { mask += 8192; }
+                    else if (letter == "O") { mask += 16384; }
+                    else if (letter == "P") { mask += 32768; }
+                    else if (letter == "Q") { mask += 65536; }
+                    else if (letter == "R") { mask += 131072; }
+                    else if (letter == "S") { mask += 262144; }
+                    else if (letter == "T") { mask += 524288; }
+                    else if (letter == "U") { mask += 1048576; }
+                    else if (letter == "V") { mask += 2097152; }
+                    else if (letter == "W") { mask += 4194304; }
+                    else if (letter == "X") { mask += 8388608; }
+                    else if (letter == "Y") { mask += 16777216; }
+                    else if (letter == "Z") { mask += 33554432; }
                 }
                 // The value is passed as a string but written as a DWORD, so the registry API
                 // converts it to a number. Both policy values get the same mask, which hides the
                 // drives and also blocks browsing them.
-                Microsoft.Win32.Registry.CurrentUser.CreateSubKey(@"Software\Microsoft\Windows\CurrentVersion\Policies\explorer").SetValue(@"NoDrives", v.ToString(), Microsoft.Win32.RegistryValueKind.DWord);
-                Microsoft.Win32.Registry.CurrentUser.CreateSubKey(@"Software\Microsoft\Windows\CurrentVersion\Policies\explorer").SetValue(@"NoViewOnDrive", v.ToString(), Microsoft.Win32.RegistryValueKind.DWord);
+                Microsoft.Win32.Registry.CurrentUser.CreateSubKey(@"Software\Microsoft\Windows\CurrentVersion\Policies\explorer").SetValue(@"NoDrives", mask.ToString(), Microsoft.Win32.RegistryValueKind.DWord);
+                Microsoft.Win32.Registry.CurrentUser.CreateSubKey(@"Software\Microsoft\Windows\CurrentVersion\Policies\explorer").SetValue(@"NoViewOnDrive", mask.ToString(), Microsoft.Win32.RegistryValueKind.DWord);
                 MessageBox.Show(@"Selected drive(s) hidden! Restart computer for changes to take effect.", Program.AppTitle, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             // Rebuilds the list, which also clears every check box.
@@ -203,7 +203,7 @@ namespace a {
                     {
                         // Only the drive letter is kept, for example "D" from "D:\". That letter
                         // is the subkey name used under DriveIcons.
-                        this.cmbDriveIcon.Items.Add(Convert.ToString(drive.Name).Substring(0, 1));
+                        this.cmbDriveIcon.Items.Add(drive.Name.Substring(0, 1));
                     }
                     catch (Exception) { }
                 }
@@ -256,17 +256,17 @@ namespace a {
             this.cmbUsedDriveLetters.Items.Clear();
             // Begins with all letters A: to Z:. Each letter already in use is removed by turning a
             // drive name like "C:\" into "C:".
-            List<string> bl = new List<string>(25)
+            List<string> freeLetters = new List<string>(25)
                                     { @"A:", @"B:", @"C:", @"D:", @"E:", @"F:", @"G:", @"H:", @"I:", @"J:", @"K:", @"L:",
                                       @"M:", @"N:", @"O:", @"P:", @"Q:", @"R:", @"S:", @"T:", @"U:", @"V:", @"W:", @"X:",
                                       @"Y:", @"Z:"
                                     };
             foreach (DriveInfo drive in DriveInfo.GetDrives())
             {
-                bl.Remove(drive.Name.Replace(@"\", string.Empty));
+                freeLetters.Remove(drive.Name.Replace(@"\", string.Empty));
             }
 
-            this.cmbFreeDriveLetters.Items.AddRange(bl.ToArray());
+            this.cmbFreeDriveLetters.Items.AddRange(freeLetters.ToArray());
 
             // Column 0 of each stored row holds the mapped letter.
             foreach (DataRow dr in Program.Data.Tables["VIRTUAL-DRIVE"].Rows)
@@ -306,10 +306,10 @@ namespace a {
                 substCommand.Start();
 
                 // Column 0 holds the letter and column 1 the folder.
-                DataRow drow = Program.Data.Tables["VIRTUAL-DRIVE"].NewRow();
-                drow[0] = this.cmbFreeDriveLetters.SelectedItem.ToString();
-                drow[1] = this.txtFolderPath.Text;
-                Program.Data.Tables["VIRTUAL-DRIVE"].Rows.Add(drow);
+                DataRow row = Program.Data.Tables["VIRTUAL-DRIVE"].NewRow();
+                row[0] = this.cmbFreeDriveLetters.SelectedItem.ToString();
+                row[1] = this.txtFolderPath.Text;
+                Program.Data.Tables["VIRTUAL-DRIVE"].Rows.Add(row);
                 Program.Data.AcceptChanges();
                 
                 // The Run entry starts CreateDrive.bat at each logon of the current user.
@@ -321,10 +321,10 @@ namespace a {
             // The batch file is rewritten from every stored row on each click, even when no letter
             // is selected. The file is opened with FileMode.Create, which truncates it first.
             StreamWriter substCommands = new StreamWriter(new FileStream(CreateDrivePath, FileMode.Create, FileAccess.Write));
-            foreach (DataRow drow in Program.Data.Tables["VIRTUAL-DRIVE"].Rows)
+            foreach (DataRow row in Program.Data.Tables["VIRTUAL-DRIVE"].Rows)
             {
                 // Each line has the form subst X: "folder".
-                substCommands.WriteLine(@"subst " + EscapeBatchArgument(drow[0].ToString()) + @" """ + EscapeBatchArgument(drow[1].ToString()) + @"""");
+                substCommands.WriteLine(@"subst " + EscapeBatchArgument(row[0].ToString()) + @" """ + EscapeBatchArgument(row[1].ToString()) + @"""");
             }
             substCommands.Close();
             this.LoadDriveLetters();
@@ -344,8 +344,8 @@ namespace a {
                 Program.Data.AcceptChanges();
                 // Rows.Find searches by primary key, so the letter column has to be the key. The
                 // AcceptChanges call after Delete removes the row from the table.
-                DataRow drow = Program.Data.Tables["VIRTUAL-DRIVE"].Rows.Find(this.cmbUsedDriveLetters.SelectedItem.ToString());
-                drow.Delete();
+                DataRow row = Program.Data.Tables["VIRTUAL-DRIVE"].Rows.Find(this.cmbUsedDriveLetters.SelectedItem.ToString());
+                row.Delete();
                 Program.Data.AcceptChanges();
                 // If no mappings remain, both the logon entry and the batch file are removed.
                 // Otherwise the batch file is rewritten from the rows that are left.

@@ -210,126 +210,126 @@ namespace ns0
 			// With nothing checked, the registry is left unchanged and the list is only reloaded.
 			if (this.lstHideDrive.CheckedItems.Count > 0)
 			{
-				int num = 0;
-				List<string> list = new List<string>();
+				int mask = 0;
+				List<string> driveNames = new List<string>();
 				foreach (ListViewItem listViewItem in this.lstHideDrive.CheckedItems)
 				{
-					list.Add(listViewItem.Text.Substring(0, 1));
+					driveNames.Add(listViewItem.Text.Substring(0, 1));
 				}
 				// Each checked letter adds its own bit, A as 1 up to Z as 2^25, so the sum is a
 				// bitmask of drives. Checking C and D gives 4 + 8 = 12. Only the first character
 				// of the item text is used, so "C:\" counts as C.
-				foreach (string text in list.ToArray())
+				foreach (string letter in driveNames)
 				{
-					if (text == "A")
+					if (letter == "A")
 					{
-						num++;
+						mask++;
 					}
-					else if (text == "B")
+					else if (letter == "B")
 					{
-						num += 2;
+						mask += 2;
 					}
-					else if (text == "C")
+					else if (letter == "C")
 					{
-						num += 4;
+						mask += 4;
 					}
-					else if (text == "D")
+					else if (letter == "D")
 					{
-						num += 8;
+						mask += 8;
 					}
-					else if (text == "E")
+					else if (letter == "E")
 					{
-						num += 16;
+						mask += 16;
 					}
-					else if (text == "F")
+					else if (letter == "F")
 					{
-						num += 32;
+						mask += 32;
 					}
-					else if (text == "G")
+					else if (letter == "G")
 					{
-						num += 64;
+						mask += 64;
 					}
-					else if (text == "H")
+					else if (letter == "H")
 					{
-						num += 128;
+						mask += 128;
 					}
-					else if (text == "I")
+					else if (letter == "I")
 					{
-						num += 256;
+						mask += 256;
 					}
-					else if (text == "J")
+					else if (letter == "J")
 					{
-						num += 512;
+						mask += 512;
 					}
-					else if (text == "K")
+					else if (letter == "K")
 					{
-						num += 1024;
+						mask += 1024;
 					}
-					else if (text == "L")
+					else if (letter == "L")
 					{
-						num += 2048;
+						mask += 2048;
 					}
-					else if (text == "M")
+					else if (letter == "M")
 					{
-						num += 4096;
+						mask += 4096;
 					}
-					else if (text == "N")
+					else if (letter == "N")
 					{
-						num += 8192;
+						mask += 8192;
 					}
-					else if (text == "O")
+					else if (letter == "O")
 					{
-						num += 16384;
+						mask += 16384;
 					}
-					else if (text == "P")
+					else if (letter == "P")
 					{
-						num += 32768;
+						mask += 32768;
 					}
-					else if (text == "Q")
+					else if (letter == "Q")
 					{
-						num += 65536;
+						mask += 65536;
 					}
-					else if (text == "R")
+					else if (letter == "R")
 					{
-						num += 131072;
+						mask += 131072;
 					}
-					else if (text == "S")
+					else if (letter == "S")
 					{
-						num += 262144;
+						mask += 262144;
 					}
-					else if (text == "T")
+					else if (letter == "T")
 					{
-						num += 524288;
+						mask += 524288;
 					}
-					else if (text == "U")
+					else if (letter == "U")
 					{
-						num += 1048576;
+						mask += 1048576;
 					}
-					else if (text == "V")
+					else if (letter == "V")
 					{
-						num += 2097152;
+						mask += 2097152;
 					}
-					else if (text == "W")
+					else if (letter == "W")
 					{
-						num += 4194304;
+						mask += 4194304;
 					}
-					else if (text == "X")
+					else if (letter == "X")
 					{
-						num += 8388608;
+						mask += 8388608;
 					}
-					else if (text == "Y")
+					else if (letter == "Y")
 					{
-						num += 16777216;
+						mask += 16777216;
 					}
-					else if (text == "Z")
+					else if (letter == "Z")
 					{
-						num += 33554432;
+						mask += 33554432;
 					}
 				}
 				// The same mask is written to both NoDrives and NoViewOnDrive, so the new set
 				// replaces any drives hidden before rather than adding to them.
-				Registry.CurrentUser.CreateSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Policies\\explorer").SetValue("NoDrives", num.ToString(), RegistryValueKind.DWord);
-				Registry.CurrentUser.CreateSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Policies\\explorer").SetValue("NoViewOnDrive", num.ToString(), RegistryValueKind.DWord);
+				Registry.CurrentUser.CreateSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Policies\\explorer").SetValue("NoDrives", mask.ToString(), RegistryValueKind.DWord);
+				Registry.CurrentUser.CreateSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Policies\\explorer").SetValue("NoViewOnDrive", mask.ToString(), RegistryValueKind.DWord);
 				MessageBox.Show("Selected drive(s) hidden! Restart computer for changes to take effect.", Class2.string_4, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 			}
 			this.LoadDriveList();
@@ -444,43 +444,42 @@ namespace ns0
 			this.cmbUsedDriveLetters.Items.Clear();
 			// All 26 letters are listed. The 25 is only the starting capacity, and the list grows
 			// past it.
-			List<string> list = new List<string>(25);
-			list.Add("A:");
-			list.Add("B:");
-			list.Add("C:");
-			list.Add("D:");
-			list.Add("E:");
-			list.Add("F:");
-			list.Add("G:");
-			list.Add("H:");
-			list.Add("I:");
-			list.Add("J:");
-			list.Add("K:");
-			list.Add("L:");
-			list.Add("M:");
-			list.Add("N:");
-			list.Add("O:");
-			list.Add("P:");
-			list.Add("Q:");
-			list.Add("R:");
-			list.Add("S:");
-			list.Add("T:");
-			list.Add("U:");
-			list.Add("V:");
-			list.Add("W:");
-			list.Add("X:");
-			list.Add("Y:");
-			list.Add("Z:");
-			List<string> list2 = list;
+			List<string> freeLetters = new List<string>(25);
+			freeLetters.Add("A:");
+			freeLetters.Add("B:");
+			freeLetters.Add("C:");
+			freeLetters.Add("D:");
+			freeLetters.Add("E:");
+			freeLetters.Add("F:");
+			freeLetters.Add("G:");
+			freeLetters.Add("H:");
+			freeLetters.Add("I:");
+			freeLetters.Add("J:");
+			freeLetters.Add("K:");
+			freeLetters.Add("L:");
+			freeLetters.Add("M:");
+			freeLetters.Add("N:");
+			freeLetters.Add("O:");
+			freeLetters.Add("P:");
+			freeLetters.Add("Q:");
+			freeLetters.Add("R:");
+			freeLetters.Add("S:");
+			freeLetters.Add("T:");
+			freeLetters.Add("U:");
+			freeLetters.Add("V:");
+			freeLetters.Add("W:");
+			freeLetters.Add("X:");
+			freeLetters.Add("Y:");
+			freeLetters.Add("Z:");
 			DriveInfo[] drives = DriveInfo.GetDrives();
 			for (int i = 0; i < drives.Length; i++)
 			{
 				DriveInfo driveInfo = drives[i];
 				// A drive name such as "C:\" becomes "C:" so that it matches the list entries.
 				// Letters that are left over are the free ones.
-				list2.Remove(driveInfo.Name.Replace("\\", string.Empty));
+				freeLetters.Remove(driveInfo.Name.Replace("\\", string.Empty));
 			}
-			this.cmbFreeDriveLetters.Items.AddRange(list2.ToArray());
+			this.cmbFreeDriveLetters.Items.AddRange(freeLetters.ToArray());
 			// The used list comes from the stored mappings rather than from the mounted drives. A
 			// mapping made outside this form therefore does not appear here.
 			foreach (System.Data.DataRow dataRow in Class2.dataSet_0.Tables["VIRTUAL-DRIVE"].Rows)
