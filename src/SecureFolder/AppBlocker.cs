@@ -35,7 +35,7 @@ namespace SecureFolder
 
 		private void btnBlock_Click(object sender, EventArgs e)
 		{
-            if(openFileDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+            if(openFileDialog.ShowDialog() == DialogResult.OK)
             {
                 // Explorer honors the DisallowRun list only while this flag is 1, so it is set on
                 // every add.

@@ -26,7 +26,7 @@ namespace a
             }
         }
 
-        void ComboValue()
+        void LoadBlockedApplications()
         {
             AppBlockerList.Items.Clear();
             try
@@ -44,7 +44,7 @@ namespace a
 
         private void AppBlockerLoad(object sender, EventArgs e)
         {
-            ComboValue();
+            LoadBlockedApplications();
             if (Program.TrialExpired)
             {
                 btnBlock.Enabled = false;
@@ -58,7 +58,7 @@ namespace a
             {
                 Registry.CurrentUser.CreateSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Policies\\Explorer\\DisallowRun").DeleteValue(item.ToString(), false);
             }
-            ComboValue();
+            LoadBlockedApplications();
         }
 
 

@@ -29,7 +29,7 @@ namespace a
 		}
 
 		/// <summary>
-		/// Adds one item a value of root\path: its name, its data and the key it stands in. With
+		/// Adds one item per value of root\path: its name, its data and the key it stands in. With
 		/// setOnly, values whose data is 0 are left out.
 		/// </summary>
 		internal static void ListValues(ListView list, RegistryKey root, string path, bool setOnly)

@@ -61,7 +61,7 @@ internal class WebBlocker : Form
 		}
 		else
 		{
-			MessageBox.Show("Enter a valid website URL!  ", Application.ProductName + " " + Application.ProductVersion.Substring(0, 3), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+			MessageBox.Show("Enter a valid website URL!  ", Program.AppTitle, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 		}
 	}
 
@@ -76,14 +76,14 @@ internal class WebBlocker : Form
 		try
 		{
 			StreamReader streamReader = new StreamReader(stream);
-			string text;
-			while ((text = streamReader.ReadLine()) != null)
+			string line;
+			while ((line = streamReader.ReadLine()) != null)
 			{
 				// Lines that mention localhost are skipped so the loopback mapping is never
 				// offered for unblocking.
-				if (text.StartsWith("127.0.0.1 ") && !text.Contains("localhost"))
+				if (line.StartsWith("127.0.0.1 ") && !line.Contains("localhost"))
 				{
-					chkList.Items.Add(text.Replace("127.0.0.1 ", ""));
+					chkList.Items.Add(line.Replace("127.0.0.1 ", ""));
 				}
 			}
 		}
@@ -124,7 +124,7 @@ internal class WebBlocker : Form
 
 	private void btnRestore_Click(object sender, EventArgs e)
 	{
-		if (MessageBox.Show("Are you sure to restore to default settings?", Application.ProductName + " " + Application.ProductVersion.Substring(0, 3), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes && File.Exists(Path.Combine(Environment.SystemDirectory, "drivers", "etc", "hosts.bak")))
+		if (MessageBox.Show("Are you sure to restore to default settings?", Program.AppTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes && File.Exists(Path.Combine(Environment.SystemDirectory, "drivers", "etc", "hosts.bak")))
 		{
 			// Restore moves hosts.bak over hosts rather than copying it. Afterwards no backup
 			// exists until the next load creates one from the restored file.
@@ -142,32 +142,32 @@ internal class WebBlocker : Form
 		{
 			FileStream stream = new FileStream(Path.Combine(Environment.SystemDirectory, "drivers", "etc", "hosts"), FileMode.Open, FileAccess.Read);
 			StreamReader streamReader = new StreamReader(stream);
-			ArrayList arrayList = new ArrayList();
-			string value;
-			while ((value = streamReader.ReadLine()) != null)
+			ArrayList lines = new ArrayList();
+			string line;
+			while ((line = streamReader.ReadLine()) != null)
 			{
-				arrayList.Add(value);
+				lines.Add(line);
 			}
 			stream.Close();
-			ArrayList arrayList2 = new ArrayList(arrayList);
-			int num = 0;
-			foreach (string item2 in arrayList)
+			ArrayList keptLines = new ArrayList(lines);
+			int index = 0;
+			foreach (string entry in lines)
 			{
-				if (item2.StartsWith("127.0.0.1 ") && item2.Replace("127.0.0.1 ", "") == item.ToString())
+				if (entry.StartsWith("127.0.0.1 ") && entry.Replace("127.0.0.1 ", "") == item.ToString())
 				{
-					arrayList2.RemoveAt(num);
-					// num tracks the index in arrayList2, which shrinks as lines are removed.
+					keptLines.RemoveAt(index);
+					// index tracks the position in keptLines, which shrinks as lines are removed.
 					// After removing at 2, the next kept line sits at 2.
-					num--;
+					index--;
 				}
-				num++;
+				index++;
 			}
 			// FileMode.Create truncates the file before the filtered lines are written back.
-			FileStream stream2 = new FileStream(Path.Combine(Environment.SystemDirectory, "drivers", "etc", "hosts"), FileMode.Create, FileAccess.Write);
-			StreamWriter streamWriter = new StreamWriter(stream2);
-			foreach (string item3 in arrayList2)
+			FileStream writeStream = new FileStream(Path.Combine(Environment.SystemDirectory, "drivers", "etc", "hosts"), FileMode.Create, FileAccess.Write);
+			StreamWriter streamWriter = new StreamWriter(writeStream);
+			foreach (string keptLine in keptLines)
 			{
-				streamWriter.WriteLine(item3);
+				streamWriter.WriteLine(keptLine);
 			}
 			streamWriter.Close();
 		}

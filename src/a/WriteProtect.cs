@@ -3,13 +3,11 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Microsoft.Win32;
-using a;
 
 namespace a
 {
 	public class WriteProtect : Form
 	{
-		// Methods
 		public WriteProtect()
 		{
 			this.InitializeComponent();
