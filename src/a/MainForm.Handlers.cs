@@ -1083,7 +1083,7 @@ namespace a
 		/// </summary>
 		private void ShowMainWindow()
 		{
-			passwordPanel.Visible = loginPanel.Visible = isPanelVisible = false;
+			passwordPanel.Visible = loginPanel.Visible = isContextMenuPanel = false;
 			ClientSize = new Size(697, 415);
 			mainMenu.Enabled = statusBar.Enabled = folderList.Enabled = addButton.Enabled = addMenuItem.Enabled = true;
 			topMostCheckBox.Visible = selectAllCheckBox.Visible = loginButton.Visible = isSessionActive = true;

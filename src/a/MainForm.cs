@@ -18,7 +18,7 @@ namespace a
     /// </summary>
     internal sealed partial class MainForm : Form
     {
-        private bool isPanelVisible = false;
+        private bool isContextMenuPanel = false;
         private int currentMode = 0;
         private bool isSessionActive = false;
         internal static bool useDefaultIcon = false;
@@ -697,7 +697,7 @@ namespace a
         /// </summary>
         private void ApplyCloseAction()
         {
-            if ((!isPanelVisible) && (isSessionActive) && (Program.Data.Tables["UNLOCKED-FOLDER"].Rows.Count > 0))
+            if ((!isContextMenuPanel) && (isSessionActive) && (Program.Data.Tables["UNLOCKED-FOLDER"].Rows.Count > 0))
             {
                 int option2 = 2;
                 // TryParse overwrites the initial 2 with 0 on failure, but the branch is skipped
@@ -973,7 +973,7 @@ namespace a
                 case 1:
                     this.InitializeComponent();
                     passwordPanel.Visible = true;
-                    selectAllCheckBox.Visible = isPanelVisible = false;
+                    selectAllCheckBox.Visible = isContextMenuPanel = false;
                     passwordPanel.Size = new Size(260, 166);
                     passwordPanel.Location = new Point(0, 0);
                     base.ClientSize = new Size(260, 166);
@@ -984,7 +984,7 @@ namespace a
 
                 case 2:
                     this.InitializeComponent();
-                    trayIcon.Visible = isPanelVisible = selectAllCheckBox.Visible = false;
+                    trayIcon.Visible = isContextMenuPanel = selectAllCheckBox.Visible = false;
                     loginPanel.Visible = true;
                     loginPanel.Location = new Point(0, 0);
                     loginPanel.Size = new Size(260, 109);
@@ -995,7 +995,7 @@ namespace a
 
                 case 3:
                     this.InitializeComponent();
-                    lockPanel.Visible = isPanelVisible = true;
+                    lockPanel.Visible = isContextMenuPanel = true;
                     lockPanel.Location = new Point(0, 0);
                     lockPanel.Size = new Size(299, 139);
                     base.ClientSize = new Size(299, 139);
@@ -1004,7 +1004,7 @@ namespace a
 
                 case 4:
                     this.InitializeComponent();
-                    unlockPanel.Visible = isPanelVisible = true;
+                    unlockPanel.Visible = isContextMenuPanel = true;
                     unlockPanel.Location = new Point(0, 0);
                     unlockPanel.Size = new Size(299, 139);
                     base.ClientSize = new Size(299, 139);

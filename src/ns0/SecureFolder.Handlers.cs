@@ -28,9 +28,9 @@ namespace ns0
 			case 1:
 				InitializeComponent();
 				panelSetPassword.Visible = true;
-				// isPanelVisible is false for the two password panels and true for the two context-menu
-				// panels.
-				chkSelectAll.Visible = (this.isPanelVisible = false);
+				// isContextMenuPanel is false for the two password panels and true for the two
+				// context-menu panels.
+				chkSelectAll.Visible = (this.isContextMenuPanel = false);
 				panelSetPassword.Size = new Size(260, 166);
 				panelSetPassword.Location = new Point(0, 0);
 				ClientSize = new Size(260, 166);
@@ -42,7 +42,7 @@ namespace ns0
 				break;
 			case 2:
 				InitializeComponent();
-				chkSelectAll.Visible = (this.isPanelVisible = false);
+				chkSelectAll.Visible = (this.isContextMenuPanel = false);
 				notifyIcon1.Visible = false;
 				panelLogin.Visible = true;
 				panelLogin.Location = new Point(0, 0);
@@ -53,7 +53,7 @@ namespace ns0
 				break;
 			case 3:
 				InitializeComponent();
-				panelSHLock.Visible = (this.isPanelVisible = true);
+				panelSHLock.Visible = (this.isContextMenuPanel = true);
 				panelSHLock.Location = new Point(0, 0);
 				panelSHLock.Size = new Size(299, 139);
 				ClientSize = new Size(299, 139);
@@ -61,7 +61,7 @@ namespace ns0
 				break;
 			case 4:
 				InitializeComponent();
-				panelSHUnlock.Visible = (this.isPanelVisible = true);
+				panelSHUnlock.Visible = (this.isContextMenuPanel = true);
 				panelSHUnlock.Location = new Point(0, 0);
 				panelSHUnlock.Size = new Size(299, 139);
 				ClientSize = new Size(299, 139);

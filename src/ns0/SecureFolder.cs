@@ -21,7 +21,7 @@ namespace ns0
 		private int elapsedSeconds = 1;
 		private int currentMode;
 		private int totalFileCount;
-		private bool isPanelVisible;
+		private bool isContextMenuPanel;
 		private bool isSessionActive;
 		internal static bool useDefaultIcon;
 		private string currentFolder;
@@ -659,9 +659,9 @@ namespace ns0
 
 		private void ApplyCloseAction()
 		{
-			// The close action runs only if an unlocked folder exists and the isSessionActive and isPanelVisible
-			// checks pass. The settings file is written in every case.
-			if (!this.isPanelVisible && this.isSessionActive && Class2.dataSet_0.Tables["UNLOCKED-FOLDER"].Rows.Count > 0)
+			// The close action runs only if an unlocked folder exists and the isSessionActive and
+			// isContextMenuPanel checks pass. The settings file is written in every case.
+			if (!this.isContextMenuPanel && this.isSessionActive && Class2.dataSet_0.Tables["UNLOCKED-FOLDER"].Rows.Count > 0)
 			{
 				// CLOSE-ACTION 0 asks first, 1 secures without asking, and any other value, or a
 				// value that does not parse, does nothing.
