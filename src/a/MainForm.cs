@@ -369,7 +369,7 @@ namespace a
                     // is applied, so a failure during protection still leaves it listed as locked.
                     // The mode string is later read back by RefreshFolderList.
                     AddLockedFolder(folder, addMode.ToString());
-                    // The folder's desktop.ini customisation is skipped in quick mode.
+                    // No desktop.ini is written while the default icon is kept.
                     if (!useDefaultIcon)
                         FolderHelper.SetDesktopIni(folder, true);
                     // Encryption runs before lock or protect in cases 5 to 7, so the files are
