@@ -1192,8 +1192,7 @@ namespace a
 		//-
 		private void OnPanelSecureClick(object sender = null, System.EventArgs e = null)
 		{
-			// A disabled Lock box (no NTFS) counts as unchecked.
-			securityMode = (lockCheckBox.Checked && lockCheckBox.Enabled ? 1 : 0) + (hideCheckBox.Checked ? 2 : 0) + (encryptCheckBox.Checked ? 4 : 0);
+			securityMode = Modes.GetSelectedMode(lockCheckBox, hideCheckBox, encryptCheckBox);
 			encryptionKey = StoredPassword();
 			modeLayout.Visible = panelSecureButton.Enabled = false;
 			encryptingLayout.Visible = lockProgressBar.Visible = lockProgressLabel.Visible = stopButton.Visible = true;

@@ -60,9 +60,9 @@ internal class Modes : Form
 	/// <summary>
 	/// Builds a bit mask from the boxes: Lock is 1, Hide is 2 and Encrypt is 4. For example, Lock
 	/// plus Encrypt gives 5. No box checked gives 0. A disabled Lock box (no NTFS) counts as
-	/// unchecked.
+	/// unchecked. The lock panel of the main window reads its boxes through this too.
 	/// </summary>
-	private int GetSelectedMode()
+	internal static int GetSelectedMode(CheckBox chkLock, CheckBox chkHide, CheckBox chkEncrypt)
 	{
 		int mode = 0;
 		if (chkLock.Checked && chkLock.Enabled)
@@ -136,7 +136,7 @@ internal class Modes : Form
 
 	private void btnSecure_Click(object sender, EventArgs e)
 	{
-		MainForm.securityMode = GetSelectedMode();
+		MainForm.securityMode = GetSelectedMode(chkLock, chkHide, chkEncrypt);
 		// The trackbar runs from 1 to 4, one value per FolderIcon resource.
 		IconStyle = iconTrackBar.Value;
 		Close();
