@@ -77,8 +77,8 @@ namespace a
 
         private void RegisterLinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            // The main window is hidden while Register is open and shown again when it closes, whatever
-            // the dialog returns.
+            // The main window is hidden while Register is open and shown again when it closes,
+            // whatever the dialog returns.
             this.Hide();
             new Register().ShowDialog();
             base.Show();
@@ -115,11 +115,11 @@ namespace a
 
         private void OpenDriveManagerCentered(object sender, EventArgs e)
         {
-            DriveManager settings = new DriveManager
+            DriveManager driveManager = new DriveManager
             {
                 StartPosition = FormStartPosition.CenterScreen
             };
-            settings.ShowDialog();
+            driveManager.ShowDialog();
         }
 
         private void OpenTroubleShootCentered(object sender, EventArgs e)
@@ -133,11 +133,11 @@ namespace a
 
         private void OpenPrivacySweepCentered(object sender, EventArgs e)
         {
-            PrivacySweep help = new PrivacySweep
+            PrivacySweep privacySweep = new PrivacySweep
             {
                 StartPosition = FormStartPosition.CenterScreen
             };
-            help.ShowDialog();
+            privacySweep.ShowDialog();
         }
 
         private void LaunchScreenCapture(object sender, EventArgs e)
@@ -172,8 +172,8 @@ namespace a
             this.Hide();
             this.trayIcon.Visible = true;
             this.trayIcon.ShowBalloonTip(8, Program.AppTitle, this.securedStatusLabel.Text + "\n" + this.insecureStatusLabel.Text, ToolTipIcon.None);
-            // The same as MinimizeToTray, except that Program.Data is written to Program.ConfigPath before the window is
-            // shown again, so the data is saved each time this path is used.
+            // The same as MinimizeToTray, except that Program.Data is written to Program.ConfigPath
+            // before the window is shown again, so the data is saved each time this path is used.
             Program.Data.WriteXml(Program.ConfigPath);
             base.Show();
         }
