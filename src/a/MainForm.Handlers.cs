@@ -442,7 +442,8 @@ namespace a
 		//-
 		private void OnListItemSelected(object sender = null, ListViewItemSelectionChangedEventArgs e = null)
 		{
-			// The selection sets the folder and state used by the double-click and the unlock worker.
+			// The selection sets the folder and state used by the double-click and the unlock
+			// worker.
 			selectedFolder = e.Item.Text;
 			selectedFolderState = e.Item.SubItems[1].Text;
 		}

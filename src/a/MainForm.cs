@@ -617,8 +617,8 @@ namespace a
 
         /// <summary>
         /// Rebuilds the list and status counts from the two tables. The Refresh and Remove buttons
-        /// stay enabled as long as either table has rows; Secure and Insecure each need at least one
-        /// row in the table it acts on.
+        /// stay enabled as long as either table has rows; Secure and Insecure each need at least
+        /// one row in the table it acts on.
         /// </summary>
         private void RefreshFolderList()
         {
@@ -1060,8 +1060,8 @@ namespace a
         }
 
         /// <summary>
-        /// Runs on the worker thread with selectedFolder, not the argument passed to RunWorkerAsync.
-        /// Mode 7 undoes everything and opens the folder in Explorer.
+        /// Runs on the worker thread with selectedFolder, not the argument passed to
+        /// RunWorkerAsync. Mode 7 undoes everything and opens the folder in Explorer.
         /// </summary>
         private void OnOpenWork(object sender, DoWorkEventArgs e)
         {

@@ -20,8 +20,8 @@ namespace ns0
 		/// </summary>
 		internal SecureFolder(int mode)
 		{
-			// The folder path passed on the command line is kept in commandLineFolder before the panel is
-			// chosen.
+			// The folder path passed on the command line is kept in commandLineFolder before the
+			// panel is chosen.
 			commandLineFolder = Class2.string_0;
 			switch (mode)
 			{
@@ -36,8 +36,8 @@ namespace ns0
 				ClientSize = new Size(260, 166);
 				label4.Text = "Password:";
 				txtNewPass.Clear();
-				// currentMode keeps the mode so SecureFolder_Load can place the cursor over the matching
-				// button.
+				// currentMode keeps the mode so SecureFolder_Load can place the cursor over the
+				// matching button.
 				currentMode = mode;
 				break;
 			case 2:
@@ -89,8 +89,8 @@ namespace ns0
 		}
 
 		/// <summary>
-		/// The window is hidden first. LockUnlockedFolders then runs on a worker, and the application exits
-		/// only when that worker completes.
+		/// The window is hidden first. LockUnlockedFolders then runs on a worker, and the
+		/// application exits only when that worker completes.
 		/// </summary>
 		private void CMLocknExit_Click(object sender, EventArgs e)
 		{
@@ -145,17 +145,17 @@ namespace ns0
 
 		private void btnStop_Click(object sender, EventArgs e)
 		{
-			// Clearing pendingFiles stops the remaining queued work. Whatever item is currently being
-			// processed is not interrupted here.
+			// Clearing pendingFiles stops the remaining queued work. Whatever item is currently
+			// being processed is not interrupted here.
 			pendingFiles.Clear();
 			btnStop.Visible = false;
 		}
 
 		private void FolderListView_DoubleClick(object sender, EventArgs e)
 		{
-			// selectedFolderState is the status column of the last selected item. An "Unlocked" folder is
-			// handed to RelockFolder. Any other status starts a background run of ProcessFolder with code
-			// 7.
+			// selectedFolderState is the status column of the last selected item. An "Unlocked"
+			// folder is handed to RelockFolder. Any other status starts a background run of
+			// ProcessFolder with code 7.
 			if (selectedFolderState == "Unlocked")
 			{
 				lblProgressIMG.Image = Class1.Bitmap_14;
@@ -444,8 +444,8 @@ namespace ns0
 					ArrayList arrayList = new ArrayList();
 					arrayList.Add(newFolder);
 					arrayList.Add(lockedFolder);
-					// securityMode is the mode from settings (3 if unparsable), possibly changed by the
-					// Modes dialog through shared state.
+					// securityMode is the mode from settings (3 if unparsable), possibly changed by
+					// the Modes dialog through shared state.
 					arrayList.Add(securityMode);
 					addButton.Enabled = (FolderListView.Visible = (menuStrip1.Enabled = (TSAdd.Visible = (FolderListView.Visible = (refreshButton.Enabled = (insecureButton.Enabled = (removeButton.Enabled = (secureButton.Enabled = false))))))));
 					ribbonGroup1.Visible = true;
@@ -585,8 +585,8 @@ namespace ns0
 			label15.Text = "Decrypting files: " + processedCount + "/" + totalFileCount;
 			label14.Text = "Encrypting files: " + processedCount + "/" + totalFileCount;
 			label16.Text = (label17.Text = currentFileName);
-			// The two progress bars share processedCount/totalFileCount, and Maximum is assigned before Value for
-			// the same range rule.
+			// The two progress bars share processedCount/totalFileCount, and Maximum is assigned
+			// before Value for the same range rule.
 			shProgSecure.Maximum = (shProgInSecure.Maximum = totalFileCount);
 			shProgSecure.Value = (shProgInSecure.Value = processedCount);
 		}
@@ -668,9 +668,9 @@ namespace ns0
 
 		private void SecureFolder_FormClosing(object sender, FormClosingEventArgs e)
 		{
-			// On a Windows shutdown the pending shutdown is aborted, ApplyCloseAction runs, and then
-			// shutdown is requested again. The order matters, because ApplyCloseAction has to finish
-			// before the system goes down.
+			// On a Windows shutdown the pending shutdown is aborted, ApplyCloseAction runs, and
+			// then shutdown is requested again. The order matters, because ApplyCloseAction has to
+			// finish before the system goes down.
 			if (e.CloseReason == CloseReason.WindowsShutDown)
 			{
 				Process.Start("shutdown", "-a");
@@ -737,8 +737,8 @@ namespace ns0
 				Class2.dataSet_0.Tables["SETTINGS"].Rows[0]["TOPMOST"] = "True";
 			}
 			Visible = true;
-			// The exit handler is attached only after the form is shown, so ApplyCloseAction runs on
-			// application exit only from then on.
+			// The exit handler is attached only after the form is shown, so ApplyCloseAction runs
+			// on application exit only from then on.
 			Application.ApplicationExit += OnApplicationExit;
 		}
 

@@ -247,8 +247,9 @@ namespace ns0
 
 		private void EncryptQueuedFiles()
 		{
-			// Three threads share pendingFiles. Count and Dequeue must happen under the same lock, or
-			// two workers could both see one item left and one would dequeue from an empty queue.
+			// Three threads share pendingFiles. Count and Dequeue must happen under the same lock,
+			// or two workers could both see one item left and one would dequeue from an empty
+			// queue.
 			while (true)
 			{
 				string text;
@@ -260,8 +261,8 @@ namespace ns0
 					}
 					text = this.pendingFiles.Dequeue();
 				}
-				// processedCount is static and is incremented outside the lock by three threads, so it is
-				// only an approximate progress count.
+				// processedCount is static and is incremented outside the lock by three threads, so
+				// it is only an approximate progress count.
 				processedCount++;
 				currentFileName = Path.GetFileName(text).ToLower();
 				// Each file is written to name + ".xxx" using the key in encryptionKey. The decrypt
@@ -292,12 +293,13 @@ namespace ns0
 		}
 
 		/// <summary>
-		/// Applies one folder operation. removeMode is the mode being removed: bit 1 lock, bit 2 hide,
-		/// bit 4 encrypt, so 5 means lock plus encrypt. A non-zero removeMode moves the folder from
-		/// LOCKED-FOLDER to UNLOCKED-FOLDER. A non-zero addMode is the mode to apply and records the
-		/// folder as locked with that mode. Both can be given in one call. cleanEntry drops the folder
-		/// from the unlocked list, and openFolder opens it in Explorer afterwards. Nothing runs if the
-		/// directory does not exist, but the counters are still reset.
+		/// Applies one folder operation. removeMode is the mode being removed: bit 1 lock, bit 2
+		/// hide, bit 4 encrypt, so 5 means lock plus encrypt. A non-zero removeMode moves the
+		/// folder from LOCKED-FOLDER to UNLOCKED-FOLDER. A non-zero addMode is the mode to apply
+		/// and records the folder as locked with that mode. Both can be given in one call.
+		/// cleanEntry drops the folder from the unlocked list, and openFolder opens it in Explorer
+		/// afterwards. Nothing runs if the directory does not exist, but the counters are still
+		/// reset.
 		/// </summary>
 		public void ProcessFolder(string folder, int removeMode, int addMode, bool cleanEntry, bool openFolder)
 		{
@@ -411,7 +413,8 @@ namespace ns0
 							break;
 					}
 					// The counters are reset before the folder is re-listed, so a progress display
-					// reading processedCount or totalFileCount returns to zero once an unlock completes.
+					// reading processedCount or totalFileCount returns to zero once an unlock
+					// completes.
 					this.totalFileCount = 0;
 					processedCount = 0;
 					if (this.fileFailed)
@@ -431,8 +434,8 @@ namespace ns0
 				{
 					ns0.SecureFolder.AddLockedFolder(folder, addMode.ToString());
 
-					// smethod_18 is called with true only when useDefaultIcon is false. The unlock path
-					// above always calls it with false.
+					// smethod_18 is called with true only when useDefaultIcon is false. The unlock
+					// path above always calls it with false.
 					if (useDefaultIcon==false)
 					{
 						Class0.smethod_18(folder, true);
@@ -789,8 +792,8 @@ namespace ns0
 		}
 
 		/// <summary>
-		/// Sets the three mode checkboxes from securityMode, using the same bit meaning (1 lock, 2 hide, 4
-		/// encrypt). Other values leave them unchanged.
+		/// Sets the three mode checkboxes from securityMode, using the same bit meaning (1 lock, 2
+		/// hide, 4 encrypt). Other values leave them unchanged.
 		/// </summary>
 		private void UpdateModeCheckBoxes()
 		{
